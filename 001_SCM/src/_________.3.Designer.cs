@@ -1,0 +1,336 @@
+namespace SCM.基础资料
+{
+    partial class 计量单位类型_列表
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.dgv_list = new CPLControl.CPLdgv();
+            this.pl_Select = new System.Windows.Forms.Panel();
+            this.pb_select_close = new System.Windows.Forms.PictureBox();
+            this.lb_gysTitle = new System.Windows.Forms.Label();
+            this.btn_selectclose = new System.Windows.Forms.Button();
+            this.pl_Content_Select = new System.Windows.Forms.Panel();
+            this.lb_UpdateTime = new System.Windows.Forms.Label();
+            this.label9 = new System.Windows.Forms.Label();
+            this.lb_CreateTime = new System.Windows.Forms.Label();
+            this.label6 = new System.Windows.Forms.Label();
+            this.lb_Updater = new System.Windows.Forms.Label();
+            this.label10 = new System.Windows.Forms.Label();
+            this.label5 = new System.Windows.Forms.Label();
+            this.lb_Creater = new System.Windows.Forms.Label();
+            this.cb_Forbidden = new System.Windows.Forms.CheckBox();
+            this.nud_SerialNumber = new System.Windows.Forms.NumericUpDown();
+            this.tb_Description = new System.Windows.Forms.TextBox();
+            this.tb_Name = new System.Windows.Forms.TextBox();
+            this.label4 = new System.Windows.Forms.Label();
+            this.label3 = new System.Windows.Forms.Label();
+            this.label2 = new System.Windows.Forms.Label();
+            this.btn_selectok = new System.Windows.Forms.Button();
+            this.pl_Select.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.pb_select_close)).BeginInit();
+            this.pl_Content_Select.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.nud_SerialNumber)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // dgv_list
+            // 
+            this.dgv_list.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
+            | System.Windows.Forms.AnchorStyles.Left)
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.dgv_list.BackColor = System.Drawing.Color.FromArgb(207, 236, 254);
+            this.dgv_list.cplDgvColumnIndex = 0;
+            this.dgv_list.cplDgvColumnXml = null;
+            this.dgv_list.cplDgvDataSource = null;
+            this.dgv_list.cplDgvDataTable = null;
+            this.dgv_list.cplDgvFilter = null;
+            this.dgv_list.cplDgvFilterRowCount = 0;
+            this.dgv_list.cplDgvRowCount = 0;
+            this.dgv_list.cplDgvRowIndex = 0;
+            this.dgv_list.cplDgvSql = null;
+            this.dgv_list.cplDgvXmlData = null;
+            this.dgv_list.cplDgvXmlUrl = null;
+            this.dgv_list.Location = new System.Drawing.Point(0, 0);
+            this.dgv_list.Name = "dgv_list";
+            this.dgv_list.Size = new System.Drawing.Size(914, 446);
+            this.dgv_list.TabIndex = 4;
+            // 
+            // pl_Select
+            // 
+            this.pl_Select.BackColor = System.Drawing.Color.DodgerBlue;
+            this.pl_Select.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.pl_Select.Controls.Add(this.pb_select_close);
+            this.pl_Select.Controls.Add(this.lb_gysTitle);
+            this.pl_Select.Controls.Add(this.btn_selectclose);
+            this.pl_Select.Controls.Add(this.pl_Content_Select);
+            this.pl_Select.Controls.Add(this.btn_selectok);
+            this.pl_Select.Location = new System.Drawing.Point(236, 23);
+            this.pl_Select.Name = "pl_Select";
+            this.pl_Select.Size = new System.Drawing.Size(427, 308);
+            this.pl_Select.TabIndex = 7;
+            this.pl_Select.Visible = false;
+            this.pl_Select.MouseDown += new System.Windows.Forms.MouseEventHandler(this.pl_Select_MouseDown);
+            this.pl_Select.MouseMove += new System.Windows.Forms.MouseEventHandler(this.pl_Select_MouseMove);
+            // 
+            // pb_select_close
+            // 
+            this.pb_select_close.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.pb_select_close.Image = global::SCM.Properties.Resources.d12;
+            this.pb_select_close.Location = new System.Drawing.Point(392, 2);
+            this.pb_select_close.Name = "pb_select_close";
+            this.pb_select_close.Size = new System.Drawing.Size(27, 25);
+            this.pb_select_close.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
+            this.pb_select_close.TabIndex = 131;
+            this.pb_select_close.TabStop = false;
+            this.pb_select_close.Click += new System.EventHandler(this.btn_selectclose_Click);
+            // 
+            // lb_gysTitle
+            // 
+            this.lb_gysTitle.AutoSize = true;
+            this.lb_gysTitle.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lb_gysTitle.ForeColor = System.Drawing.Color.White;
+            this.lb_gysTitle.Location = new System.Drawing.Point(3, 7);
+            this.lb_gysTitle.Name = "lb_gysTitle";
+            this.lb_gysTitle.Size = new System.Drawing.Size(110, 16);
+            this.lb_gysTitle.TabIndex = 130;
+            this.lb_gysTitle.Text = "计量单位类型";
+            // 
+            // btn_selectclose
+            // 
+            this.btn_selectclose.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.btn_selectclose.Location = new System.Drawing.Point(330, 273);
+            this.btn_selectclose.Name = "btn_selectclose";
+            this.btn_selectclose.Size = new System.Drawing.Size(75, 23);
+            this.btn_selectclose.TabIndex = 129;
+            this.btn_selectclose.Text = "关闭";
+            this.btn_selectclose.UseVisualStyleBackColor = true;
+            this.btn_selectclose.Click += new System.EventHandler(this.btn_selectclose_Click);
+            // 
+            // pl_Content_Select
+            // 
+            this.pl_Content_Select.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
+            | System.Windows.Forms.AnchorStyles.Left)
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.pl_Content_Select.BackColor = System.Drawing.Color.FromArgb(207, 236, 254);
+            this.pl_Content_Select.Controls.Add(this.lb_UpdateTime);
+            this.pl_Content_Select.Controls.Add(this.label9);
+            this.pl_Content_Select.Controls.Add(this.lb_CreateTime);
+            this.pl_Content_Select.Controls.Add(this.label6);
+            this.pl_Content_Select.Controls.Add(this.lb_Updater);
+            this.pl_Content_Select.Controls.Add(this.label10);
+            this.pl_Content_Select.Controls.Add(this.label5);
+            this.pl_Content_Select.Controls.Add(this.lb_Creater);
+            this.pl_Content_Select.Controls.Add(this.cb_Forbidden);
+            this.pl_Content_Select.Controls.Add(this.nud_SerialNumber);
+            this.pl_Content_Select.Controls.Add(this.tb_Description);
+            this.pl_Content_Select.Controls.Add(this.tb_Name);
+            this.pl_Content_Select.Controls.Add(this.label4);
+            this.pl_Content_Select.Controls.Add(this.label3);
+            this.pl_Content_Select.Controls.Add(this.label2);
+            this.pl_Content_Select.Location = new System.Drawing.Point(-1, 29);
+            this.pl_Content_Select.Name = "pl_Content_Select";
+            this.pl_Content_Select.Size = new System.Drawing.Size(425, 238);
+            this.pl_Content_Select.TabIndex = 104;
+            this.pl_Content_Select.MouseDown += new System.Windows.Forms.MouseEventHandler(this.pl_Select_MouseDown);
+            this.pl_Content_Select.MouseMove += new System.Windows.Forms.MouseEventHandler(this.pl_Select_MouseMove);
+            // 
+            // lb_UpdateTime
+            // 
+            this.lb_UpdateTime.AutoSize = true;
+            this.lb_UpdateTime.Location = new System.Drawing.Point(306, 197);
+            this.lb_UpdateTime.Name = "lb_UpdateTime";
+            this.lb_UpdateTime.Size = new System.Drawing.Size(53, 12);
+            this.lb_UpdateTime.TabIndex = 36;
+            this.lb_UpdateTime.Text = "建档时间";
+            // 
+            // label9
+            // 
+            this.label9.AutoSize = true;
+            this.label9.Location = new System.Drawing.Point(235, 197);
+            this.label9.Name = "label9";
+            this.label9.Size = new System.Drawing.Size(65, 12);
+            this.label9.TabIndex = 35;
+            this.label9.Text = "更新时间：";
+            // 
+            // lb_CreateTime
+            // 
+            this.lb_CreateTime.AutoSize = true;
+            this.lb_CreateTime.Location = new System.Drawing.Point(111, 197);
+            this.lb_CreateTime.Name = "lb_CreateTime";
+            this.lb_CreateTime.Size = new System.Drawing.Size(53, 12);
+            this.lb_CreateTime.TabIndex = 34;
+            this.lb_CreateTime.Text = "建档时间";
+            // 
+            // label6
+            // 
+            this.label6.AutoSize = true;
+            this.label6.Location = new System.Drawing.Point(40, 197);
+            this.label6.Name = "label6";
+            this.label6.Size = new System.Drawing.Size(65, 12);
+            this.label6.TabIndex = 33;
+            this.label6.Text = "建档时间：";
+            // 
+            // lb_Updater
+            // 
+            this.lb_Updater.AutoSize = true;
+            this.lb_Updater.Location = new System.Drawing.Point(306, 165);
+            this.lb_Updater.Name = "lb_Updater";
+            this.lb_Updater.Size = new System.Drawing.Size(41, 12);
+            this.lb_Updater.TabIndex = 32;
+            this.lb_Updater.Text = "建档人";
+            // 
+            // label10
+            // 
+            this.label10.AutoSize = true;
+            this.label10.Location = new System.Drawing.Point(247, 165);
+            this.label10.Name = "label10";
+            this.label10.Size = new System.Drawing.Size(53, 12);
+            this.label10.TabIndex = 31;
+            this.label10.Text = "更新人：";
+            // 
+            // label5
+            // 
+            this.label5.AutoSize = true;
+            this.label5.Location = new System.Drawing.Point(52, 165);
+            this.label5.Name = "label5";
+            this.label5.Size = new System.Drawing.Size(53, 12);
+            this.label5.TabIndex = 30;
+            this.label5.Text = "建档人：";
+            // 
+            // lb_Creater
+            // 
+            this.lb_Creater.AutoSize = true;
+            this.lb_Creater.Location = new System.Drawing.Point(111, 165);
+            this.lb_Creater.Name = "lb_Creater";
+            this.lb_Creater.Size = new System.Drawing.Size(41, 12);
+            this.lb_Creater.TabIndex = 29;
+            this.lb_Creater.Text = "建档人";
+            // 
+            // cb_Forbidden
+            // 
+            this.cb_Forbidden.AutoSize = true;
+            this.cb_Forbidden.Location = new System.Drawing.Point(308, 124);
+            this.cb_Forbidden.Name = "cb_Forbidden";
+            this.cb_Forbidden.Size = new System.Drawing.Size(48, 16);
+            this.cb_Forbidden.TabIndex = 28;
+            this.cb_Forbidden.Text = "禁用";
+            this.cb_Forbidden.UseVisualStyleBackColor = true;
+            // 
+            // nud_SerialNumber
+            // 
+            this.nud_SerialNumber.Location = new System.Drawing.Point(78, 119);
+            this.nud_SerialNumber.Maximum = new decimal(new int[] {
+            99999999,
+            0,
+            0,
+            0});
+            this.nud_SerialNumber.Name = "nud_SerialNumber";
+            this.nud_SerialNumber.Size = new System.Drawing.Size(74, 21);
+            this.nud_SerialNumber.TabIndex = 27;
+            // 
+            // tb_Description
+            // 
+            this.tb_Description.Location = new System.Drawing.Point(78, 56);
+            this.tb_Description.Multiline = true;
+            this.tb_Description.Name = "tb_Description";
+            this.tb_Description.Size = new System.Drawing.Size(312, 51);
+            this.tb_Description.TabIndex = 26;
+            // 
+            // tb_Name
+            // 
+            this.tb_Name.Location = new System.Drawing.Point(78, 20);
+            this.tb_Name.Name = "tb_Name";
+            this.tb_Name.Size = new System.Drawing.Size(178, 21);
+            this.tb_Name.TabIndex = 25;
+            // 
+            // label4
+            // 
+            this.label4.AutoSize = true;
+            this.label4.Location = new System.Drawing.Point(31, 121);
+            this.label4.Name = "label4";
+            this.label4.Size = new System.Drawing.Size(41, 12);
+            this.label4.TabIndex = 24;
+            this.label4.Text = "序号：";
+            // 
+            // label3
+            // 
+            this.label3.AutoSize = true;
+            this.label3.Location = new System.Drawing.Point(33, 59);
+            this.label3.Name = "label3";
+            this.label3.Size = new System.Drawing.Size(41, 12);
+            this.label3.TabIndex = 23;
+            this.label3.Text = "备注：";
+            // 
+            // label2
+            // 
+            this.label2.AutoSize = true;
+            this.label2.Location = new System.Drawing.Point(31, 24);
+            this.label2.Name = "label2";
+            this.label2.Size = new System.Drawing.Size(41, 12);
+            this.label2.TabIndex = 22;
+            this.label2.Text = "名称：";
+            // 
+            // btn_selectok
+            // 
+            this.btn_selectok.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.btn_selectok.Location = new System.Drawing.Point(223, 273);
+            this.btn_selectok.Name = "btn_selectok";
+            this.btn_selectok.Size = new System.Drawing.Size(75, 23);
+            this.btn_selectok.TabIndex = 128;
+            this.btn_selectok.Text = "确定";
+            this.btn_selectok.UseVisualStyleBackColor = true;
+            this.btn_selectok.Click += new System.EventHandler(this.btn_selectok_Click);
+            // 
+            // 计量单位类型_列表
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(916, 443);
+            this.Controls.Add(this.pl_Select);
+            this.Controls.Add(this.dgv_list);
+            this.Name = "计量单位类型_列表";
+            this.Text = "计量单位类型_列表";
+            this.Load += new System.EventHandler(this.计量单位类型_列表_Load);
+            this.pl_Select.ResumeLayout(false);
+            this.pl_Select.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.pb_select_close)).EndInit();
+            this.pl_Content_Select.ResumeLayout(false);
+            this.pl_Content_Select.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.nud_SerialNumber)).EndInit();
+            this.ResumeLayout(false);
+        }
+
+        private CPLControl.CPLdgv dgv_list;
+        private System.Windows.Forms.Panel pl_Select;
+        private System.Windows.Forms.PictureBox pb_select_close;
+        private System.Windows.Forms.Label lb_gysTitle;
+        private System.Windows.Forms.Button btn_selectclose;
+        private System.Windows.Forms.Panel pl_Content_Select;
+        private System.Windows.Forms.Button btn_selectok;
+        private System.Windows.Forms.Label lb_UpdateTime;
+        private System.Windows.Forms.Label label9;
+        private System.Windows.Forms.Label lb_CreateTime;
+        private System.Windows.Forms.Label label6;
+        private System.Windows.Forms.Label lb_Updater;
+        private System.Windows.Forms.Label label10;
+        private System.Windows.Forms.Label label5;
+        private System.Windows.Forms.Label lb_Creater;
+        private System.Windows.Forms.CheckBox cb_Forbidden;
+        private System.Windows.Forms.NumericUpDown nud_SerialNumber;
+        private System.Windows.Forms.TextBox tb_Description;
+        private System.Windows.Forms.TextBox tb_Name;
+        private System.Windows.Forms.Label label4;
+        private System.Windows.Forms.Label label3;
+        private System.Windows.Forms.Label label2;
+    }
+}

@@ -1,0 +1,81 @@
+using System;
+namespace caldato.Model
+{
+	/// <summary>
+	/// Business type lookup. Forbidden starts false, and SerialNumber is an int that is 0 unless
+	/// set, with no uniqueness enforced here.
+	/// </summary>
+	[Serializable]
+	public class BusinessType
+	{
+		#region Model
+		private bool _forbidden;
+		private int _id;
+		private string _number;
+		private string _name;
+		private int _serialnumber;
+		private string _description;
+		private string _creater;
+		private DateTime _createtime;
+		private string _updater;
+		private DateTime _updatetime;
+		/// <summary>
+		/// 禁用属性
+		/// </summary>
+		public bool Forbidden
+		{
+			set{ _forbidden=value;}
+			get{return _forbidden;}
+		}
+		public int ID
+		{
+			set{ _id=value;}
+			get{return _id;}
+		}
+		public string Number
+		{
+			set{ _number=value;}
+			get{return _number;}
+		}
+		public string Name
+		{
+			set{ _name=value;}
+			get{return _name;}
+		}
+		/// <summary>
+		/// 序列号
+		/// </summary>
+		public int SerialNumber
+		{
+			set{ _serialnumber=value;}
+			get{return _serialnumber;}
+		}
+		public string Description
+		{
+			set{ _description=value;}
+			get{return _description;}
+		}
+		public string Creater
+		{
+			set{ _creater=value;}
+			get{return _creater;}
+		}
+		public DateTime CreateTime
+		{
+			set{ _createtime=value;}
+			get{return _createtime;}
+		}
+		public string Updater
+		{
+			set{ _updater=value;}
+			get{return _updater;}
+		}
+		public DateTime UpdateTime
+		{
+			set{ _updatetime=value;}
+			get{return _updatetime;}
+		}
+		#endregion Model
+
+	}
+}

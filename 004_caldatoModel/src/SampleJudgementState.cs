@@ -1,0 +1,46 @@
+using System;
+
+namespace caldato.Model
+{
+    /// <summary>
+    /// 判定状态
+    /// </summary>
+    [Serializable]
+    public class SampleJudgementState
+    {
+        #region Model
+
+        /// <summary>
+        /// Only three fields, with defaults of false, 0 and null; the instance holds no logic.
+        /// </summary>
+        private bool _forbidden;
+        private int _id;
+        private string _name;
+
+        /// <summary>
+        /// Empty constructor kept for serializers and binding.
+        /// </summary>
+        public SampleJudgementState()
+        { }
+        /// <summary>
+        /// 禁用
+        /// </summary>
+        public bool Forbidden
+        {
+            set { _forbidden = value; }
+            get { return _forbidden; }
+        }
+        public int ID
+        {
+            set { _id = value; }
+            get { return _id; }
+        }
+        public string Name
+        {
+            set { _name = value; }
+            get { return _name; }
+        }
+
+        #endregion Model
+    }
+}
