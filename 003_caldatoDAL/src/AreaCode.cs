@@ -195,9 +195,9 @@ namespace caldato.DAL
         if (row["Forbidden"] != null && row["Forbidden"].ToString() != "")
         {
           if (row["Forbidden"].ToString() == "1" || row["Forbidden"].ToString().ToLower() == "true")
-            areaCode.Forbidden = new bool?(true);
+            areaCode.Forbidden = true;
           else
-            areaCode.Forbidden = new bool?(false);
+            areaCode.Forbidden = false;
         }
         if (row["ID"] != null && row["ID"].ToString() != "")
           areaCode.ID = int.Parse(row["ID"].ToString());
@@ -206,17 +206,17 @@ namespace caldato.DAL
         if (row["Name"] != null)
           areaCode.Name = row["Name"].ToString();
         if (row["SerialNumber"] != null && row["SerialNumber"].ToString() != "")
-          areaCode.SerialNumber = new int?(int.Parse(row["SerialNumber"].ToString()));
+          areaCode.SerialNumber = int.Parse(row["SerialNumber"].ToString());
         if (row["Description"] != null)
           areaCode.Description = row["Description"].ToString();
         if (row["Creater"] != null)
           areaCode.Creater = row["Creater"].ToString();
         if (row["CreateTime"] != null && row["CreateTime"].ToString() != "")
-          areaCode.CreateTime = new DateTime?(DateTime.Parse(row["CreateTime"].ToString()));
+          areaCode.CreateTime = DateTime.Parse(row["CreateTime"].ToString());
         if (row["Updater"] != null)
           areaCode.Updater = row["Updater"].ToString();
         if (row["UpdateTime"] != null && row["UpdateTime"].ToString() != "")
-          areaCode.UpdateTime = new DateTime?(DateTime.Parse(row["UpdateTime"].ToString()));
+          areaCode.UpdateTime = DateTime.Parse(row["UpdateTime"].ToString());
       }
       return areaCode;
     }

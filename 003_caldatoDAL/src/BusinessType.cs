@@ -195,9 +195,9 @@ namespace caldato.DAL
         if (row["Forbidden"] != null && row["Forbidden"].ToString() != "")
         {
           if (row["Forbidden"].ToString() == "1" || row["Forbidden"].ToString().ToLower() == "true")
-            businessType.Forbidden = new bool?(true);
+            businessType.Forbidden = true;
           else
-            businessType.Forbidden = new bool?(false);
+            businessType.Forbidden = false;
         }
         if (row["ID"] != null && row["ID"].ToString() != "")
           businessType.ID = int.Parse(row["ID"].ToString());
@@ -206,17 +206,17 @@ namespace caldato.DAL
         if (row["Name"] != null)
           businessType.Name = row["Name"].ToString();
         if (row["SerialNumber"] != null && row["SerialNumber"].ToString() != "")
-          businessType.SerialNumber = new int?(int.Parse(row["SerialNumber"].ToString()));
+          businessType.SerialNumber = int.Parse(row["SerialNumber"].ToString());
         if (row["Description"] != null)
           businessType.Description = row["Description"].ToString();
         if (row["Creater"] != null)
           businessType.Creater = row["Creater"].ToString();
         if (row["CreateTime"] != null && row["CreateTime"].ToString() != "")
-          businessType.CreateTime = new DateTime?(DateTime.Parse(row["CreateTime"].ToString()));
+          businessType.CreateTime = DateTime.Parse(row["CreateTime"].ToString());
         if (row["Updater"] != null)
           businessType.Updater = row["Updater"].ToString();
         if (row["UpdateTime"] != null && row["UpdateTime"].ToString() != "")
-          businessType.UpdateTime = new DateTime?(DateTime.Parse(row["UpdateTime"].ToString()));
+          businessType.UpdateTime = DateTime.Parse(row["UpdateTime"].ToString());
       }
       return businessType;
     }

@@ -1,6 +1,4 @@
 using System;
-using caldato.Model.DynamicFormsModel;
-using caldato.Common;
 
 namespace caldato.Model
 {

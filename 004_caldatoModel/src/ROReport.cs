@@ -1,5 +1,4 @@
 using System;
-using caldato.Common;
 
 namespace caldato.Model
 {

@@ -1,0 +1,1 @@
+-- Stored procedures of the program, in MariaDB SQL. Each selects one value: an empty string on success, else the message the form shows.
