@@ -241,7 +241,7 @@ namespace SCM.系统管理
                 return;
             }
             // The prompt shows the row at cplDgvRowIndex, while the deletion uses cplDataID.
-            if (MessageBox.Show("第【" + (dgv_list.cplDgvRowIndex + 1) + "】行：用户【" + dgv_list.cplDgvSelectedRows[dgv_list.cplDgvRowIndex].Cells["Account"].Value.ToString() + "】删除将不可恢复,是否删除？", "删除提示", MessageBoxButtons.YesNo) == System.Windows.Forms.DialogResult.Yes)
+            if (MessageBox.Show("第【" + (dgv_list.cplDgvRowIndex + 1) + "】行：用户【" + dgv_list.cplDgvRows[dgv_list.cplDgvRowIndex].Cells["Account"].Value.ToString() + "】删除将不可恢复,是否删除？", "删除提示", MessageBoxButtons.YesNo) == System.Windows.Forms.DialogResult.Yes)
             {
                 // User, group membership and role links are removed in turn, then the grid is
                 // reloaded with the same SQL.

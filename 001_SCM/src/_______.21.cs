@@ -242,7 +242,7 @@ namespace SCM.基础资料
             this.label1 = new Label();
             this.btn_selectok = new Button();
             this.pl_Select.SuspendLayout();
-            this.pb_select_close.BeginInit();
+            ((System.ComponentModel.ISupportInitialize)this.pb_select_close).BeginInit();
             this.pl_Content_Select.SuspendLayout();
             this.nud_SerialNumber.BeginInit();
             base.SuspendLayout();
@@ -445,7 +445,7 @@ namespace SCM.基础资料
             base.Load += new EventHandler(this.业务种类_列表_Load);
             this.pl_Select.ResumeLayout(false);
             this.pl_Select.PerformLayout();
-            this.pb_select_close.EndInit();
+            ((System.ComponentModel.ISupportInitialize)this.pb_select_close).EndInit();
             this.pl_Content_Select.ResumeLayout(false);
             this.pl_Content_Select.PerformLayout();
             this.nud_SerialNumber.EndInit();

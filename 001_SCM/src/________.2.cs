@@ -10,8 +10,8 @@ namespace SCM.仓库管理
 {
     public partial class 入库_列表_查询 : Form
     {
-        WareHouse bwh = new WareHouse();
-        InStockState bws = new InStockState();
+        sb.BLL.WareHouse bwh = new sb.BLL.WareHouse();
+        sb.BLL.InStockState bws = new sb.BLL.InStockState();
         public string strWhere = "";
         #region  Form设置无边框窗体移动属性
         private Point mPoint = new Point();//声明一个私有的Point结构类型

@@ -254,14 +254,14 @@ namespace SCM.仓库管理
             num = cplFunction.IsIntNull(((Control)cpLcbb_DeliveryLocationID).Tag);
             if (num > 0)
             {
-                obj.dgv_OutStockInstruction.cplDgvRows[obj.dgv_OutStockInstruction.cplDgvRows.Count - 1].Cells["DeliveryLocationNumber"].Tag = num;
-                obj.dgv_OutStockInstruction.cplDgvRows[obj.dgv_OutStockInstruction.cplDgvRows.Count - 1].Cells["DeliveryLocationNumber"].Value = cpLcbb_DeliveryLocationID.cbb_sel.Text;
+                obj.dgv_OutStockInstruction.cplDgvRows[RowIndex].Cells["DeliveryLocationNumber"].Tag = num;
+                obj.dgv_OutStockInstruction.cplDgvRows[RowIndex].Cells["DeliveryLocationNumber"].Value = cpLcbb_DeliveryLocationID.cbb_sel.Text;
             }
             num = cplFunction.IsIntNull(((Control)cpLcbb_ManufacturerID).Tag);
             if (num > 0)
             {
-                obj.dgv_OutStockInstruction.cplDgvRows[obj.dgv_OutStockInstruction.cplDgvRows.Count - 1].Cells["ManufacturerNumber"].Tag = num;
-                obj.dgv_OutStockInstruction.cplDgvRows[obj.dgv_OutStockInstruction.cplDgvRows.Count - 1].Cells["ManufacturerNumber"].Value = cpLcbb_ManufacturerID.cbb_sel.Text;
+                obj.dgv_OutStockInstruction.cplDgvRows[RowIndex].Cells["ManufacturerNumber"].Tag = num;
+                obj.dgv_OutStockInstruction.cplDgvRows[RowIndex].Cells["ManufacturerNumber"].Value = cpLcbb_ManufacturerID.cbb_sel.Text;
             }
             num = cplFunction.IsIntNull(((Control)cpLcbb_GoodsID).Tag);
             if (num > 0)
@@ -284,27 +284,27 @@ namespace SCM.仓库管理
             num = cplFunction.IsIntNull(((Control)cpLcbb_SortingType).Tag);
             if (num > 0)
             {
-                obj.dgv_OutStockInstruction.cplDgvRows[obj.dgv_OutStockInstruction.cplDgvRows.Count - 1].Cells["SortingType"].Tag = num;
-                obj.dgv_OutStockInstruction.cplDgvRows[obj.dgv_OutStockInstruction.cplDgvRows.Count - 1].Cells["SortingType"].Value = cpLcbb_SortingType.cbb_sel.Text;
+                obj.dgv_OutStockInstruction.cplDgvRows[RowIndex].Cells["SortingType"].Tag = num;
+                obj.dgv_OutStockInstruction.cplDgvRows[RowIndex].Cells["SortingType"].Value = cpLcbb_SortingType.cbb_sel.Text;
             }
             // Plain fields are always written, including empty text, zero and unchecked, so they
             // overwrite whatever the row held.
-            obj.dgv_OutStockInstruction.cplDgvRows[obj.dgv_OutStockInstruction.cplDgvRows.Count - 1].Cells["InstructionsPartNO"].Value = tb_InstructionsPartNO.Text;
-            obj.dgv_OutStockInstruction.cplDgvRows[obj.dgv_OutStockInstruction.cplDgvRows.Count - 1].Cells["AcceptGoodsInstructionsNO"].Value = tb_AcceptGoodsInstructionsNO.Text;
+            obj.dgv_OutStockInstruction.cplDgvRows[RowIndex].Cells["InstructionsPartNO"].Value = tb_InstructionsPartNO.Text;
+            obj.dgv_OutStockInstruction.cplDgvRows[RowIndex].Cells["AcceptGoodsInstructionsNO"].Value = tb_AcceptGoodsInstructionsNO.Text;
             // The picker is disabled and starts at 1900-01-01 00:00:00, so that value is stored
             // unless the picker is set elsewhere.
-            obj.dgv_OutStockInstruction.cplDgvRows[obj.dgv_OutStockInstruction.cplDgvRows.Count - 1].Cells["RequireOutStockTime"].Value = dtp_RequireOutStockTime.Value;
-            obj.dgv_OutStockInstruction.cplDgvRows[obj.dgv_OutStockInstruction.cplDgvRows.Count - 1].Cells["RONO"].Value = tb_RONO.Text;
-            obj.dgv_OutStockInstruction.cplDgvRows[obj.dgv_OutStockInstruction.cplDgvRows.Count - 1].Cells["Price"].Value = nud_Price.Value;
-            obj.dgv_OutStockInstruction.cplDgvRows[obj.dgv_OutStockInstruction.cplDgvRows.Count - 1].Cells["InstructionsOutStockQty"].Value = nud_Qty.Value;
-            obj.dgv_OutStockInstruction.cplDgvRows[obj.dgv_OutStockInstruction.cplDgvRows.Count - 1].Cells["Volume"].Value = tb_Volume.Value;
-            obj.dgv_OutStockInstruction.cplDgvRows[obj.dgv_OutStockInstruction.cplDgvRows.Count - 1].Cells["PONO"].Value = tb_PQcode.Text;
-            obj.dgv_OutStockInstruction.cplDgvRows[obj.dgv_OutStockInstruction.cplDgvRows.Count - 1].Cells["ProduceBatch"].Value = tb_ProduceBatch.Text;
-            obj.dgv_OutStockInstruction.cplDgvRows[obj.dgv_OutStockInstruction.cplDgvRows.Count - 1].Cells["SuppBatch"].Value = tb_SuppBatch.Text;
-            obj.dgv_OutStockInstruction.cplDgvRows[obj.dgv_OutStockInstruction.cplDgvRows.Count - 1].Cells["ProduceLine"].Value = tb_ProduceLine.Text;
-            obj.dgv_OutStockInstruction.cplDgvRows[obj.dgv_OutStockInstruction.cplDgvRows.Count - 1].Cells["Batch"].Value = tb_Batch.Text;
-            obj.dgv_OutStockInstruction.cplDgvRows[obj.dgv_OutStockInstruction.cplDgvRows.Count - 1].Cells["IsLend"].Value = cb_IsLend.Checked;
-            obj.dgv_OutStockInstruction.cplDgvRows[obj.dgv_OutStockInstruction.cplDgvRows.Count - 1].Cells["IsSendBack"].Value = cb_IsSendBack.Checked;
+            obj.dgv_OutStockInstruction.cplDgvRows[RowIndex].Cells["RequireOutStockTime"].Value = dtp_RequireOutStockTime.Value;
+            obj.dgv_OutStockInstruction.cplDgvRows[RowIndex].Cells["RONO"].Value = tb_RONO.Text;
+            obj.dgv_OutStockInstruction.cplDgvRows[RowIndex].Cells["Price"].Value = nud_Price.Value;
+            obj.dgv_OutStockInstruction.cplDgvRows[RowIndex].Cells["InstructionsOutStockQty"].Value = nud_Qty.Value;
+            obj.dgv_OutStockInstruction.cplDgvRows[RowIndex].Cells["Volume"].Value = tb_Volume.Value;
+            obj.dgv_OutStockInstruction.cplDgvRows[RowIndex].Cells["PONO"].Value = tb_PQcode.Text;
+            obj.dgv_OutStockInstruction.cplDgvRows[RowIndex].Cells["ProduceBatch"].Value = tb_ProduceBatch.Text;
+            obj.dgv_OutStockInstruction.cplDgvRows[RowIndex].Cells["SuppBatch"].Value = tb_SuppBatch.Text;
+            obj.dgv_OutStockInstruction.cplDgvRows[RowIndex].Cells["ProduceLine"].Value = tb_ProduceLine.Text;
+            obj.dgv_OutStockInstruction.cplDgvRows[RowIndex].Cells["Batch"].Value = tb_Batch.Text;
+            obj.dgv_OutStockInstruction.cplDgvRows[RowIndex].Cells["IsLend"].Value = cb_IsLend.Checked;
+            obj.dgv_OutStockInstruction.cplDgvRows[RowIndex].Cells["IsSendBack"].Value = cb_IsSendBack.Checked;
         }
 
         /// <summary>

@@ -446,9 +446,7 @@ namespace SCM.资料管理
             //单号
             if (!string.IsNullOrEmpty(tb_Number_2.Text.Trim()))
             {
-                // tb_Number_2 is matched against gu.Number, but the list query defines no alias
-                // gu, so this filter only runs if the SQL from loadDgv resolves that alias.
-                sbWhere.AppendFormat(" and  gu.Number like '%{0}%' ", cplSql.ReplaceSQLSafe(tb_Number_2.Text.Trim()));
+                sbWhere.AppendFormat(" and  sg.Number like '%{0}%' ", cplSql.ReplaceSQLSafe(tb_Number_2.Text.Trim()));
             }
             //货品编码
             if (!string.IsNullOrEmpty(tb_Num.Text.Trim()))

@@ -805,10 +805,13 @@ namespace SCM.仓库管理.IQC管理
             }
         }
 
+        private bool selectionChanging = false;
         private void dgv_IQCData_cplSelectionChangedClick(object sender, EventArgs e)
         {
-            if (dgv_IQCData.dgv_sel.SelectedRows.Count > 0)
+            // AcceptChanges below rebinds the grid and raises this event again; that inner call is ignored.
+            if (dgv_IQCData.dgv_sel.SelectedRows.Count > 0 && !selectionChanging)
             {
+                selectionChanging = true;
                 for (int i = 0; i < dgv_IQCData.dgv_sel.SelectedRows.Count; i++)
                 {
                     // Each selected row toggles: 1 becomes 0, and anything else becomes 1. Only
@@ -833,6 +836,7 @@ namespace SCM.仓库管理.IQC管理
                     }
                 }
                 ((dgv_IQCData.dgv_sel.DataSource as BindingSource).List as DataView).Table.AcceptChanges();
+                selectionChanging = false;
             }
         }
 

@@ -263,6 +263,9 @@ namespace SCM
             // or handlers without appearing on screen.
             fm.Visible = false;
             loadPageTree();
+            // Mono stacks the tab control over the left side; raise the left panel and its expand bar.
+            panel_left.BringToFront();
+            pb_toRight.BringToFront();
 
             tv_page.BackColor = Color.PowderBlue;
             this.Visible = true;
@@ -726,9 +729,6 @@ namespace SCM
                     }
                 }
 
-                // The Graphics object in the event arguments is disposed here, even though it was
-                // supplied by the control.
-                e.Graphics.Dispose();
 
 
 

@@ -112,7 +112,7 @@ WHERE  1=1 " + strwhere + "  order by iqcd.ID desc  ";
             }
             if (!string.IsNullOrEmpty(cbb_State.Text.Trim()) && cbb_State.Text.Trim() != "全部")
             {
-                sbWhere.AppendFormat(" and  iqcd.State = '{0}'", cplSql.ReplaceSQLSafe(cbb_State.Text.Trim()));
+                sbWhere.AppendFormat(" and  iqcd.State_CS = '{0}'", cplSql.ReplaceSQLSafe(cbb_State.Text.Trim()));
             }
 
             if (!string.IsNullOrEmpty(rhb_SupplierNumber.Text.Trim()))//多行查询

@@ -49,7 +49,7 @@ namespace SCM.仓库管理.出库管理
         private sb.BLL.OutStock bos = new sb.BLL.OutStock();
         private sb.BLL.OutStockOperation boso = new sb.BLL.OutStockOperation();
         private sb.BLL.OutStockStowageState bosss = new sb.BLL.OutStockStowageState();
-        private sb.Model.OutStockStowage moss = new sb.Model.OutStockStowage();
+        private caldato.Model.OutStockStowage moss = new caldato.Model.OutStockStowage();
         public bool rkclcx = true;
         private System.Windows.Forms.Panel pl_Select;
         private System.Windows.Forms.Button btn_selectclose;
@@ -749,7 +749,7 @@ namespace SCM.仓库管理.出库管理
                 }
                 else
                 {
-                    moss = new sb.Model.OutStockStowage();
+                    moss = new caldato.Model.OutStockStowage();
                 }
                 //主订单
                 moss.EnterpriseID = Program.Enterprise.ID;
@@ -822,7 +822,7 @@ namespace SCM.仓库管理.出库管理
                             // On an update this also deletes the previously saved bill.
                             boss.Delete(this.cplDataID);
                             this.cplDataID = 0;
-                            moss = new sb.Model.OutStockStowage();
+                            moss = new caldato.Model.OutStockStowage();
                         }
                     }
                     catch (Exception err)
@@ -830,7 +830,7 @@ namespace SCM.仓库管理.出库管理
                         flag = false;
                         boss.Delete(this.cplDataID);
                         this.cplDataID = 0;
-                        moss = new sb.Model.OutStockStowage();
+                        moss = new caldato.Model.OutStockStowage();
                         MessageBox.Show(err.Message.ToString());
                     }
                 }
@@ -911,7 +911,7 @@ namespace SCM.仓库管理.出库管理
                                 // if the header is already gone, its details are left untouched.
                                 bossd.DeleteOutStockStowageID(this.cplDataID);
                                 this.cplDataID = 0;
-                                moss = new sb.Model.OutStockStowage();
+                                moss = new caldato.Model.OutStockStowage();
                                 loadOutStockStowage();
                                 loadOutStockStowageDetail();
                                 // After a delete the form is a blank new bill, so it returns to
@@ -927,7 +927,7 @@ namespace SCM.仓库管理.出库管理
                     }
                     else
                     {
-                        sb.Model.OutStockStowageState os = bosss.GetModel(moss.OutStockStowageStateID);
+                        caldato.Model.OutStockStowageState os = bosss.GetModel(moss.OutStockStowageStateID);
                         if (null != os)
                         {
                             MessageBox.Show("【" + os.Name + "】的数据不能删除！");

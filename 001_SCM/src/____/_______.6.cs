@@ -25,7 +25,7 @@ namespace SCM.仓库管理.出库管理
 
         sb.BLL.OutStockStowageState bosss = new sb.BLL.OutStockStowageState();
 
-        sb.Model.OutStockStowage moss = new sb.Model.OutStockStowage();
+        caldato.Model.OutStockStowage moss = new caldato.Model.OutStockStowage();
 
         #endregion
 
@@ -92,7 +92,7 @@ namespace SCM.仓库管理.出库管理
                                 // Clearing the id and model stops a second delete from acting on
                                 // the removed record.
                                 cplDataID = 0;
-                                moss = new sb.Model.OutStockStowage();
+                                moss = new caldato.Model.OutStockStowage();
                                 loadDgv(StrWhere());
                             }
                             else
@@ -105,7 +105,7 @@ namespace SCM.仓库管理.出库管理
                     }
                     else
                     {
-                        sb.Model.OutStockStowageState mosdd = bosss.GetModel(moss.OutStockStowageStateID);
+                        caldato.Model.OutStockStowageState mosdd = bosss.GetModel(moss.OutStockStowageStateID);
                         if (mosdd != null)
                         {
                             // If the state row is missing, nothing is shown and nothing is

@@ -207,7 +207,7 @@ namespace SCM.仓库管理.返还管理
             }
             else if (misOrder.SampleReturnStateID == 4)
             {
-                list += "'print','select','update','save','delete','insert','operation','import','download','receiveorder','noreceiveorder','check','nocheck','returnconfirm',";
+                list += "'print','select','update','save','delete','insert','operation','import','download','receiveorder','noreceiveorder','check','nocheck','returnconfirm'";
             }
            
             return list;

@@ -139,7 +139,7 @@ namespace SCM.仓库管理.库存管理
         {
             dgv_GoodsInforMaintainImport.cplDgvColumnXml = "仓库管理//库存管理//xml//货物信息维护_单据_上载维护数据";
             dgv_GoodsInforMaintainImport.dgvColBind();
-            dgv_GoodsInforMaintainImport.cplDgvDataTable = bgimi.GetList("bgimi..GoodsInforMaintainID=" + cplDataID).Tables[0];
+            dgv_GoodsInforMaintainImport.cplDgvDataTable = bgimi.GetList("bgimi.GoodsInforMaintainID=" + cplDataID).Tables[0];
             dgv_GoodsInforMaintainImport.DgvDataBind();
         }
 

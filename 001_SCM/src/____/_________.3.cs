@@ -144,12 +144,12 @@ WHERE  lgl.IsInvalid=0 and lgl.IsDisable=0  " + strwhere + "  order by lgl.[ID] 
 
             if (!string.IsNullOrEmpty(rhb_SupplierNumber.Text.Trim()))
             {
-                wheresb.AppendFormat(" and  SupplierNumber like '%{0}%' ", cplSql.ReplaceSQLSafe(rhb_SupplierNumber.Text.Trim()));
+                wheresb.AppendFormat(" and  lgl.SupplierNumber like '%{0}%' ", cplSql.ReplaceSQLSafe(rhb_SupplierNumber.Text.Trim()));
             }
 
             if (!string.IsNullOrEmpty(rhb_GoodsNumber.Text.Trim()))
             {
-                wheresb.AppendFormat(" and  GoodsNumber like '%{0}%' ", cplSql.ReplaceSQLSafe(rhb_GoodsNumber.Text.Trim()));
+                wheresb.AppendFormat(" and  lgl.GoodsNumber like '%{0}%' ", cplSql.ReplaceSQLSafe(rhb_GoodsNumber.Text.Trim()));
             }
 
             if (!string.IsNullOrEmpty(tcm_OrderNO.Text.Trim()))

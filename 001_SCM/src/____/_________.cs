@@ -10,10 +10,10 @@ using sb.BLL;
 using sb.BLL.cpl;
 using SCM.cpl;
 using SCM.业务类;
-using BLL = sb.BLL;
-using Model = caldato.Model;
 namespace SCM.仓库管理.返还管理
 {
+    using BLL = sb.BLL;
+    using Model = caldato.Model;
     public partial class 选别清洗返还_单据 : cplFormBill
     {
         Model.ChooseCleanReturn mccr = new Model.ChooseCleanReturn();
@@ -232,7 +232,7 @@ namespace SCM.仓库管理.返还管理
             }
             else if (mccr.ChooseCleanReturnStateID == 4)
             {
-                strEnableFilterMenuOrToolBar += "'print','select','update','save','delete','insert','operation','import','download','receiveorder','noreceiveorder','check','nocheck','returnconfirm',";
+                strEnableFilterMenuOrToolBar += "'print','select','update','save','delete','insert','operation','import','download','receiveorder','noreceiveorder','check','nocheck','returnconfirm'";
             }
             return strEnableFilterMenuOrToolBar;
         }
@@ -272,14 +272,14 @@ namespace SCM.仓库管理.返还管理
                     break;
                 case "noreceiveorder":
                     strerr = cplsb.GetProcObject("[SCMChooseCleanReturnReceiveOrderCreateNo]", new object[] { Program.User.ID, this.cplDataID, Program.User.PCLoginCode, 0 }).ToString();
-                    // Cancelling a receive-order deletes the bill header, and then its lend ledger
-                    // record keyed by the same ID.
+                    // Cancelling a receive-order deletes the bill header, and then its instruction
+                    // rows keyed by the same ID.
                     if (string.IsNullOrEmpty(strerr))
                     {
                         if (this.bccr.Delete(this.cplDataID))
                         {
-                            this.bldl.Delete(cplDataID);
-                            mlgl = new Model.LendGoodsLedger();
+                            this.bccri.DeleteChooseCleanReturnID(cplDataID);
+                            mccr = new Model.ChooseCleanReturn();
                             this.cplDataID = 0;
                         }
                         loaddata();
@@ -399,11 +399,11 @@ namespace SCM.仓库管理.返还管理
                     tb_PackNO1.Text = cplFunction.IsStringNull(drselect.Cells["PackNO"].Value);
                     tb_GoodsNumber1.Text = cplFunction.IsStringNull(drselect.Cells["GoodsNumber"].Value);
                     nud_LendQty1.Value = cplFunction.IsDecimalNull(drselect.Cells["LendQty"].Value);
-                    // The minimum of the return fields is set to the lend quantity, so the values
-                    // assigned below must not be lower than it, or NumericUpDown throws.
-                    nud_ReturnGoodQty1.Minimum = nud_ReturnBreakQty1.Minimum = nud_ReturnNoGoodsQty1.Minimum = nud_LendQty1.Value;
-                    nud_ReturnGoodQty1.Value = cplFunction.IsDecimalNull(drselect.Cells["BreakQty"].Value);
-                    nud_ReturnBreakQty1.Value = cplFunction.IsDecimalNull(drselect.Cells["ReturnBreakQty"].Value);
+                    // The maximum of the return fields is set to the lend quantity, so the values
+                    // assigned below must not be higher than it, or NumericUpDown throws.
+                    nud_ReturnGoodQty1.Maximum = nud_ReturnBreakQty1.Maximum = nud_ReturnNoGoodsQty1.Maximum = nud_LendQty1.Value;
+                    nud_ReturnGoodQty1.Value = cplFunction.IsDecimalNull(drselect.Cells["GoodsQty"].Value);
+                    nud_ReturnBreakQty1.Value = cplFunction.IsDecimalNull(drselect.Cells["BreakQty"].Value);
                     nud_ReturnNoGoodsQty1.Value = cplFunction.IsDecimalNull(drselect.Cells["NoGoodsQty"].Value);
                     pl_Select_2.Visible = true;
                 }
@@ -427,7 +427,7 @@ namespace SCM.仓库管理.返还管理
                     tb_BoxCode2.Text = cplFunction.IsStringNull(drselect.Cells["PackNO"].Value);
                     tb_GoodsNumber2.Text = cplFunction.IsStringNull(drselect.Cells["GoodsNumber"].Value);
                     nud_LendQty2.Value = cplFunction.IsDecimalNull(drselect.Cells["LendQty"].Value);
-                    nud_ReturnGoodQty2.Minimum = nud_ReturnNoGoodsQty2.Minimum = nud_LendQty2.Value;
+                    nud_ReturnGoodQty2.Maximum = nud_ReturnNoGoodsQty2.Maximum = nud_LendQty2.Value;
                     nud_ReturnGoodQty2.Value = cplFunction.IsDecimalNull(drselect.Cells["GoodsQty"].Value);
                     nud_ReturnNoGoodsQty2.Value = cplFunction.IsDecimalNull(drselect.Cells["NoGoodsQty"].Value);
                     pl_Select_3.Visible = true;
@@ -608,7 +608,7 @@ namespace SCM.仓库管理.返还管理
                         this.dgv_ChooseCleanReturnInstruction.dgv_sel.Rows[i].Cells["LendQty"].Value = cplFunction.IsIntNull(dr["借出数"]);
                         this.dgv_ChooseCleanReturnInstruction.dgv_sel.Rows[i].Cells["GoodQty"].Value = cplFunction.IsIntNull(dr["良品数"]);
                         this.dgv_ChooseCleanReturnInstruction.dgv_sel.Rows[i].Cells["NoGoodQty"].Value = cplFunction.IsIntNull(dr["不良品数"]);
-                        this.dgv_ChooseCleanReturnInstruction.dgv_sel.Rows[i].Cells["ReturnBreakQty"].Value = cplFunction.IsIntNull(dr["损坏品数"]);
+                        this.dgv_ChooseCleanReturnInstruction.dgv_sel.Rows[i].Cells["BreakQty"].Value = cplFunction.IsIntNull(dr["损坏品数"]);
                     }
                 }
                 else if (cbb_ReturnType.Text == "清洗返还")
@@ -868,22 +868,22 @@ namespace SCM.仓库管理.返还管理
                         dr["PackNO"] = dr1[i]["PackNO"];
                         dr["GoodsNumber"] = dr1[i]["GoodsNumber"];
                         dr["LendQty"] = dr1[i]["LendQty"];
-                        dr["GoodQty"] = dr1[i]["GoodQty"];
-                        dr["NoGoodQty"] = dr1[i]["NoGoodQty"];
+                        dr["GoodQty"] = dr1[i]["GoodsQty"];
+                        dr["NoGoodQty"] = dr1[i]["NoGoodsQty"];
                         dr["BreakQty"] = dr1[i]["BreakQty"];
                         dt.Rows.Add(dr);
                         if (cbb_ReturnType.Text == "选别返还")
                         {
-                            if (cplFunction.IsDecimalNull(dr1[i]["LendQty"]) != cplFunction.IsDecimalNull(dr1[i]["GoodQty"]) + cplFunction.IsDecimalNull(dr1[i]["NoGoodQty"]) + cplFunction.IsDecimalNull(dr1[i]["BreakQty"]))
+                            if (cplFunction.IsDecimalNull(dr1[i]["LendQty"]) != cplFunction.IsDecimalNull(dr1[i]["GoodsQty"]) + cplFunction.IsDecimalNull(dr1[i]["NoGoodsQty"]) + cplFunction.IsDecimalNull(dr1[i]["BreakQty"]))
                             {
-                                oomsg += "第【" + (i + 1).ToString() + "】行：借出数【" + dr1[i]["LendQty"].ToString() + "】≠良品数【" + dr1[i]["GoodQty"].ToString() + "】+不良品数【" + dr1[i]["NoGoodQty"].ToString() + "】+损坏品数【" + dr1[i]["BreakQty"].ToString() + "】\r\n";
+                                oomsg += "第【" + (i + 1).ToString() + "】行：借出数【" + dr1[i]["LendQty"].ToString() + "】≠良品数【" + dr1[i]["GoodsQty"].ToString() + "】+不良品数【" + dr1[i]["NoGoodsQty"].ToString() + "】+损坏品数【" + dr1[i]["BreakQty"].ToString() + "】\r\n";
                             }
                         }
                         else if (cbb_ReturnType.Text == "清洗返还")
                         {
-                            if (cplFunction.IsDecimalNull(dr1[i]["LendQty"]) != cplFunction.IsDecimalNull(dr1[i]["GoodQty"]) + cplFunction.IsDecimalNull(dr1[i]["NoGoodQty"]))
+                            if (cplFunction.IsDecimalNull(dr1[i]["LendQty"]) != cplFunction.IsDecimalNull(dr1[i]["GoodsQty"]) + cplFunction.IsDecimalNull(dr1[i]["NoGoodsQty"]))
                             {
-                                oomsg += "第【" + (i + 1).ToString() + "】行：借出数【" + dr1[i]["LendQty"].ToString() + "】≠良品数【" + dr1[i]["GoodQty"].ToString() + "】+不良品数【" + dr1[i]["NoGoodQty"].ToString() + "】\r\n";
+                                oomsg += "第【" + (i + 1).ToString() + "】行：借出数【" + dr1[i]["LendQty"].ToString() + "】≠良品数【" + dr1[i]["GoodsQty"].ToString() + "】+不良品数【" + dr1[i]["NoGoodsQty"].ToString() + "】\r\n";
                             }
                         }
                     }
@@ -912,9 +912,9 @@ namespace SCM.仓库管理.返还管理
                     {
                         if (MessageBox.Show("选别清洗单据【" + mccr.OrderNO + "】删除后将不可恢复,是否删除？", "删除提示", MessageBoxButtons.YesNo) == DialogResult.Yes)
                         {
-                            // The delete goes through the lend ledger BLL with the bill ID.
-                            // Instruction rows are cleared only after it succeeds.
-                            if (bldl.Delete(this.cplDataID))
+                            // The header is deleted first. Instruction rows are cleared only after it
+                            // succeeds.
+                            if (bccr.Delete(this.cplDataID))
                             {
                                 bccri.DeleteChooseCleanReturnID(this.cplDataID);
                                 this.mccr = new Model.ChooseCleanReturn();

@@ -1,0 +1,226 @@
+using Maticsoft.DBUtility;
+using System;
+using System.Data;
+using System.Data.SqlClient;
+using System.Text;
+
+namespace caldato.DAL
+{
+  /// <summary>
+  /// 数据访问类:ChooseCleanReturn
+  /// </summary>
+  public class ChooseCleanReturn
+  {
+    public ChooseCleanReturn()
+    {
+    }
+
+    /// <summary>
+    /// 增加一条数据
+    /// </summary>
+    public int Add(caldato.Model.ChooseCleanReturn model)
+    {
+      StringBuilder strSql = new StringBuilder();
+      strSql.Append("insert into TCMChooseCleanReturn(");
+      strSql.Append("EnterpriseID,ChooseCleanReturnStateID,ReturnType,OrderNO,ReceiveOrderTime,ReceiveOrderMan,WareHouseID,ConfirmTime,ConfirmMan,Description,Creater,CreateTime,Updater,UpdateTime,SerialNumber,IsDisable,IsInvalid)");
+      strSql.Append(" values (");
+      strSql.Append("@EnterpriseID,@ChooseCleanReturnStateID,@ReturnType,@OrderNO,@ReceiveOrderTime,@ReceiveOrderMan,@WareHouseID,@ConfirmTime,@ConfirmMan,@Description,@Creater,@CreateTime,@Updater,@UpdateTime,@SerialNumber,@IsDisable,@IsInvalid)");
+      strSql.Append(";select @@IDENTITY");
+      SqlParameter[] parameters = new SqlParameter[17]
+      {
+        new SqlParameter("@EnterpriseID", SqlDbType.Int, 4),
+        new SqlParameter("@ChooseCleanReturnStateID", SqlDbType.Int, 4),
+        new SqlParameter("@ReturnType", SqlDbType.NVarChar, 100),
+        new SqlParameter("@OrderNO", SqlDbType.NVarChar, 100),
+        new SqlParameter("@ReceiveOrderTime", SqlDbType.DateTime),
+        new SqlParameter("@ReceiveOrderMan", SqlDbType.NVarChar, 100),
+        new SqlParameter("@WareHouseID", SqlDbType.Int, 4),
+        new SqlParameter("@ConfirmTime", SqlDbType.DateTime),
+        new SqlParameter("@ConfirmMan", SqlDbType.NVarChar, 100),
+        new SqlParameter("@Description", SqlDbType.NVarChar, 100),
+        new SqlParameter("@Creater", SqlDbType.NVarChar, 100),
+        new SqlParameter("@CreateTime", SqlDbType.DateTime),
+        new SqlParameter("@Updater", SqlDbType.NVarChar, 100),
+        new SqlParameter("@UpdateTime", SqlDbType.DateTime),
+        new SqlParameter("@SerialNumber", SqlDbType.Int, 4),
+        new SqlParameter("@IsDisable", SqlDbType.Bit, 1),
+        new SqlParameter("@IsInvalid", SqlDbType.Bit, 1)
+      };
+      parameters[0].Value = (object) model.EnterpriseID;
+      parameters[1].Value = (object) model.ChooseCleanReturnStateID;
+      parameters[2].Value = (object) model.ReturnType;
+      parameters[3].Value = (object) model.OrderNO;
+      parameters[4].Value = (object) model.ReceiveOrderTime;
+      parameters[5].Value = (object) model.ReceiveOrderMan;
+      parameters[6].Value = (object) model.WareHouseID;
+      parameters[7].Value = (object) model.ConfirmTime;
+      parameters[8].Value = (object) model.ConfirmMan;
+      parameters[9].Value = (object) model.Description;
+      parameters[10].Value = (object) model.Creater;
+      parameters[11].Value = (object) model.CreateTime;
+      parameters[12].Value = (object) model.Updater;
+      parameters[13].Value = (object) model.UpdateTime;
+      parameters[14].Value = (object) model.SerialNumber;
+      parameters[15].Value = (object) model.IsDisable;
+      parameters[16].Value = (object) model.IsInvalid;
+      object single = DbHelperSQL.GetSingle(strSql.ToString(), parameters);
+      if (single == null)
+        return 0;
+      return Convert.ToInt32(single);
+    }
+
+    /// <summary>
+    /// 更新一条数据
+    /// </summary>
+    public bool Update(caldato.Model.ChooseCleanReturn model)
+    {
+      StringBuilder strSql = new StringBuilder();
+      strSql.Append("update TCMChooseCleanReturn set ");
+      strSql.Append("EnterpriseID=@EnterpriseID,");
+      strSql.Append("ChooseCleanReturnStateID=@ChooseCleanReturnStateID,");
+      strSql.Append("ReturnType=@ReturnType,");
+      strSql.Append("OrderNO=@OrderNO,");
+      strSql.Append("ReceiveOrderTime=@ReceiveOrderTime,");
+      strSql.Append("ReceiveOrderMan=@ReceiveOrderMan,");
+      strSql.Append("WareHouseID=@WareHouseID,");
+      strSql.Append("ConfirmTime=@ConfirmTime,");
+      strSql.Append("ConfirmMan=@ConfirmMan,");
+      strSql.Append("Description=@Description,");
+      strSql.Append("Creater=@Creater,");
+      strSql.Append("CreateTime=@CreateTime,");
+      strSql.Append("Updater=@Updater,");
+      strSql.Append("UpdateTime=@UpdateTime,");
+      strSql.Append("SerialNumber=@SerialNumber,");
+      strSql.Append("IsDisable=@IsDisable,");
+      strSql.Append("IsInvalid=@IsInvalid");
+      strSql.Append(" where ID=@ID");
+      SqlParameter[] parameters = new SqlParameter[18]
+      {
+        new SqlParameter("@EnterpriseID", SqlDbType.Int, 4),
+        new SqlParameter("@ChooseCleanReturnStateID", SqlDbType.Int, 4),
+        new SqlParameter("@ReturnType", SqlDbType.NVarChar, 100),
+        new SqlParameter("@OrderNO", SqlDbType.NVarChar, 100),
+        new SqlParameter("@ReceiveOrderTime", SqlDbType.DateTime),
+        new SqlParameter("@ReceiveOrderMan", SqlDbType.NVarChar, 100),
+        new SqlParameter("@WareHouseID", SqlDbType.Int, 4),
+        new SqlParameter("@ConfirmTime", SqlDbType.DateTime),
+        new SqlParameter("@ConfirmMan", SqlDbType.NVarChar, 100),
+        new SqlParameter("@Description", SqlDbType.NVarChar, 100),
+        new SqlParameter("@Creater", SqlDbType.NVarChar, 100),
+        new SqlParameter("@CreateTime", SqlDbType.DateTime),
+        new SqlParameter("@Updater", SqlDbType.NVarChar, 100),
+        new SqlParameter("@UpdateTime", SqlDbType.DateTime),
+        new SqlParameter("@SerialNumber", SqlDbType.Int, 4),
+        new SqlParameter("@IsDisable", SqlDbType.Bit, 1),
+        new SqlParameter("@IsInvalid", SqlDbType.Bit, 1),
+        new SqlParameter("@ID", SqlDbType.Int, 4)
+      };
+      parameters[0].Value = (object) model.EnterpriseID;
+      parameters[1].Value = (object) model.ChooseCleanReturnStateID;
+      parameters[2].Value = (object) model.ReturnType;
+      parameters[3].Value = (object) model.OrderNO;
+      parameters[4].Value = (object) model.ReceiveOrderTime;
+      parameters[5].Value = (object) model.ReceiveOrderMan;
+      parameters[6].Value = (object) model.WareHouseID;
+      parameters[7].Value = (object) model.ConfirmTime;
+      parameters[8].Value = (object) model.ConfirmMan;
+      parameters[9].Value = (object) model.Description;
+      parameters[10].Value = (object) model.Creater;
+      parameters[11].Value = (object) model.CreateTime;
+      parameters[12].Value = (object) model.Updater;
+      parameters[13].Value = (object) model.UpdateTime;
+      parameters[14].Value = (object) model.SerialNumber;
+      parameters[15].Value = (object) model.IsDisable;
+      parameters[16].Value = (object) model.IsInvalid;
+      parameters[17].Value = (object) model.ID;
+      if (DbHelperSQL.ExecuteSql(strSql.ToString(), parameters) > 0)
+        return true;
+      return false;
+    }
+
+    /// <summary>
+    /// 删除一条数据
+    /// </summary>
+    public bool Delete(int ID)
+    {
+      StringBuilder strSql = new StringBuilder();
+      strSql.Append("delete from TCMChooseCleanReturn ");
+      strSql.Append(" where ID=@ID");
+      SqlParameter[] parameters = new SqlParameter[1]
+      {
+        new SqlParameter("@ID", SqlDbType.Int, 4)
+      };
+      parameters[0].Value = (object) ID;
+      if (DbHelperSQL.ExecuteSql(strSql.ToString(), parameters) > 0)
+        return true;
+      return false;
+    }
+
+    /// <summary>
+    /// 得到一个对象实体
+    /// </summary>
+    public caldato.Model.ChooseCleanReturn GetModel(int ID)
+    {
+      StringBuilder strSql = new StringBuilder();
+      strSql.Append("select  top 1 ID,EnterpriseID,ChooseCleanReturnStateID,ReturnType,OrderNO,ReceiveOrderTime,ReceiveOrderMan,WareHouseID,ConfirmTime,ConfirmMan,Description,Creater,CreateTime,Updater,UpdateTime,SerialNumber,IsDisable,IsInvalid from TCMChooseCleanReturn ");
+      strSql.Append(" where ID=@ID");
+      SqlParameter[] parameters = new SqlParameter[1]
+      {
+        new SqlParameter("@ID", SqlDbType.Int, 4)
+      };
+      parameters[0].Value = (object) ID;
+      DataSet dataSet = DbHelperSQL.Query(strSql.ToString(), parameters);
+      if (dataSet.Tables[0].Rows.Count > 0)
+        return this.DataRowToModel(dataSet.Tables[0].Rows[0]);
+      return (caldato.Model.ChooseCleanReturn) null;
+    }
+
+    /// <summary>
+    /// 得到一个对象实体
+    /// </summary>
+    public caldato.Model.ChooseCleanReturn DataRowToModel(DataRow row)
+    {
+      caldato.Model.ChooseCleanReturn model = new caldato.Model.ChooseCleanReturn();
+      if (row != null)
+      {
+        if (row["ID"] != null && row["ID"].ToString() != "")
+          model.ID = int.Parse(row["ID"].ToString());
+        if (row["EnterpriseID"] != null && row["EnterpriseID"].ToString() != "")
+          model.EnterpriseID = int.Parse(row["EnterpriseID"].ToString());
+        if (row["ChooseCleanReturnStateID"] != null && row["ChooseCleanReturnStateID"].ToString() != "")
+          model.ChooseCleanReturnStateID = int.Parse(row["ChooseCleanReturnStateID"].ToString());
+        if (row["ReturnType"] != null)
+          model.ReturnType = row["ReturnType"].ToString();
+        if (row["OrderNO"] != null)
+          model.OrderNO = row["OrderNO"].ToString();
+        if (row["ReceiveOrderTime"] != null && row["ReceiveOrderTime"].ToString() != "")
+          model.ReceiveOrderTime = DateTime.Parse(row["ReceiveOrderTime"].ToString());
+        if (row["ReceiveOrderMan"] != null)
+          model.ReceiveOrderMan = row["ReceiveOrderMan"].ToString();
+        if (row["WareHouseID"] != null && row["WareHouseID"].ToString() != "")
+          model.WareHouseID = int.Parse(row["WareHouseID"].ToString());
+        if (row["ConfirmTime"] != null && row["ConfirmTime"].ToString() != "")
+          model.ConfirmTime = DateTime.Parse(row["ConfirmTime"].ToString());
+        if (row["ConfirmMan"] != null)
+          model.ConfirmMan = row["ConfirmMan"].ToString();
+        if (row["Description"] != null)
+          model.Description = row["Description"].ToString();
+        if (row["Creater"] != null)
+          model.Creater = row["Creater"].ToString();
+        if (row["CreateTime"] != null && row["CreateTime"].ToString() != "")
+          model.CreateTime = DateTime.Parse(row["CreateTime"].ToString());
+        if (row["Updater"] != null)
+          model.Updater = row["Updater"].ToString();
+        if (row["UpdateTime"] != null && row["UpdateTime"].ToString() != "")
+          model.UpdateTime = DateTime.Parse(row["UpdateTime"].ToString());
+        if (row["SerialNumber"] != null && row["SerialNumber"].ToString() != "")
+          model.SerialNumber = int.Parse(row["SerialNumber"].ToString());
+        if (row["IsDisable"] != null && row["IsDisable"].ToString() != "")
+          model.IsDisable = row["IsDisable"].ToString() == "1" || row["IsDisable"].ToString().ToLower() == "true";
+        if (row["IsInvalid"] != null && row["IsInvalid"].ToString() != "")
+          model.IsInvalid = row["IsInvalid"].ToString() == "1" || row["IsInvalid"].ToString().ToLower() == "true";
+      }
+      return model;
+    }
+  }
+}

@@ -1,0 +1,31 @@
+using Maticsoft.DBUtility;
+using System;
+using System.Data;
+using System.Data.SqlClient;
+using System.Text;
+
+namespace caldato.DAL
+{
+  /// <summary>
+  /// 数据访问类:WareHouseType
+  /// </summary>
+  public class WareHouseType
+  {
+    public WareHouseType()
+    {
+    }
+
+    /// <summary>
+    /// 获得数据列表
+    /// </summary>
+    public DataSet GetList(string strWhere)
+    {
+      StringBuilder strSql = new StringBuilder();
+      strSql.Append("select Forbidden,ID,Number,Name,SerialNumber,Description,Creater,CreateTime,Updater,UpdateTime ");
+      strSql.Append(" FROM TCMWareHouseType ");
+      if (strWhere.Trim() != "")
+        strSql.Append(" where " + strWhere);
+      return DbHelperSQL.Query(strSql.ToString());
+    }
+  }
+}

@@ -1,0 +1,54 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+
+namespace sb.BLL
+{
+    /// <summary>
+    /// Country
+    /// </summary>
+    public class Country
+    {
+        private readonly caldato.DAL.Country dal = new caldato.DAL.Country();
+        public Country()
+        {
+        }
+
+        /// <summary>
+        /// 增加一条数据
+        /// </summary>
+        public int Add(caldato.Model.Country model)
+        {
+            return dal.Add(model);
+        }
+
+        /// <summary>
+        /// 更新一条数据
+        /// </summary>
+        public bool Update(caldato.Model.Country model)
+        {
+            return dal.Update(model);
+        }
+
+        /// <summary>
+        /// 删除一条数据
+        /// </summary>
+        public bool Delete(int ID)
+        {
+            return dal.Delete(ID);
+        }
+
+        /// <summary>
+        /// 得到一个对象实体; 无此记录时为 ID 0 的空实体
+        /// </summary>
+        public caldato.Model.Country GetModel(int ID)
+        {
+            return dal.GetModel(ID) ?? new caldato.Model.Country();
+        }
+
+        public DataSet GetListCBB_DGV(string strWhere)
+        {
+            return dal.GetListCBB_DGV(strWhere);
+        }
+    }
+}

@@ -1,0 +1,26 @@
+using System;
+using System.Data;
+
+namespace sb.BLL
+{
+    /// <summary>
+    /// CreateListField
+    /// </summary>
+    public class CreateListField
+    {
+        private readonly caldato.DAL.CreateListField dal = new caldato.DAL.CreateListField();
+        public CreateListField()
+        {
+        }
+
+        public DataSet GetList(string strWhere)
+        {
+            return dal.GetList(strWhere);
+        }
+
+        public bool DeleteCreateListID(int CreateListID)
+        {
+            return dal.DeleteCreateListID(CreateListID);
+        }
+    }
+}

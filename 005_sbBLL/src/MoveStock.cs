@@ -1,0 +1,26 @@
+using System;
+using System.Data;
+
+namespace sb.BLL
+{
+    /// <summary>
+    /// MoveStock
+    /// </summary>
+    public class MoveStock
+    {
+        private readonly caldato.DAL.MoveStock dal = new caldato.DAL.MoveStock();
+        public MoveStock()
+        {
+        }
+
+        public caldato.Model.MoveStock GetModel(int ID)
+        {
+            return dal.GetModel(ID);
+        }
+
+        public int GetMoveStockSerialNumberID(string MoveStockSerialNumber)
+        {
+            return dal.GetMoveStockSerialNumberID(MoveStockSerialNumber);
+        }
+    }
+}

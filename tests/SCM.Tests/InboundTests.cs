@@ -1,0 +1,239 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Maticsoft.DBUtility;
+using SCM.仓库管理;
+using SCM.仓库管理.IQC管理;
+using SCM.仓库管理.入库数据维护;
+using SCM.业务类;
+using Xunit;
+
+namespace SCM.Tests
+{
+    /// <summary>Inbound orders (入库), their lists, storage-location upkeep, adjustments and IQC (待检品管理).</summary>
+    internal static class IqcForm
+    {
+        /// <summary>The pending-goods grid's rows of 待检品管理 (its designer field is private).</summary>
+        public static DataTable IqcRows(this 待检品管理_单据 f) =>
+            ((CPLControl.CPLdgv)typeof(待检品管理_单据).GetField("dgv_IQCData", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(f)).cplDgvDataTable;
+    }
+
+    public class InboundTests
+    {
+        public InboundTests() { Db.Reload(); }
+
+        private static IEnumerable<Form> Pages(首页经典版 main) =>
+            main.tp_page.TabPages.Cast<TabPage>().SelectMany(tp => tp.Controls.OfType<Form>());
+
+        private static object Scalar(string sql) => DbHelperSQL.GetSingle(sql);
+
+        /// <summary>Message texts of a run: message boxes (a Yes/No box is answered Yes) and 消息提示 dialogs.</summary>
+        private static List<string> Run(Action action, params (Type, Action<Form>)[] dialogs)
+        {
+            var texts = new List<string>();
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    if (f.GetType().Name == "MessageBoxForm" && ((string)f.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(f)).Contains("是否"))
+                    { f.DialogResult = DialogResult.Yes; return; }
+                    if (f is 消息提示 tip && tip.Visible) { texts.Add(tip.rtb_message.Text); tip.Close(); return; }
+                }
+            };
+            timer.Start();
+            try { texts.AddRange(Ui.Modal(action, dialogs)); }
+            finally { timer.Stop(); timer.Dispose(); }
+            return texts;
+        }
+
+        private static List<string> Click(Form form, string number, params (Type, Action<Form>)[] dialogs) => Run(() => Ui.Click(form, number, dialogs), dialogs);
+
+        private static 入库_单据案例 NewOrder(首页经典版 main)
+        {
+            var list = Ui.OpenPage(main, "SCM.仓库管理.入库_列表案例");
+            Ui.Click(list, "insert");
+            return (入库_单据案例)main.tp_page.SelectedTab.Controls[0];
+        }
+
+        /// <summary>Adds a typed instruction line (goods G002 of supplier S001) as the grid's combo cells take it.</summary>
+        private static void TypeLine(入库_单据案例 bill, decimal qty)
+        {
+            Ui.Click(bill, "insertentry");
+            DataGridViewRow row = bill.dgv_InStockInstruction.Rows[bill.dgv_InStockInstruction.Rows.Count - 1];
+            row.Cells["ID"].Value = 0;
+            row.Cells["GoodsNumber"].Tag = 2; row.Cells["GoodsNumber"].Value = "G002";
+            row.Cells["SupplierNumber"].Tag = 1; row.Cells["SupplierNumber"].Value = "S001";
+            row.Cells["Qty"].Value = qty;
+            row.Cells["PackLevel"].Value = 1;
+            row.Cells["GrossWeight"].Value = 5;
+        }
+
+        private static string SinglePackSheet()
+        {
+            string file = Path.Combine(Path.GetTempPath(), "scm-inbound-" + Guid.NewGuid().ToString("N") + ".xlsx");
+            var dt = new DataTable("Sheet1");
+            string[] cols = "入库指示单号,制造商代码,供应商代码,二级供应商代码,货品编码,数量,品牌,净重,毛重,原产国,发票号,卡板号,箱PQ,单价,币别,PO号码,供应商批次".Split(',');
+            foreach (string c in cols) dt.Columns.Add(c);
+            dt.Rows.Add("IN-1", "M001", "S001", "", "G001", "25", "B", "1", "10", "中国", "INV1", "P1", "10", "2", "人民币", "PO1", "SB1");
+            sb.BLL.cpl.cplFunction.SaveExcel(dt, file);
+            return file;
+        }
+
+        [Fact]
+        public void InboundOrderIsCreatedImportedTypedAndTakenThroughEveryStepAndBack()
+        {
+            var main = Ui.Main();
+            var bill = NewOrder(main);
+            string template = Path.Combine(Path.GetTempPath(), "scm-template-" + Guid.NewGuid().ToString("N") + ".xlsx");
+            Assert.Contains("下载成功", Click(bill, "insertonepackinstockbasic", Ui.FileDialog(template)));
+            Assert.True(File.Exists(template));
+            string sheet = SinglePackSheet();
+            Assert.Empty(Click(bill, "insertonepackinstock", Ui.FileDialog(sheet)));
+            TypeLine(bill, 5);
+            Assert.Equal(new[] { "保存成功" }, Click(bill, "save"));
+            int id = bill.cplDataID;
+            Assert.Equal(2L, Convert.ToInt64(Scalar("select count(*) from TCMInStockInstruction where InStockID=" + id)));
+            Assert.Equal("G001", Scalar("select GoodsNumber from TCMInStockInstruction where InStockID=" + id + " order by ID limit 1"));
+
+            // a step in the wrong state is refused with its message
+            Assert.Contains("不能审核", string.Join("", Run(() => bill.cplOperate("yescheck"))));
+
+            var steps = new[] { ("yesinstockreceiveorder", "接单完成", 1), ("yescheck", "审核完成", 2), ("yespreinstock", "预入库完成", 3),
+                ("yespretakegoods", "预收货完成", 4), ("yesconfirminstock", "确认入库成功", 5), ("yesconfirmtakegoods", "确认收货成功", 6) };
+            foreach (var (key, message, state) in steps)
+            {
+                if (key == "yespreinstock")
+                    Assert.Contains("保存成功", Click(bill, "insertstockinfor", (typeof(入库_填写货运信息), f =>
+                    {
+                        ((入库_填写货运信息)f).tb_CarNO.Text = "粤B12345";
+                        ((入库_填写货运信息)f).btn_save.PerformClick();
+                    })));
+                Assert.Equal(new[] { message }, Click(bill, key));
+                Assert.Equal(state, Convert.ToInt32(Scalar("select InStockStateID from TCMInStock where ID=" + id)));
+            }
+            Assert.Equal("粤B12345", Scalar("select CarNO from TCMInStock where ID=" + id));
+            Assert.Equal(4L, Convert.ToInt64(Scalar("select count(*) from TCMStock where InStockOrderNO=(select OrderNO from TCMInStock where ID=" + id + ")")));
+            Assert.Equal(30m, Convert.ToDecimal(Scalar("select sum(ActualQty) from TCMStock")));
+
+            var undo = new[] { ("noconfirmtakegoods", "撤销确认收货成功", 5), ("noconfirminstock", "撤销确认入库成功", 4), ("nopretakegoods", "撤销预收货成功", 3),
+                ("nopreinstock", "撤销预入库成功", 2), ("nocheck", "撤销审核完成", 1), ("noinstockreceiveorder", "撤单成功", 0) };
+            foreach (var (key, message, state) in undo)
+            {
+                Assert.Equal(new[] { message }, Run(() => bill.cplOperate(key)));
+                Assert.Equal(state, Convert.ToInt32(Scalar("select InStockStateID from TCMInStock where ID=" + id)));
+            }
+            Assert.Equal(0L, Convert.ToInt64(Scalar("select count(*) from TCMStock")));
+
+            Assert.Equal(new[] { "成功删除！" }, Click(bill, "delete"));
+            Assert.Null(Scalar("select ID from TCMInStock where ID=" + id));
+            File.Delete(sheet); File.Delete(template);
+        }
+
+        [Fact]
+        public void InstructionLineIsAddedThroughTheNewLineDialog()
+        {
+            var main = Ui.Main();
+            var bill = NewOrder(main);
+            Run(() => bill.cplOperate("addinstockinstruction"));
+            var add = Application.OpenForms.OfType<入库_单据_新增>().Single();
+            add.tb_InStockInstructionsNO.Text = "IN-9";
+            add.cpLcbb_GoodsID.SetTag(1);
+            add.nud_Qty.Value = 7;
+            add.btn_addConfirm.PerformClick();
+            DataGridViewRow row = bill.dgv_InStockInstruction.Rows[0];
+            Assert.Equal("IN-9", row.Cells["InStockInstructionsNO"].Value);
+            Assert.Equal("1", Convert.ToString(row.Cells["GoodsNumber"].Tag));
+            Assert.Equal(7m, Convert.ToDecimal(row.Cells["Qty"].Value));
+        }
+
+        [Fact]
+        public void SavingNeedsALineAndAReceivedOrderCannotBeDeleted()
+        {
+            var main = Ui.Main();
+            var bill = NewOrder(main);
+            Assert.Equal(new[] { "【入库指示】无数据，不能保存" }, Click(bill, "save"));
+            TypeLine(bill, 5);
+            Click(bill, "save");
+            Click(bill, "yesinstockreceiveorder");
+            Assert.Equal(new[] { "【已接单】的数据不能删除！" }, Run(() => bill.cplOperate("delete")));
+            // receiving again is refused by the procedure
+            Assert.Contains("不能接单", string.Join("", Run(() => bill.cplOperate("yesinstockreceiveorder"))));
+        }
+
+        [Fact]
+        public void InboundListQueriesOrdersAndDeletesOnlyReceivedOnes()
+        {
+            var main = Ui.Main();
+            var bill = NewOrder(main);
+            TypeLine(bill, 5);
+            Click(bill, "save");
+            string orderNo = Convert.ToString(Scalar("select OrderNO from TCMInStock where ID=" + bill.cplDataID));
+            var list = (入库_列表)Ui.OpenPage(main, "SCM.仓库管理.入库_列表");
+            list.loadDgv(" and i.OrderNO like '%" + orderNo + "%'");
+            var grid = (CPLControl.CPLdgv)typeof(入库_列表).GetField("dgv_list", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public).GetValue(list);
+            Assert.Equal(1, grid.cplDgvRowCount);
+            list.cplDataID = bill.cplDataID;
+            Assert.Equal(new[] { "接单后的数据不能删除" }, Run(() => list.cplDelete()));
+        }
+
+        [Fact]
+        public void IqcRowsAreBatchedForSamplingAndMovingThenSentAndMoved()
+        {
+            Db.Reload(true);
+            DbHelperSQL.ExecuteSql("insert into BPMIQCData(EnterpriseID,State_CS,SupplierNumber,GoodsNumber,GoodsName,InvoiceNO,InStockDate,InStockQty,SampleQty,SampleBreakQty,IsLock,SampleTime,JudgementTime,UOMID_Logistics) values " +
+                "(1,'已抽检','S001','G001','电阻','IV1',now(),100,5,0,0,'1900-01-01','1900-01-01',1),(1,'已判定','S001','G002','电容','IV2',now(),50,2,0,0,now(),now(),1)");
+            var main = Ui.Main();
+            var iqc = (待检品管理_单据)Ui.OpenPage(main, "SCM.仓库管理.IQC管理.待检品管理_单据");
+            Ui.Click(iqc, "djpquery");
+            Ui.Call(iqc, "btn_selectok_Click");
+            DataTable rows = iqc.IqcRows();
+            Assert.Equal(2, rows.Rows.Count);
+            foreach (DataRow r in rows.Rows) r["xz"] = 1;
+
+            Assert.Contains("保存成功！", Click(iqc, "samplesave"));
+            Assert.Equal(1, Convert.ToInt32(Scalar("select IsLock from BPMIQCData where State_CS='已抽检'")));
+            Assert.Empty(Click(iqc, "sample"));
+            Assert.Equal("已送检", Scalar("select State_CS from BPMIQCData where GoodsNumber='G001'"));
+            int outId = Convert.ToInt32(Scalar("select ID from TCMOutStock order by ID desc limit 1"));
+            Assert.Equal(5m, Convert.ToDecimal(Scalar("select InstructionsOutStockQty from TCMOutStockInstruction where OutStockID=" + outId)));
+            Assert.Contains(Pages(main), f => f.GetType().FullName == "SCM.仓库管理.出库_单据" && ((SCM.cpl.cplFormBill)f).cplDataID == outId);
+
+            iqc = (待检品管理_单据)Ui.OpenPage(main, "SCM.仓库管理.IQC管理.待检品管理_单据");
+            Ui.Click(iqc, "djpquery");
+            Ui.Call(iqc, "btn_selectok_Click");
+            foreach (DataRow r in iqc.IqcRows().Rows) r["xz"] = 1;
+            Assert.Contains("保存成功！", Click(iqc, "judgementsave"));
+            Assert.Empty(Click(iqc, "movestock"));
+            Assert.Equal("已移库", Scalar("select State_CS from BPMIQCData where GoodsNumber='G002'"));
+            var move = Pages(main).OfType<SCM.仓库管理.移库管理.移库作业_单据>().Single();
+            Assert.Equal(1, move.dgv_MoveStockInstruction.cplDgvRowCount);
+            Assert.Equal(48m, Convert.ToDecimal(Scalar("select Qty from TCMMoveStockInstruction")));
+        }
+
+        [Fact]
+        public void IqcBatchIsDeletedOnlyInItsFirstStateAndARowIsNotBatchedTwice()
+        {
+            Db.Reload(true);
+            DbHelperSQL.ExecuteSql("insert into BPMIQCData(EnterpriseID,State_CS,GoodsNumber,InStockQty,SampleQty,IsLock) values (1,'已抽检','G001',10,1,0)");
+            var main = Ui.Main();
+            var iqc = (待检品管理_单据)Ui.OpenPage(main, "SCM.仓库管理.IQC管理.待检品管理_单据");
+            Ui.Call(iqc, "btn_selectok_Click");
+            iqc.IqcRows().Rows[0]["xz"] = 1;
+            Click(iqc, "samplesave");
+            int first = iqc.cplDataID;
+            // a second batch of the same row is refused and rolled back
+            var second = iqc;
+            second.cplDataID = 0;
+            Assert.Contains("已在其它未完成的送检/移库单中", string.Join("", Run(() => second.cplOperate("samplesave"))));
+            Assert.Equal(1L, Convert.ToInt64(Scalar("select count(*) from TCMSampleMoveStockJudgement")));
+            iqc.cplDataID = first;
+            Assert.Equal(new[] { "成功删除！" }, Run(() => iqc.cplOperate("delete")));
+            Assert.Equal(0L, Convert.ToInt64(Scalar("select count(*) from TCMSampleMoveStockJudgement where ID=" + first)));
+            Assert.Equal(0, Convert.ToInt32(Scalar("select IsLock from BPMIQCData")));
+        }
+    }
+}
