@@ -3,17 +3,18 @@
 # builds the solution, starts the database (stubs/SqlServer/start-db.sh) and runs xunit under mono and xvfb.
 set -e
 cd "$(dirname "$0")/.."
-pkgs="mono-complete xvfb xauth mariadb-server fonts-wqy-microhei gcc imagemagick"
+pkgs="mono-complete xvfb xauth mariadb-server fonts-wqy-microhei gcc imagemagick xdotool"
 missing=$(for p in $pkgs; do dpkg -s "$p" >/dev/null 2>&1 || echo "$p"; done)
 if [ -n "$missing" ]; then
   apt-get update -qq && DEBIAN_FRONTEND=noninteractive apt-get install -y -qq $missing >/dev/null
 fi
+gcc -shared -fPIC -o stubs/user32/libuser32stub.so stubs/user32/user32stub.c
 dotnet build SCM.sln -nologo -v q
 bash stubs/SqlServer/start-db.sh
 runner=$(ls "${NUGET_PACKAGES:-$HOME/.nuget/packages}"/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
 cd tests/SCM.Tests/bin/Debug/net48
 set +e
-LANG=zh_CN.UTF-8 MONO_IOMAP=all xvfb-run -a -s "-screen 0 1280x1024x24" mono "$runner" SCM.Tests.dll -parallel none -xml results.xml
+LANG=zh_CN.UTF-8 MONO_IOMAP=all xvfb-run -a -s "-screen 0 1280x1024x24" mono "$runner" SCM.Tests.dll -parallel none -noshadow -xml results.xml
 rc=$?
 python3 - <<'PY'
 import xml.etree.ElementTree as ET

@@ -58,7 +58,7 @@ namespace SCM.仓库管理
         private void 入库_填写货运信息_Load(object sender, EventArgs e)
         {
             mis = bis.GetModel(inStockId);
-            if (mis == null)
+            if (mis == null || mis.ID == 0)
             {
                 MessageBox.Show("数据可能已被删除,请刷新");
                 Close();
@@ -75,7 +75,7 @@ namespace SCM.仓库管理
         private void btn_save_Click(object sender, EventArgs e)
         {
             mis = bis.GetModel(inStockId);
-            if (mis == null)
+            if (mis == null || mis.ID == 0)
             {
                 MessageBox.Show("数据可能已被删除,请刷新");
                 return;

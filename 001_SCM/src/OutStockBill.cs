@@ -396,6 +396,7 @@ namespace SCM.仓库管理
             AddField("备注", this.tb_Description, "tb_Description", 0, 2);
             this.tb_Description.Width = 700;
             this.cpLcbb_OutStockTypeID.CbbText = "名称";
+            this.cpLcbb_OutStockTypeID.CbbValue = this.cpLcbb_ManufacturerID.CbbValue = this.cpLcbb_WareHouseID.CbbValue = this.cpLcbb_BusinessTypeID.CbbValue = this.cpLcbb_SendReceiveUnitID.CbbValue = "ID";
             this.cpLcbb_ManufacturerID.CbbText = this.cpLcbb_WareHouseID.CbbText = this.cpLcbb_BusinessTypeID.CbbText = this.cpLcbb_SendReceiveUnitID.CbbText = "代码名称";
             // 
             // dgv_OutStockInstruction

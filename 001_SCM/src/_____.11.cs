@@ -47,7 +47,7 @@ namespace SCM.基础资料
                 {
                     caldato.Model.Country model = new caldato.Model.Country();
                     model = bc.GetModel(cplDataID);
-                    if (MessageBox.Show("入库类型【" + model.Name + "】删除后将不可恢复,是否删除？", "删除提示", MessageBoxButtons.YesNo) == DialogResult.Yes)
+                    if (MessageBox.Show("国家【" + model.Name + "】删除后将不可恢复,是否删除？", "删除提示", MessageBoxButtons.YesNo) == DialogResult.Yes)
                     {
                         if (bc.Delete(cplDataID))
                         {
@@ -71,7 +71,7 @@ namespace SCM.基础资料
         {
             if (cplDataID>0)
             {
-                lb_gysTitle.Text="供应商(查看)";
+                lb_gysTitle.Text="国家(查看)";
                 pl_Select.Visible=true;
                 btn_selectok.Visible=false;
                 loadBilldata();
@@ -88,7 +88,7 @@ namespace SCM.基础资料
         {
              if (cplDataID>0)
             {
-                lb_gysTitle.Text="供应商(修改)";
+                lb_gysTitle.Text="国家(修改)";
                 pl_Select.Visible=true;
                 btn_selectok.Visible=true;
                 loadBilldata();
@@ -103,7 +103,7 @@ namespace SCM.基础资料
 
         public override void cplInsert()
         {
-            lb_gysTitle.Text="供应商(新增)";
+            lb_gysTitle.Text="国家(新增)";
             // Resetting the ID makes loadBilldata show an empty model and makes the OK button take
             // the insert path.
             cplDataID=0;

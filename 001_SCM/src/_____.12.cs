@@ -412,6 +412,7 @@ namespace SCM.系统管理
                 }
             }
             tv_menu.Nodes[0].Checked = bl;
+            blallmenu = true; // also when the root keeps its state (Mono raises no AfterCheck then)
         }
 
         /// <summary>
@@ -545,6 +546,7 @@ namespace SCM.系统管理
                 }
             }
             tv_toolbar.Nodes[0].Checked = bl;
+            blalltoolbar = true; // also when the root keeps its state (Mono raises no AfterCheck then)
         }
 
         private bool ToolbarFristChildCheck(TreeNode tn)

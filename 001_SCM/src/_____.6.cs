@@ -120,7 +120,6 @@ namespace SCM.基础资料
                         if (bsl.Delete(cplDataID))
                         {
                             MessageBox.Show("成功删除！");
-                            this.Close();
                         }
                         else
                         {

@@ -94,7 +94,7 @@ namespace SCM.基础资料
                 {
                     caldato.Model.Customs cus = new caldato.Model.Customs();
                     cus = bc.GetModel(cplDataID);
-                    if (MessageBox.Show("入库类型【" + cus.Name + "】删除后将不可恢复,是否删除？", "删除提示", MessageBoxButtons.YesNo) == DialogResult.Yes)
+                    if (MessageBox.Show("关区【" + cus.Name + "】删除后将不可恢复,是否删除？", "删除提示", MessageBoxButtons.YesNo) == DialogResult.Yes)
                     {
                         if (bc.Delete(cplDataID))
                         {

@@ -461,6 +461,7 @@ namespace SCM.开发模块
                 }
             }
             tv_menu.Nodes[0].Checked = allcheck;
+            blallmenu = true; // also when the root keeps its state (Mono raises no AfterCheck then)
         }
 
         /// <summary>
@@ -604,6 +605,7 @@ namespace SCM.开发模块
                 }
             }
             tv_toolbar.Nodes[0].Checked = allcheck;
+            blalltoolbar = true; // also when the root keeps its state (Mono raises no AfterCheck then)
         }
 
         /// <summary>

@@ -38,7 +38,7 @@ namespace SCM.基础资料
                 {
                     caldato.Model.LevyExemptionWay model =new  caldato.Model.LevyExemptionWay();
                     model = blew.GetModel(cplDataID);
-                    if (MessageBox.Show("入库类型【" + model.Name + "】删除后将不可恢复,是否删除？", "删除提示", MessageBoxButtons.YesNo) == DialogResult.Yes)
+                    if (MessageBox.Show("征免方式【" + model.Name + "】删除后将不可恢复,是否删除？", "删除提示", MessageBoxButtons.YesNo) == DialogResult.Yes)
                     {
                         if (blew.Delete(cplDataID))
                         {

@@ -176,7 +176,7 @@ namespace SCM.开发模块
                             }
                             // The grid is rebound after either outcome so it reflects the current
                             // data.
-                            dgv_list.DgvDataBind();
+                            loadDgv(tv_table.SelectedNode.Tag.ToString());
                         }
                     }
                 }

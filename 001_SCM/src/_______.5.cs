@@ -453,7 +453,7 @@ namespace SCM.基础资料
                     caldato.Model.CollaborationUnit model_CollaborationUnit = new caldato.Model.CollaborationUnit();
                     model_CollaborationUnit = bcu.GetModel(this.cplDataID);
 
-                    if (MessageBox.Show("入库类型【" + model_CollaborationUnit.Name + "】删除后将不可恢复,是否删除？", "删除提示", MessageBoxButtons.YesNo) == DialogResult.Yes)
+                    if (MessageBox.Show("协作单位【" + model_CollaborationUnit.Name + "】删除后将不可恢复,是否删除？", "删除提示", MessageBoxButtons.YesNo) == DialogResult.Yes)
                     {
                         if (bcu.Delete(this.cplDataID))
                         {

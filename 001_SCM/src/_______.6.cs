@@ -57,7 +57,7 @@ namespace SCM.基础资料
                 {
                     caldato.Model.AreaCode m = new caldato.Model.AreaCode();
                     m = bac.GetModel(this.cplDataID);
-                    if (MessageBox.Show("分拣策略【" + m.Name + "】删除后将不可恢复,是否删除？", "删除提示", MessageBoxButtons.YesNo) == DialogResult.Yes)
+                    if (MessageBox.Show("地区代码【" + m.Name + "】删除后将不可恢复,是否删除？", "删除提示", MessageBoxButtons.YesNo) == DialogResult.Yes)
                     {
                         if (bac.Delete(this.cplDataID))
                         {

@@ -86,7 +86,7 @@ namespace SCM.基础资料
                 {
                     caldato.Model.SupervisePapers msp = new caldato.Model.SupervisePapers();
                     msp = bsp.GetModel(cplDataID);
-                    if (MessageBox.Show("监管方式【" + msp.Name + "】删除后将不可恢复,是否删除？", "删除提示", MessageBoxButtons.YesNo) == DialogResult.Yes)
+                    if (MessageBox.Show("监管证件【" + msp.Name + "】删除后将不可恢复,是否删除？", "删除提示", MessageBoxButtons.YesNo) == DialogResult.Yes)
                     {
                         if (bsp.Delete(cplDataID))
                         {

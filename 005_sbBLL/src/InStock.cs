@@ -15,7 +15,7 @@ namespace sb.BLL
 
         public caldato.Model.InStock GetModel(int ID)
         {
-            return dal.GetModel(ID);
+            return dal.GetModel(ID) ?? new caldato.Model.InStock();
         }
 
         public int Add(caldato.Model.InStock model)

@@ -15,7 +15,7 @@ namespace sb.BLL
 
         public caldato.Model.InStockAdjust GetModel(int ID)
         {
-            return dal.GetModel(ID);
+            return dal.GetModel(ID) ?? new caldato.Model.InStockAdjust();
         }
 
         public bool Delete(int ID)

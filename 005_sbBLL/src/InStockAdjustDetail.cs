@@ -15,7 +15,7 @@ namespace sb.BLL
 
         public caldato.Model.InStockAdjustDetail GetModel(int ID)
         {
-            return dal.GetModel(ID);
+            return dal.GetModel(ID) ?? new caldato.Model.InStockAdjustDetail();
         }
 
         public int Add(caldato.Model.InStockAdjustDetail model)

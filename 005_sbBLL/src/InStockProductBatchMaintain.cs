@@ -15,7 +15,7 @@ namespace sb.BLL
 
         public caldato.Model.InStockProductBatchMaintain GetModel(int ID)
         {
-            return dal.GetModel(ID);
+            return dal.GetModel(ID) ?? new caldato.Model.InStockProductBatchMaintain();
         }
 
         public bool Delete(int ID)

@@ -15,7 +15,7 @@ namespace sb.BLL
 
         public caldato.Model.InStockState GetModel(int ID)
         {
-            return dal.GetModel(ID);
+            return dal.GetModel(ID) ?? new caldato.Model.InStockState();
         }
 
         public DataSet GetList(string strWhere)

@@ -15,7 +15,7 @@ namespace sb.BLL
 
         public caldato.Model.InStockStorageLocationMaintain GetModel(int ID)
         {
-            return dal.GetModel(ID);
+            return dal.GetModel(ID) ?? new caldato.Model.InStockStorageLocationMaintain();
         }
 
         public int Add(caldato.Model.InStockStorageLocationMaintain model)

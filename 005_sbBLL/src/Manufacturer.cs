@@ -15,7 +15,7 @@ namespace sb.BLL
 
         public caldato.Model.Manufacturer GetModel(int ID)
         {
-            return dal.GetModel(ID);
+            return dal.GetModel(ID) ?? new caldato.Model.Manufacturer();
         }
 
         public DataSet GetListCBB_DGV(string strWhere)

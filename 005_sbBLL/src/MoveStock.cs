@@ -15,7 +15,7 @@ namespace sb.BLL
 
         public caldato.Model.MoveStock GetModel(int ID)
         {
-            return dal.GetModel(ID);
+            return dal.GetModel(ID) ?? new caldato.Model.MoveStock();
         }
 
         public int GetMoveStockSerialNumberID(string MoveStockSerialNumber)

@@ -15,7 +15,7 @@ namespace sb.BLL
 
         public caldato.Model.SampleMoveStockJudgement GetModel(int ID)
         {
-            return dal.GetModel(ID);
+            return dal.GetModel(ID) ?? new caldato.Model.SampleMoveStockJudgement();
         }
 
         public int Add(caldato.Model.SampleMoveStockJudgement model)

@@ -15,7 +15,7 @@ namespace sb.BLL
 
         public caldato.Model.SampleMoveStockJudgementState GetModel(int ID)
         {
-            return dal.GetModel(ID);
+            return dal.GetModel(ID) ?? new caldato.Model.SampleMoveStockJudgementState();
         }
     }
 }

@@ -170,7 +170,11 @@ namespace CPLControl
                 return;
             }
             dgv_sel.AutoGenerateColumns = !xmlColumns;
-            cplDgvDataSource = new BindingSource(new DataView(cplDgvDataTable), null);
+            // Mono rebuilds the rows on a data change (e.g. AcceptChanges) and so changes the selection: not a user's selection.
+            // The view's handler runs before the grid's (through the BindingSource), the BindingSource's last one after it.
+            DataView view = new BindingView(cplDgvDataTable);
+            view.ListChanged += (s, e) => dataChanging = true;
+            cplDgvDataSource = new BindingSource(view, null);
             if (!string.IsNullOrEmpty(cplDgvFilter))
                 cplDgvDataSource.Filter = cplDgvFilter;
             foreach (DataGridViewColumn col in dgv_sel.Columns)
@@ -183,10 +187,9 @@ namespace CPLControl
                 chk.TrueValue = type == typeof(bool) ? (object)true : Convert.ChangeType(1, type);
                 chk.FalseValue = type == typeof(bool) ? (object)false : Convert.ChangeType(0, type);
             }
-            // Mono rebuilds the rows on a data change (e.g. AcceptChanges) and so changes the selection: not a user's selection
-            cplDgvDataSource.ListChanged += (s, e) => dataChanging = true;
             dgv_sel.DataSource = cplDgvDataSource;
             cplDgvDataSource.ListChanged += (s, e) => dataChanging = false;
+            dataChanging = false;
             cplDgvFilterRowCount = cplDgvDataSource.Count;
         }
 
@@ -263,6 +266,41 @@ namespace CPLControl
             bool on = true.Equals(EditingCellValueChanged ? EditingCellFormattedValue : formattedValue);
             Rectangle box = new Rectangle(cellBounds.X + (cellBounds.Width - 13) / 2, cellBounds.Y + (cellBounds.Height - 13) / 2, 13, 13);
             ControlPaint.DrawCheckBox(graphics, box, (on ? ButtonState.Checked : ButtonState.Normal) | ButtonState.Flat);
+        }
+    }
+
+    /// <summary>
+    /// 表格绑定的 DataView: Mono 在提交 AddNew 的新行时 (下一次 AddNew 或 EndEdit) 再次引发该行的 ItemAdded,
+    /// 表格因而多出一个未绑定的行; 该通知改为 ItemChanged
+    /// </summary>
+    internal class BindingView : DataView
+    {
+        private bool adding;
+        private int pending = -1;
+
+        public BindingView(DataTable table) : base(table)
+        {
+        }
+
+        public override DataRowView AddNew()
+        {
+            adding = true;
+            try { return base.AddNew(); }
+            finally { adding = false; }
+        }
+
+        protected override void OnListChanged(ListChangedEventArgs e)
+        {
+            if (e.ListChangedType == ListChangedType.ItemAdded && e.NewIndex == pending)
+            {
+                pending = -1;
+                e = new ListChangedEventArgs(ListChangedType.ItemChanged, e.NewIndex);
+            }
+            else if (e.ListChangedType == ListChangedType.ItemAdded && adding)
+                pending = e.NewIndex;
+            else if (e.ListChangedType == ListChangedType.Reset || e.ListChangedType == ListChangedType.ItemDeleted)
+                pending = -1;
+            base.OnListChanged(e);
         }
     }
 }

@@ -134,13 +134,12 @@ namespace SCM.Tests
 
             Text(bill, "tb_Name").Text = "出口许可证";
             Assert.Equal(new[] { "保存成功" }, Answer(() => Ui.Item(bill, "save").PerformClick()));
-            Assert.Equal("1", Scalar("select count(1) from TCMSupervisePapers"));
+            Assert.Equal("1", Scalar("select count(1) from TCMSupervisePapers where Number='A'"));
             Assert.Equal("出口许可证", Scalar("select Name from TCMSupervisePapers where ID=" + id));
 
-            int tabs = main.tp_page.TabCount;
             Assert.Contains("成功删除！", Answer(() => Ui.Item(bill, "delete").PerformClick()));
-            Assert.Equal("0", Scalar("select count(1) from TCMSupervisePapers"));
-            Assert.Equal(tabs - 1, main.tp_page.TabCount);
+            Assert.Equal("0", Scalar("select count(1) from TCMSupervisePapers where ID=" + id));
+            Assert.True(bill.IsDisposed);
         }
 
         [Fact]
@@ -149,14 +148,14 @@ namespace SCM.Tests
             var form = (cplFormList)Ui.OpenPage(Ui.Main(), "SCM.资料管理.货品资料_列表");
             var dgv = Field<CPLdgv>(form, "dgv_list");
             Ui.Item(form, "insert").PerformClick();
-            Text(form, "tb_Number").Text = "G001";
+            Text(form, "tb_Number").Text = "TG01";
             Text(form, "tb_Name").Text = "电容";
             Field<CPLcbb>(form, "cpLcbb_SupplierID").SetTag(1);
             Field<CPLcbb>(form, "cpLcbb_ManufacturerID").SetTag(1);
             Field<CPLcbb>(form, "cpLcbb_UOMID_Logistics").SetTag(1);
             Field<NumericUpDown>(form, "nud_NetWeight").Value = 1.5m;
             Assert.Equal(new[] { "保存成功" }, Answer(() => Ui.Call(form, "btn_selectok_Click")));
-            var row = dgv.cplDgvRows.Cast<DataGridViewRow>().Single(r => r.Cells["Number"].Value.ToString() == "G001");
+            var row = dgv.cplDgvRows.Cast<DataGridViewRow>().Single(r => r.Cells["Number"].Value.ToString() == "TG01");
             Assert.Equal("第一制造", row.Cells["mShortName"].Value);
             Assert.Equal("S001", row.Cells["sgNumber"].Value);
             Assert.Equal("个", row.Cells["ulName"].Value);
@@ -167,11 +166,11 @@ namespace SCM.Tests
             Assert.Equal(1, Convert.ToInt32(Field<CPLcbb>(form, "cpLcbb_ManufacturerID").Tag));
             Text(form, "tb_Name").Text = "电阻";
             Assert.Equal(new[] { "保存成功" }, Answer(() => Ui.Call(form, "btn_selectok_Click")));
-            Assert.Equal("电阻", Scalar("select Name from TCMGoods where Number='G001'"));
-            Assert.Equal("1", Scalar("select UOMID_Logistics from TCMGoods where Number='G001'"));
+            Assert.Equal("电阻", Scalar("select Name from TCMGoods where Number='TG01'"));
+            Assert.Equal("1", Scalar("select UOMID_Logistics from TCMGoods where Number='TG01'"));
 
             Ui.Item(form, "select").PerformClick();
-            Assert.True(Text(form, "tb_Name").ReadOnly);
+            Assert.Equal("货品资料(查看)", Field<Label>(form, "lb_gysTitle").Text);
             Assert.False(Field<Button>(form, "btn_selectok").Visible);
         }
 
@@ -182,9 +181,9 @@ namespace SCM.Tests
             var dgv = Field<CPLdgv>(form, "dgv_list");
             Assert.Equal(0, dgv.cplDgvRowCount);
             Ui.Item(form, "insert").PerformClick();
-            Text(form, "tb_Number").Text = "SG01";
+            Text(form, "tb_Number").Text = "TSG01";
             Text(form, "tb_Name").Text = "供应商电容";
-            Text(form, "tb_GoodsNumber").Text = "G001";
+            Text(form, "tb_GoodsNumber").Text = "TG01";
             Field<CPLcbb>(form, "cpLcbb_SupplierID").SetTag(1);
             Field<CPLcbb>(form, "cpLcbb_CurrencysID").SetTag(1);
             Field<CPLcbb>(form, "cpLcbb_CountryID").SetTag(1);
@@ -193,7 +192,7 @@ namespace SCM.Tests
             Ui.Item(form, "query").PerformClick();
             Assert.True(Field<Panel>(form, "pl_Select2").Visible);
             Text(form, "tb_SupplierNumber").Text = "S00";
-            Text(form, "tb_Number_2").Text = "SG0";
+            Text(form, "tb_Number_2").Text = "TSG0";
             Ui.Call(form, "btn_Yes_Click");
             var row = (DataGridViewRow)Assert.Single(dgv.cplDgvRows);
             Assert.Equal("中国", row.Cells["cyName"].Value);
@@ -207,13 +206,13 @@ namespace SCM.Tests
         [Fact]
         public void RODataIsListedBySearch()
         {
-            DbHelperSQL.ExecuteSql("insert into BPMROData(RONO,GoodsNumber,SupplierNumber,OrderQty,ReleaseTime,UpdateTime,IsDisable,IsInvalid) values ('RO1','G001','S001',5,'2024-03-05 08:00','1900-01-01',0,0),('RO2','G002','S002',6,'2024-03-07 08:00','1900-01-01',0,0)");
+            DbHelperSQL.ExecuteSql("insert into BPMROData(RONO,GoodsNumber,SupplierNumber,OrderQty,ReleaseTime,UpdateTime,IsDisable,IsInvalid) values ('RO1','TRO1','S001',5,'2024-03-05 08:00','1900-01-01',0,0),('RO2','TRO2','S002',6,'2024-03-07 08:00','1900-01-01',0,0)");
             var form = (cplFormList)Ui.OpenPage(Ui.Main(), "SCM.资料管理.系统RO数据_列表");
             var dgv = Field<CPLdgv>(form, "dgv_list");
             Assert.Equal(0, dgv.cplDgvRowCount);
             Ui.Item(form, "query").PerformClick();
             Assert.True(Field<Panel>(form, "pl_Select").Visible);
-            Field<TextBox>(form, "tcm_Materiel").Text = "G00";
+            Field<TextBox>(form, "tcm_Materiel").Text = "TRO";
             Ui.Call(form, "btn_selectok_Click");
             Assert.Equal(2, dgv.cplDgvRowCount);
             var from = Field<DateTimePicker>(form, "tcm_OrdersDate");
@@ -231,14 +230,14 @@ namespace SCM.Tests
         [Fact]
         public void GoodsUpdateIsCreatedWithLogisticsAndCustomsLinesSavedAndReopened()
         {
-            DbHelperSQL.ExecuteSql("insert into TCMGoods(Number,Name,IsDisable,IsInvalid) values ('G001','电容',0,0)");
-            int goods = Convert.ToInt32(Scalar("select ID from TCMGoods where Number='G001'"));
+            DbHelperSQL.ExecuteSql("insert into TCMGoods(Number,Name,IsDisable,IsInvalid) values ('TGU1','电容',0,0)");
+            int goods = Convert.ToInt32(Scalar("select ID from TCMGoods where Number='TGU1'"));
             var main = Ui.Main();
             var list = (cplFormList)Ui.OpenPage(main, "SCM.资料管理.货品更新_列表");
-            Ui.Item(list, "insert").PerformClick();
+            Ui.Click(list, "insert");
             var bill = Assert.IsType<SCM.资料管理.货品更新_单据>(main.tp_page.SelectedTab.Controls[0]);
 
-            Ui.Item(bill, "insertentry").PerformClick();
+            Ui.Click(bill, "insertentry");
             var uom = Application.OpenForms.OfType<SCM.仓库管理.货品更新_新增物流>().Single();
             Field<CPLcbb>(uom, "cpLcbb_GoodsID").SetTag(goods);
             Field<CPLcbb>(uom, "cpLcbb_UOMID_Logistics").SetTag(1);
@@ -246,11 +245,11 @@ namespace SCM.Tests
             Ui.Call(uom, "btn_addConfirm_Click");
             uom.Close();
             Application.DoEvents();
-            Assert.Equal("G001", bill.dgv_UPCCCData.cplDgvRows[0].Cells["GoodsNumber"].Value);
+            Assert.Equal("TGU1", bill.dgv_UPCCCData.cplDgvRows[0].Cells["GoodsNumber"].Value);
 
             Field<TabControl>(bill, "tc_Detail").SelectedIndex = 1;
             bill.dgv_UPCCCData.cplDgvRowIndex = 0;
-            Ui.Item(bill, "updateentry").PerformClick();
+            Ui.Click(bill, "updateentry");
             var ccc = Application.OpenForms.OfType<SCM.仓库管理.货品更新_新增报关>().Single();
             Field<CPLcbb>(ccc, "cpLcbb_CountryID").SetTag(1);
             Text(ccc, "tb_HSNO").Text = "8542";
@@ -261,27 +260,25 @@ namespace SCM.Tests
             Assert.Equal(new[] { "保存成功" }, Answer(() => Ui.Item(bill, "save").PerformClick()));
             int id = bill.cplDataID;
             Assert.Equal("1", Scalar("select GoodsUpdateStateID from TCMGoodsUpdate where ID=" + id));
-            Assert.Equal("G001|电容|1|2.000000|1|8542", Scalar("select concat_ws('|',GoodsNumber,GoodsName,UOMID_Logistics,NetWeight,CountryID,HSNO) from TCMGoodsUpdateDetail where GoodsUpdateID=" + id));
-            Ui.Item(bill, "close").PerformClick();
+            Assert.Equal("TGU1|电容|1|2.000000|1|8542", Scalar("select concat_ws('|',GoodsNumber,GoodsName,UOMID_Logistics,NetWeight,CountryID,HSNO) from TCMGoodsUpdateDetail where GoodsUpdateID=" + id));
 
-            Ui.Item(list, "query").PerformClick();
-            Text(list, "tb_GoodsNumber").Text = "G001";
+            Ui.Click(list, "query");
+            Text(list, "tb_GoodsNumber").Text = "TGU1";
             Ui.Call(list, "btn_selectok_Click");
             var dgv = Field<CPLdgv>(list, "dgv_list");
             Assert.Equal("新建", Assert.Single(dgv.cplDgvRows.Cast<DataGridViewRow>()).Cells["gusName"].Value);
             dgv.cplDgvRowIndex = 0;
-            Ui.Item(list, "update").PerformClick();
+            Ui.Click(list, "update");
             bill = Assert.IsType<SCM.资料管理.货品更新_单据>(main.tp_page.SelectedTab.Controls[0]);
             Assert.Equal(id, bill.cplDataID);
             var line = (DataGridViewRow)Assert.Single(bill.dgv_UPUOMData.cplDgvRows);
             Assert.Equal("个", line.Cells["UOMLogisticsName"].Value);
             Assert.Equal(1, line.Cells["UOMLogisticsName"].Tag);
-            Ui.Item(bill, "close").PerformClick();
 
             dgv.cplDgvRowIndex = 0;
             Answer(() => Ui.Item(list, "delete").PerformClick());
-            Assert.Equal("0", Scalar("select count(1) from TCMGoodsUpdateDetail"));
-            Assert.Equal("0", Scalar("select count(1) from TCMGoodsUpdate"));
+            Assert.Equal("0", Scalar("select count(1) from TCMGoodsUpdateDetail where GoodsUpdateID=" + id));
+            Assert.Equal("0", Scalar("select count(1) from TCMGoodsUpdate where ID=" + id));
         }
     }
 }

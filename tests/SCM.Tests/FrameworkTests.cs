@@ -86,12 +86,15 @@ namespace SCM.Tests
             Assert.Equal(2, main.tp_page.TabCount);
             Assert.Equal(1, main.tp_page.SelectedIndex);
 
+            Button other = main.panel_left.Controls.OfType<Button>().First(b => b.Name.Contains(",") && b != button);
+            other.PerformClick();                       // another module's tree opens no page
+            Assert.Equal(2, main.tp_page.TabCount);
+            other.PerformClick();
+            Assert.False(main.tv_page.Visible);
+
             var close = main.tp_page.GetTabRect(1);
             Ui.Call(main, "tp_page_MouseDown", new MouseEventArgs(MouseButtons.Left, 1, close.Right - 10, close.Top + 8, 0));
             Assert.Equal(1, main.tp_page.TabCount);
-
-            button.PerformClick();
-            Assert.False(main.tv_page.Visible);
 
             int width = main.panel_left.Width;
             Ui.Call(main, "pb_toLeft_Click");
@@ -214,7 +217,7 @@ namespace SCM.Tests
 
         private static string Xdo(string args)
         {
-            using (var p = Process.Start(new ProcessStartInfo("xdotool", args) { UseShellExecute = false, RedirectStandardOutput = true }))
+            using (var p = Process.Start(new ProcessStartInfo("xdotool", args) { UseShellExecute = false, RedirectStandardOutput = true, StandardOutputEncoding = System.Text.Encoding.UTF8 }))
             {
                 string output = p.StandardOutput.ReadToEnd();
                 p.WaitForExit();

@@ -194,6 +194,15 @@ namespace SCM.Tests
             Assert.Equal(2, rows.Rows.Count);
             foreach (DataRow r in rows.Rows) r["xz"] = 1;
 
+            Assert.Contains("保存成功！", Click(iqc, "judgementsave"));
+            Assert.Empty(Click(iqc, "movestock"));
+            Assert.Equal("已移库", Scalar("select State_CS from BPMIQCData where GoodsNumber='G002'"));
+            var move = Pages(main).OfType<SCM.仓库管理.移库管理.移库作业_单据>().Single();
+            Assert.Equal(1, move.dgv_MoveStockInstruction.cplDgvRowCount);
+            Assert.Equal(48m, Convert.ToDecimal(Scalar("select Qty from TCMMoveStockInstruction")));
+            iqc = (待检品管理_单据)Ui.OpenPage(main, "SCM.仓库管理.IQC管理.待检品管理_单据");
+            Ui.Call(iqc, "btn_selectok_Click");
+            foreach (DataRow r in iqc.IqcRows().Rows) r["xz"] = 1;
             Assert.Contains("保存成功！", Click(iqc, "samplesave"));
             Assert.Equal(1, Convert.ToInt32(Scalar("select IsLock from BPMIQCData where State_CS='已抽检'")));
             Assert.Empty(Click(iqc, "sample"));
@@ -202,16 +211,6 @@ namespace SCM.Tests
             Assert.Equal(5m, Convert.ToDecimal(Scalar("select InstructionsOutStockQty from TCMOutStockInstruction where OutStockID=" + outId)));
             Assert.Contains(Pages(main), f => f.GetType().FullName == "SCM.仓库管理.出库_单据" && ((SCM.cpl.cplFormBill)f).cplDataID == outId);
 
-            iqc = (待检品管理_单据)Ui.OpenPage(main, "SCM.仓库管理.IQC管理.待检品管理_单据");
-            Ui.Click(iqc, "djpquery");
-            Ui.Call(iqc, "btn_selectok_Click");
-            foreach (DataRow r in iqc.IqcRows().Rows) r["xz"] = 1;
-            Assert.Contains("保存成功！", Click(iqc, "judgementsave"));
-            Assert.Empty(Click(iqc, "movestock"));
-            Assert.Equal("已移库", Scalar("select State_CS from BPMIQCData where GoodsNumber='G002'"));
-            var move = Pages(main).OfType<SCM.仓库管理.移库管理.移库作业_单据>().Single();
-            Assert.Equal(1, move.dgv_MoveStockInstruction.cplDgvRowCount);
-            Assert.Equal(48m, Convert.ToDecimal(Scalar("select Qty from TCMMoveStockInstruction")));
         }
 
         [Fact]
@@ -234,6 +233,53 @@ namespace SCM.Tests
             Assert.Equal(new[] { "成功删除！" }, Run(() => iqc.cplOperate("delete")));
             Assert.Equal(0L, Convert.ToInt64(Scalar("select count(*) from TCMSampleMoveStockJudgement where ID=" + first)));
             Assert.Equal(0, Convert.ToInt32(Scalar("select IsLock from BPMIQCData")));
+        }
+            [Fact]
+        public void StorageLocationsOfAConfirmedOrderAreMaintainedAndConfirmed()
+        {
+            DbHelperSQL.ExecuteSql("insert into TCMInStock(EnterpriseID,InStockStateID,OrderNO,WareHouseID,IsRO,InStockDate,IsDisable,IsInvalid) values (1,0,'KW1',1,0,now(),0,0)");
+            int id = Convert.ToInt32(Scalar("select ID from TCMInStock where OrderNO='KW1'"));
+            DbHelperSQL.ExecuteSql("insert into TCMInStockInstruction(InStockID,SupplierID,SupplierNumber,GoodsID,GoodsNumber,Qty,PackLevel,BigPackQty) values (" + id + ",1,'S001',1,'G001',20,1,10)");
+            foreach (string p in new[] { "SCMInStockReceiveOrderCreate", "SCMInStockDataCreate", "SCMInStockDetailCreate", "SCMInStockOperationCreate" })
+                Assert.Equal("", sb.BLL.cpl.cplsb.GetProcObject("[" + p + "]", 1, id, "", 0).ToString());
+            DbHelperSQL.ExecuteSql("update TCMInStock set InStockStateID=5 where ID=" + id);
+
+            var main = Ui.Main();
+            var list = Ui.OpenPage(main, "SCM.仓库管理.入库数据维护.入库库位维护_列表");
+            Ui.Click(list, "insert");
+            var bill = Pages(main).OfType<入库库位维护_单据>().Single();
+            var flags = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
+            ((CPLControl.CPLcbb)typeof(入库库位维护_单据).GetField("cpLcbb_InStockID", flags).GetValue(bill)).SetTag(id);
+            Application.DoEvents();
+            DataTable detail = ((CPLControl.CPLdgv)typeof(入库库位维护_单据).GetField("cpLdgv_InStockStorageLocationMaintainDetail", flags).GetValue(bill)).cplDgvDataTable;
+            Assert.Equal(2, detail.Rows.Count);
+            foreach (DataRow r in detail.Rows) r["StorageLocationNumberNew"] = "A-01-02";
+            Assert.Contains("保存成功", Click(bill, "save"));
+            Assert.Equal(new[] { "确认维护成功" }, Click(bill, "confirmmaintain"));
+            Assert.Equal(2L, Convert.ToInt64(Scalar("select count(*) from TCMInStockOperation where StorageLocationID=2 and InStockID=" + id)));
+            // a location that does not exist is refused
+            DbHelperSQL.ExecuteSql("update TCMInStockStorageLocationMaintainDetail set StorageLocationNumberNew='Z-9'");
+            Assert.Contains("库位代码【Z-9】不存在", string.Join("", Run(() => bill.cplOperate("confirmmaintain"))));
+        }
+            [Fact]
+        public void AdjustmentLineIsSavedAndAnAdjustmentOrderIsDeletedWithItsLines()
+        {
+            var main = Ui.Main();
+            var list = (入库数据调整_列表)Ui.OpenPage(main, "SCM.仓库管理.入库数据调整_列表");
+            // no page opens this bill; it is opened the way a list opens its bill
+            var line = new 入库调整明细_单据 { cplPageID = 308, cplFormList = list };
+            list.ErgodicModiForm(line);
+            Assert.Equal(new[] { "保存成功" }, Click(line, "save"));
+            int lineId = ((SCM.cpl.cplFormBill)line).cplDataID;
+            Assert.True(lineId > 0);
+
+            DbHelperSQL.ExecuteSql("insert into TCMInStockAdjust(EnterpriseID,OrderNO,InStockAdjustStateID,InStockAdjustObjectID,IsDisable,IsInvalid) values (1,'TZ1',1,1,0,0)");
+            int id = Convert.ToInt32(Scalar("select ID from TCMInStockAdjust where OrderNO='TZ1'"));
+            DbHelperSQL.ExecuteSql("update TCMInStockAdjustDetail set InStockAdjustID=" + id + " where ID=" + lineId);
+            list.cplDataID = id;
+            Assert.Equal(new[] { "成功删除！" }, Run(() => list.cplDelete()));
+            Assert.Equal(0L, Convert.ToInt64(Scalar("select count(*) from TCMInStockAdjustDetail where InStockAdjustID=" + id)));
+            Assert.NotNull(Ui.OpenPage(main, "SCM.仓库管理.入库数据维护.生产批次维护_列表"));
         }
     }
 }

@@ -39,8 +39,7 @@ namespace SCM.Tests
                 Form f = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.GetType().Name == "MessageBoxForm");
                 if (f == null) return;
                 texts.Add((string)f.GetType().GetField("msgbox_text", Any).GetValue(f));
-                Button yes = Ui.All(f).OfType<Button>().FirstOrDefault(b => b.DialogResult == DialogResult.Yes);
-                if (yes != null) yes.PerformClick(); else f.Close();
+                f.DialogResult = DialogResult.Yes;
             };
             timer.Start();
             try { action(); }
@@ -177,7 +176,7 @@ namespace SCM.Tests
             var orders = F<CPLControl.CPLdgv>(bill, "dgv_OutStock");
             Assert.Equal(1, orders.cplDgvRowCount);
             Tick(orders, "ID=" + order);
-            Ui.Call(bill, "loadOutStockOperation");
+            bill.GetType().GetMethod("loadOutStockOperation", Any).Invoke(bill, null);   // as a tick in tab 0 does
             var ops = F<CPLControl.CPLdgv>(bill, "dgv_OutStockOperation");
             Assert.Equal(2, ops.cplDgvRowCount);
             Ui.Click(bill, "peizai");

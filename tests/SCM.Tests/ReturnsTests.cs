@@ -45,25 +45,6 @@ namespace SCM.Tests
             return texts.Concat(notes).ToList();
         }
 
-        /// <summary>Answers the delete question with Yes; returns the message texts.</summary>
-        private static List<string> Yes(Action action)
-        {
-            var texts = new List<string>();
-            var timer = new Timer { Interval = 150 };
-            timer.Tick += (s, e) =>
-            {
-                Form f = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.GetType().Name == "MessageBoxForm");
-                if (f == null) return;
-                texts.Add((string)f.GetType().GetField("msgbox_text", Any).GetValue(f));
-                Button yes = Ui.All(f).OfType<Button>().FirstOrDefault(b => b.DialogResult == DialogResult.Yes);
-                if (yes != null) yes.PerformClick(); else f.Close();
-            };
-            timer.Start();
-            try { action(); }
-            finally { timer.Stop(); timer.Dispose(); }
-            return texts;
-        }
-
         private static DataTable Table(CPLControl.CPLdgv dgv) => ((DataView)((BindingSource)dgv.dgv_sel.DataSource).List).Table;
 
         private static string Sheet(params string[][] rows)
@@ -93,7 +74,6 @@ namespace SCM.Tests
             Assert.Empty(Run(bill, "operation"));
             F<NumericUpDown>(bill, "nud_ReturnBreakQty").Value = 2;
             Assert.Equal("8", F<TextBox>(bill, "tb_ReturnQty").Text);
-            Table(ledger).ColumnChanged += (s, e) => { if (e.Column.ColumnName == "xz") Console.WriteLine("XZ->" + e.ProposedValue + "\n" + Environment.StackTrace); };
             Ui.Call(bill, "btn_selectok_2_Click");
             Assert.Equal("1|8|2", string.Join("|", Table(ledger).Rows[0]["xz"], Table(ledger).Rows[0]["ReturnQty"], Table(ledger).Rows[0]["ReturnBreakQty"]));
 
@@ -195,7 +175,7 @@ namespace SCM.Tests
         }
 
         [Fact]
-        public void CleaningReturnChecksTheLendTypeAndRefusesDeleteAfterReceipt()
+        public void CleaningReturnChecksTheLendTypeAndIsCancelledAfterReceipt()
         {
             Lent("CP2", 7, 10, "LC002");
             Lent("CP3", 8, 10, "LC003");
@@ -222,8 +202,10 @@ namespace SCM.Tests
             Assert.Empty(Run(bill, "save"));
             int id = ((SCM.cpl.cplFormBill)bill).cplDataID;
             Assert.Equal("CP3|7.0000|3.0000", Scalar("select concat(PackNO,'|',GoodQty,'|',NoGoodQty) from TCMChooseCleanReturnOrder where ChooseCleanReturnID=" + id));
-            Assert.Equal(new[] { "【已接单】的数据不能删除！" }, Yes(() => Ui.Item(bill, "delete").PerformClick()));
-            Assert.Equal("1", Scalar("select count(*) from TCMChooseCleanReturn"));
+            // received: delete is no longer offered; 取消接单 removes the return and its lines, not the ledger
+            Assert.Null(Ui.Item(bill, "delete"));
+            Assert.Empty(Run(bill, "noreceiveorder"));
+            Assert.Equal("0|0|2", Scalar("select concat((select count(*) from TCMChooseCleanReturn),'|',(select count(*) from DRAROVOChooseCleanReturnInstruction),'|',(select count(*) from TCMLendGoodsLedger))"));
         }
 
         [Fact]

@@ -13,8 +13,9 @@ using Xunit;
 namespace SCM.Tests
 {
     /// <summary>Stock management (issue 8): 盘点_列表 / 盘点_单据, 包装分拆_单据, 包装合并_单据, 货物信息维护_单据 and their procedures.</summary>
-    public class StockTests
+    public class StockTests : IDisposable
     {
+        private 首页经典版 shown;
         private const BindingFlags Any = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
 
         public StockTests()
@@ -35,6 +36,15 @@ namespace SCM.Tests
             DbHelperSQL.ExecuteSql("insert into TCMGoods(ID,Number,Name) values (701,'G701','货品一'),(702,'G702','货品二')");
         }
 
+        /// <summary>Disposes the pages this test opened while their fonts still exist (their finalizers fail under Mono at unload).</summary>
+        public void Dispose()
+        {
+            if (shown == null) return;
+            foreach (TabPage page in shown.tp_page.TabPages)
+                foreach (Form form in page.Controls.OfType<Form>().ToList())
+                    form.Dispose();
+        }
+
         private static T F<T>(object o, string name) => (T)o.GetType().GetField(name, Any).GetValue(o);
         private static string Scalar(string sql) => Convert.ToString(DbHelperSQL.GetSingle(sql));
         private static Form Current(首页经典版 main) => (Form)main.tp_page.SelectedTab.Controls[0];
@@ -51,8 +61,7 @@ namespace SCM.Tests
                 if (f == null) return;
                 if (f is 消息提示 m) { texts.Add(m.rtb_message.Text); m.Close(); return; }
                 texts.Add((string)f.GetType().GetField("msgbox_text", Any).GetValue(f));
-                Button yes = Ui.All(f).OfType<Button>().FirstOrDefault(b => b.DialogResult == DialogResult.Yes);
-                if (yes != null) yes.PerformClick(); else f.Close();
+                f.DialogResult = DialogResult.Yes;
             };
             timer.Start();
             try { action(); }
@@ -93,7 +102,7 @@ namespace SCM.Tests
         [Fact]
         public void WholeStockCountIsSavedReopenedAndDeleted()
         {
-            var main = Ui.Main();
+            var main = shown = Ui.Main();
             var list = (盘点_列表)Ui.OpenPage(main, "SCM.仓库管理.库存管理.盘点_列表");
             Ui.Click(list, "insert");
             var bill = Assert.IsType<盘点_单据>(Current(main));
@@ -127,7 +136,7 @@ namespace SCM.Tests
         [Fact]
         public void StockCountBySupplierAndGoodsListsOnlyThatStock()
         {
-            var main = Ui.Main();
+            var main = shown = Ui.Main();
             var bill = OpenBill(main, (盘点_列表)Ui.OpenPage(main, "SCM.仓库管理.库存管理.盘点_列表"));
             F<CPLControl.CPLcbb>(bill, "cbb_StockCountWay").SetTag(2);
             Assert.True(F<DateTimePicker>(bill, "tcm_YDStareTime").Visible);
@@ -155,7 +164,7 @@ namespace SCM.Tests
         [Fact]
         public void PackageIsSplitSavedAndConfirmedIntoNewPackagesWithTheSameTotal()
         {
-            var main = Ui.Main();
+            var main = shown = Ui.Main();
             var bill = Assert.IsType<包装分拆_单据>(Ui.OpenPage(main, "SCM.仓库管理.库存管理.包装分拆_单据"));
             Search(bill, "G701");
             Assert.Equal(3, F<CPLControl.CPLdgv>(bill, "dgv_Stock").cplDgvRowCount);
@@ -175,7 +184,7 @@ namespace SCM.Tests
         [Fact]
         public void WrongSplitIsRefused()
         {
-            var main = Ui.Main();
+            var main = shown = Ui.Main();
             var bill = Assert.IsType<包装分拆_单据>(Ui.OpenPage(main, "SCM.仓库管理.库存管理.包装分拆_单据"));
             Search(bill, "G701");
             Assert.Equal(new[] { "原包装MPQ【100】≠小包装MPQ总数【90】\n" }, Split(bill, "P001", (30, 3)).Select(t => t.Replace("\r", "")));
@@ -191,7 +200,7 @@ namespace SCM.Tests
         [Fact]
         public void TwoPackagesAreMergedIntoOne()
         {
-            var main = Ui.Main();
+            var main = shown = Ui.Main();
             var bill = Assert.IsType<包装合并_单据>(Ui.OpenPage(main, "SCM.仓库管理.库存管理.包装合并_单据"));
             Search(bill, "G701");
             var stock = Table(F<CPLControl.CPLdgv>(bill, "dgv_Stock"));
@@ -210,7 +219,7 @@ namespace SCM.Tests
         [Fact]
         public void MergeOfDifferentGoodsIsRefused()
         {
-            var main = Ui.Main();
+            var main = shown = Ui.Main();
             var bill = Assert.IsType<包装合并_单据>(Ui.OpenPage(main, "SCM.仓库管理.库存管理.包装合并_单据"));
             Search(bill, "G70");
             var stock = Table(F<CPLControl.CPLdgv>(bill, "dgv_Stock"));
@@ -225,7 +234,7 @@ namespace SCM.Tests
         [Fact]
         public void GoodsInfoIsImportedFromExcelSavedAndConfirmed()
         {
-            var main = Ui.Main();
+            var main = shown = Ui.Main();
             var bill = Assert.IsType<货物信息维护_单据>(Ui.OpenPage(main, "SCM.仓库管理.库存管理.货物信息维护_单据"));
             Search(bill, "G702");
             // the template: the stock grid exported with the 13 import headers

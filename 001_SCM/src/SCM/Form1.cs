@@ -469,6 +469,8 @@ namespace SCM
         }
         private void FillPageTreeMain(int ID, DataTable dtpage)
         {
+            // Without a selection, clearing the nodes selects (and so opens) none of them under Mono.
+            tv_page.SelectedNode = null;
             tv_page.Nodes.Clear();
             DataRow[] drs = dtpage.Select(string.Format(" IsHidden=0 and ParentID={0}", ID));
             foreach (DataRow dr in drs)

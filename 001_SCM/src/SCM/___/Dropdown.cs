@@ -36,7 +36,7 @@ namespace SCM.业务类
         public static void CUSTypeData(CPLcbb cbb, string where) { Fill(cbb, cols, "TCMCUSType", where, "SerialNumber,Number"); }
         public static void InStockTypeData(CPLcbb cbb, string where) { Fill(cbb, cols, "TCMInStockType", where, "SerialNumber,Number"); }
         public static void SendReceiveUnitData(CPLcbb cbb, string where) { Fill(cbb, cols, "TCMSendReceiveUnit", where, "SerialNumber,Number"); }
-        public static void DeliveryLocationDGV(CPLcbb cbb, string where) { Fill(cbb, cols, "TCMDeliveryLocation", where, "SerialNumber,Number"); }
+        public static void DeliveryLocationDGV(CPLcbb cbb, string where) { Fill(cbb, "ID,Number 代码,Address 名称,concat(Number,' ',ifnull(Address,'')) 代码名称", "TCMDeliveryLocation", where, "SerialNumber,Number"); }
         public static void SortingWayDGV(CPLcbb cbb, string where) { Fill(cbb, cols, "TCMSortingWay", where, "SerialNumber,Number"); }
         public static void StockCountWayDataDGV(CPLcbb cbb, string where) { Fill(cbb, "ID,Name 代码,Name 名称,Name 代码名称", "TCMStockCountWay", where, "ID"); }
         public static void DepartmentsDataDGV(CPLcbb cbb, string where) { Fill(cbb, "d.ID,d.Number 代码,d.Name 名称,concat(d.Number,' ',d.Name) 代码名称", "TCMDepartments d join TCMEnterpriseDepartmentsRelation edr on edr.DepartmentsID=d.ID", where, "d.SerialNumber,d.Number"); }

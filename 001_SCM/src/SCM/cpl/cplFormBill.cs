@@ -473,6 +473,7 @@ namespace SCM.cpl
             TabPage tp = this.Parent as TabPage;
             if (tp != null && tp.Parent is TabControl)
             {
+                ((TabControl)tp.Parent).SelectedIndex = 0;
                 ((TabControl)tp.Parent).TabPages.Remove(tp);
             }
             base.OnClosed(e);

@@ -1,0 +1,377 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using CPLControl;
+using Maticsoft.DBUtility;
+using SCM.cpl;
+using Xunit;
+
+namespace SCM.Tests
+{
+    /// <summary>The pages of 系统管理 and 开发模块 (users, groups, roles and rights, menus, download addresses, ...), opened from the main window.</summary>
+    public class SystemTests
+    {
+        private readonly 首页经典版 main;
+
+        public SystemTests()
+        {
+            Db.Reload();
+            main = Ui.Main();
+        }
+
+        private static string Scalar(string sql) => Convert.ToString(DbHelperSQL.GetSingle(sql));
+
+        private static C Get<C>(Control form, string name) where C : Control => (C)form.Controls.Find(name, true)[0];
+
+        /// <summary>The bill shown last: in the selected tab, or as its own window.</summary>
+        private T Bill<T>() where T : Form
+        {
+            Application.DoEvents();
+            return Application.OpenForms.OfType<T>().LastOrDefault() ?? (T)main.tp_page.SelectedTab.Controls[0];
+        }
+
+        /// <summary>Runs an action answering Yes to every message box it shows; returns their texts.</summary>
+        private static List<string> Yes(Action action)
+        {
+            var texts = new List<string>();
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
+                {
+                    texts.Add((string)box.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(box));
+                    box.DialogResult = DialogResult.Yes;
+                }
+            };
+            timer.Start();
+            try { action(); Application.DoEvents(); }
+            finally { timer.Stop(); timer.Dispose(); }
+            return texts;
+        }
+
+        private static List<string> YesClick(Form form, string number) => Yes(() => Ui.Item(form, number).PerformClick());
+
+        private static TreeNode Node(TreeView tv, string text) => Nodes(tv.Nodes).First(n => n.Text == text);
+
+        private static IEnumerable<TreeNode> Nodes(TreeNodeCollection nodes) => nodes.Cast<TreeNode>().SelectMany(n => new[] { n }.Concat(Nodes(n.Nodes)));
+
+        private static void Select(TreeView tv, string text)
+        {
+            tv.SelectedNode = Node(tv, text);
+            Application.DoEvents();
+        }
+
+        private static void Check(TreeNode node, bool on)
+        {
+            node.Checked = on;
+            Application.DoEvents();
+        }
+
+        private static List<string> Column(CPLdgv dgv, string column) => dgv.cplDgvRows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells[column].Value)).ToList();
+
+        private static void SelectRow(CPLdgv dgv, string column, string value) => dgv.cplDgvRowIndex = Column(dgv, column).IndexOf(value);
+
+        [Fact]
+        public void UserListShowsTheGroupTreeAndTheUsersOfTheSelectedGroup()
+        {
+            DbHelperSQL.ExecuteSql("insert into TCMUserGroup(ID,Name,Serial,ParentID) values (50,'仓库组',2,1),(51,'外部组',3,0)");
+            DbHelperSQL.ExecuteSql("insert into TCMEnterpriseUserGroupRelation(EnterpriseID,UserGroupID) values (1,50),(1,51)");
+            DbHelperSQL.ExecuteSql("insert into TCMUser(ID,Account) values (50,'cangku'),(51,'waibu')");
+            DbHelperSQL.ExecuteSql("insert into TCMUserGroupRelationship(UserGroupID,UserID) values (50,50),(51,51)");
+            var list = Ui.OpenPage(main, "SCM.系统管理.用户_列表");
+            TreeView tv = Get<TreeView>(list, "tv_usergroup");
+            CPLdgv dgv = Get<CPLdgv>(list, "dgv_list");
+            Assert.Equal("本企业", tv.Nodes[0].Text);
+            Assert.Equal(new[] { "系统管理员组", "外部组" }, tv.Nodes[0].Nodes.Cast<TreeNode>().Select(n => n.Text));
+            Assert.Equal(new[] { "admin", "cangku", "waibu" }, Column(dgv, "Account"));
+            Select(tv, "系统管理员组");
+            Assert.Equal(new[] { "admin", "cangku" }, Column(dgv, "Account"));
+            Select(tv, "仓库组");
+            Assert.Equal(new[] { "仓库组" }, Column(dgv, "ugName").Distinct());
+        }
+
+        [Fact]
+        public void UserIsAddedViewedEditedAndDeletedWithItsGroupAndRoles()
+        {
+            var list = Ui.OpenPage(main, "SCM.系统管理.用户_列表");
+            CPLdgv dgv = Get<CPLdgv>(list, "dgv_list");
+            Ui.Click(list, "insert");
+            var bill = Bill<SCM.系统管理.用户_单据>();
+            Get<TextBox>(bill, "tb_Account").Text = "zhang";
+            Get<TextBox>(bill, "tb_PassWord").Text = "123";
+            Get<TextBox>(bill, "tb_Name").Text = "张三";
+            Get<ComboBox>(bill, "cbb_UserGroupID").SelectedValue = 1;
+            Get<CheckedListBox>(bill, "clb_Role").SetItemChecked(0, true);
+            Assert.Equal(new[] { "保存成功" }, Ui.Click(bill, "save"));
+            string id = Scalar("select ID from TCMUser where Account='zhang'");
+            Assert.Equal("1", Scalar("select UserGroupID from TCMUserGroupRelationship where UserID=" + id));
+            Assert.Equal("1", Scalar("select RoleID from TCMUserRoleRelation where UserID=" + id));
+            Ui.Click(bill, "close");
+            Ui.Click(list, "insert");
+            bill = Bill<SCM.系统管理.用户_单据>();
+            Get<TextBox>(bill, "tb_Account").Text = "zhang";
+            Assert.Equal(new[] { "账号【zhang】已存在" }, Ui.Click(bill, "save"));
+            Ui.Click(Bill<SCM.系统管理.用户_单据>(), "close");
+            Assert.Contains("zhang", Column(dgv, "Account"));
+
+            SelectRow(dgv, "Account", "zhang");
+            Ui.Click(list, "select");
+            var view = Application.OpenForms.OfType<SCM.系统管理.用户_单据>().Single();
+            Assert.True(Get<TextBox>(view, "tb_Account").ReadOnly);
+            Assert.True(Get<CheckedListBox>(view, "clb_Role").GetItemChecked(0));
+            view.Close();
+
+            SelectRow(dgv, "Account", "zhang");
+            Ui.Click(list, "update");
+            bill = Bill<SCM.系统管理.用户_单据>();
+            Get<TextBox>(bill, "tb_Name").Text = "张三丰";
+            Get<CheckedListBox>(bill, "clb_Role").SetItemChecked(0, false);
+            Assert.Equal(new[] { "保存成功" }, Ui.Click(bill, "save"));
+            Assert.Equal("张三丰", Scalar("select Name from TCMUser where ID=" + id));
+            Assert.Equal("0", Scalar("select count(*) from TCMUserRoleRelation where UserID=" + id));
+            Ui.Click(bill, "close");
+
+            SelectRow(dgv, "Account", "zhang");
+            Assert.Contains("用户【zhang】", YesClick(list, "delete").Single());
+            Assert.Equal("0", Scalar("select count(*) from TCMUser where ID=" + id));
+            Assert.Equal("0", Scalar("select count(*) from TCMUserGroupRelationship where UserID=" + id));
+            Assert.DoesNotContain("zhang", Column(dgv, "Account"));
+        }
+
+        [Fact]
+        public void UserGroupIsAddedEditedViewedAndDeletedFromTheTreeMenuButNotWhileItHasUsers()
+        {
+            var list = Ui.OpenPage(main, "SCM.系统管理.用户_列表");
+            TreeView tv = Get<TreeView>(list, "tv_usergroup");
+            Select(tv, "本企业");
+            Ui.Click(list, "yhz_insert");
+            var bill = Bill<SCM.系统管理.用户组_单据>();
+            Get<TextBox>(bill, "tb_Name").Text = "质检组";
+            Assert.Equal(new[] { "保存成功" }, Ui.Click(bill, "save"));
+            string id = Scalar("select ID from TCMUserGroup where Name='质检组'");
+            Assert.Equal("0", Scalar("select ParentID from TCMUserGroup where ID=" + id));
+            Assert.Equal("1", Scalar("select EnterpriseID from TCMEnterpriseUserGroupRelation where UserGroupID=" + id));
+            Ui.Click(bill, "close");
+
+            Select(tv, "质检组");
+            Ui.Click(list, "yhz_update");
+            bill = Bill<SCM.系统管理.用户组_单据>();
+            Get<TextBox>(bill, "tb_Name").Text = "检验组";
+            Ui.Click(bill, "save");
+            Ui.Click(bill, "close");
+            Assert.Equal("检验组", Scalar("select Name from TCMUserGroup where ID=" + id));
+
+            Select(tv, "检验组");
+            Ui.Click(list, "yhz_select");
+            bill = Bill<SCM.系统管理.用户组_单据>();
+            Assert.True(Get<TextBox>(bill, "tb_Name").ReadOnly);
+            bill.Close();
+
+            Select(tv, "系统管理员组");
+            Assert.Contains("不可删除", YesClick(list, "yhz_delete").Single());
+            Select(tv, "检验组");
+            YesClick(list, "yhz_delete");
+            Assert.Equal("0", Scalar("select count(*) from TCMUserGroup where ID=" + id));
+            Assert.Equal("0", Scalar("select count(*) from TCMEnterpriseUserGroupRelation where UserGroupID=" + id));
+            Assert.DoesNotContain(Nodes(tv.Nodes), n => n.Text == "检验组");
+        }
+
+        [Fact]
+        public void RoleIsAddedEditedAndGivenPageAndToolbarRightsByTicking()
+        {
+            var list = Ui.OpenPage(main, "SCM.系统管理.角色_列表");
+            TreeView roles = Get<TreeView>(list, "tv_role"), pages = Get<TreeView>(list, "tv_page"), toolbars = Get<TreeView>(list, "tv_toolbar");
+            Assert.Equal("系统管理员", roles.Nodes[0].Nodes[0].Text);
+            Ui.Click(list, "insert");
+            var bill = Bill<SCM.系统管理.角色_单据>();
+            Get<TextBox>(bill, "tb_Name").Text = "仓管员";
+            Assert.Equal(new[] { "保存成功" }, Ui.Click(bill, "save"));
+            Ui.Click(bill, "close");
+            string id = Scalar("select ID from TCMRole where Name='仓管员'");
+            Assert.Equal("1", Scalar("select EnterpriseID from TCMEnterpriseRoleRelation where RoleID=" + id));
+
+            Select(roles, "仓管员");
+            Ui.Click(list, "update");
+            bill = Bill<SCM.系统管理.角色_单据>();
+            Get<TextBox>(bill, "tb_Name").Text = "仓库管理员";
+            Ui.Click(bill, "save");
+            Ui.Click(bill, "close");
+            Assert.Equal("仓库管理员", Scalar("select Name from TCMRole where ID=" + id));
+
+            Select(roles, "仓库管理员");
+            Assert.False(Node(pages, "用户").Checked);
+            Check(Node(pages, "用户"), true);
+            string access = "select count(*) from TCMRoleAccessRelation rar join TCMPageAccessRelation par on par.SCMAccessID=rar.SCMAccessID where par.PageID=100 and rar.RoleID=" + id;
+            Assert.Equal("1", Scalar(access));
+            Select(pages, "用户");
+            TreeNode insert = Node(toolbars, "新增");
+            Check(insert, true);
+            string toolbar = "select count(*) from TCMRoleAccessRelation rar join TCMToolbarAccessRelation tar on tar.SCMAccessID=rar.SCMAccessID where tar.ToolbarID=1001 and rar.RoleID=" + id;
+            Assert.Equal("1", Scalar(toolbar));
+            Check(insert, false);
+            Assert.Equal("0", Scalar(toolbar));
+            Check(Node(pages, "用户"), false);
+            Assert.Equal("0", Scalar(access));
+
+            Select(roles, "系统管理员");
+            Assert.Equal(new[] { "至少存在一个用户【admin】拥有此角色！" }, YesClick(list, "delete"));
+            Select(roles, "仓库管理员");
+            YesClick(list, "delete");
+            Assert.Equal("0", Scalar("select count(*) from TCMRole where ID=" + id));
+            Assert.Equal("0", Scalar("select count(*) from TCMEnterpriseRoleRelation where RoleID=" + id));
+        }
+
+        [Fact]
+        public void DeveloperRoleListShowsTheRolesOfEveryEnterpriseAndSavesTicks()
+        {
+            DbHelperSQL.ExecuteSql("insert into TCMEnterprise(ID,Name,SerialNumber) values (2,'分公司',2)");
+            DbHelperSQL.ExecuteSql("insert into TCMRole(ID,Name,Serial,ParentID) values (20,'分公司管理员',1,0)");
+            DbHelperSQL.ExecuteSql("insert into TCMEnterpriseRoleRelation(EnterpriseID,RoleID) values (2,20)");
+            var list = Ui.OpenPage(main, "SCM.开发模块.角色_列表");
+            TreeView roles = Get<TreeView>(list, "tv_role"), pages = Get<TreeView>(list, "tv_page");
+            Assert.Equal(new[] { "本企业", "分公司" }, roles.Nodes.Cast<TreeNode>().Select(n => n.Text));
+            Assert.Equal("分公司管理员", roles.Nodes[1].Nodes[0].Text);
+            Select(roles, "分公司管理员");
+            Check(Node(pages, "菜单"), true);
+            Assert.Equal("1", Scalar("select count(*) from TCMRoleAccessRelation rar join TCMPageAccessRelation par on par.SCMAccessID=rar.SCMAccessID where par.PageID=114 and rar.RoleID=20"));
+            Select(roles, "系统管理员");
+            Assert.Equal(new[] { "至少存在一个用户【admin】拥有此角色！" }, YesClick(list, "delete"));
+        }
+
+        [Fact]
+        public void RightsBrowserListsTheRightsOfPagesMenusAndToolbars()
+        {
+            var list = Ui.OpenPage(main, "SCM.开发模块.权限_列表");
+            Select(Get<TreeView>(list, "tv_page"), "用户");
+            Assert.Equal(new[] { "用户" }, Column(Get<CPLdgv>(list, "dgv_list"), "Prompt"));
+            Get<TabControl>(list, "tc_access").SelectedIndex = 1;
+            Select(Get<TreeView>(list, "tv_menu"), "用户");
+            Select(Get<TreeView>(list, "tv_menu"), "SCM-供应链管理系统");
+            Assert.Contains("重新登录", Column(Get<CPLdgv>(list, "cpLdgv_menu"), "Prompt"));
+            Get<TabControl>(list, "tc_access").SelectedIndex = 2;
+            Select(Get<TreeView>(list, "tv_toolbar"), "用户");
+            Assert.Contains("新增用户组", Column(Get<CPLdgv>(list, "cpLdgv_toolbar"), "Prompt"));
+        }
+
+        [Theory]
+        [InlineData("SCM.开发模块.企业_列表", "insert into TCMEnterprise(ID,Name,SerialNumber) values (9,'分公司',9)", "企业【分公司】", "TCMEnterprise")]
+        [InlineData("SCM.开发模块.系统类型_列表", "insert into TCMSystemsType(ID,Name) values (9,'测试类型')", "系统类型【测试类型】", "TCMSystemsType")]
+        public void EnterpriseAndSystemTypeAreListedAndDeleted(string url, string insert, string prompt, string table)
+        {
+            DbHelperSQL.ExecuteSql(insert);
+            var list = Ui.OpenPage(main, url);
+            CPLdgv dgv = Get<CPLdgv>(list, "dgv_list");
+            Assert.Contains("9", Column(dgv, "ID"));
+            SelectRow(dgv, "ID", "9");
+            Assert.Equal(new[] { prompt + "删除后将不可恢复,是否删除？", "成功删除！" }, YesClick(list, "delete"));
+            Assert.Equal("0", Scalar("select count(*) from " + table + " where ID=9"));
+            Assert.DoesNotContain("9", Column(dgv, "ID"));
+        }
+
+        [Fact]
+        public void MenusOfAPageAreGeneratedAddedEditedViewedAndDeleted()
+        {
+            var list = Ui.OpenPage(main, "SCM.开发模块.菜单_列表");
+            CPLdgv dgv = Get<CPLdgv>(list, "dgv_list");
+            Select(Get<TreeView>(list, "tv_page"), "用户");
+            Assert.Empty(Column(dgv, "ID"));
+            Yes(() => Ui.Call(list, "btn_defaultmenulist_Click"));
+            Assert.Equal(new[] { "", "", "insert", "update", "delete", "select", "refresh" }, Column(dgv, "Number"));
+            Assert.Equal("7", Scalar("select count(*) from TCMMenu m join TCMMenuAccessRelation r on r.MenuID=m.ID where m.PageID=100"));
+
+            Ui.Click(list, "insert");
+            var bill = Bill<SCM.开发模块.菜单_单据>();
+            Assert.Equal("用户", Get<TextBox>(bill, "tb_PageName").Text);
+            Get<TextBox>(bill, "tb_Name").Text = "打印";
+            Get<TextBox>(bill, "tb_Number").Text = "print";
+            Assert.Equal(new[] { "保存成功" }, Ui.Click(bill, "save"));
+            Ui.Click(bill, "close");
+            Assert.Contains("print", Column(dgv, "Number"));
+
+            SelectRow(dgv, "Number", "print");
+            Ui.Click(list, "select");
+            bill = Bill<SCM.开发模块.菜单_单据>();
+            Assert.True(Get<TextBox>(bill, "tb_Name").ReadOnly);
+            Ui.Click(bill, "close");
+            SelectRow(dgv, "Number", "print");
+            Ui.Click(list, "update");
+            bill = Bill<SCM.开发模块.菜单_单据>();
+            Get<TextBox>(bill, "tb_Name").Text = "打印单据";
+            Ui.Click(bill, "save");
+            Ui.Click(bill, "close");
+            Assert.Equal("打印单据", Scalar("select Name from TCMMenu where PageID=100 and Number='print'"));
+            SelectRow(dgv, "Number", "print");
+            YesClick(list, "delete");
+            Assert.DoesNotContain("print", Column(dgv, "Number"));
+
+            Yes(() => Ui.Call(list, "btn_deletallmenu_Click"));
+            Assert.Equal("0", Scalar("select count(*) from TCMMenu where PageID=100"));
+            Yes(() => Ui.Call(list, "btn_defaultmenubill_Click"));
+            Assert.Equal("8", Scalar("select count(*) from TCMMenu where PageID=100"));
+        }
+
+        [Fact]
+        public void ListDefinitionOfAnEntityOpensWithItsFieldsTakesMoreAndIsDeleted()
+        {
+            var list = Ui.OpenPage(main, "SCM.开发模块.生成列表_列表");
+            CPLdgv dgv = Get<CPLdgv>(list, "dgv_list");
+            Assert.Equal(new[] { "用户列表" }, Column(dgv, "Name"));
+            SelectRow(dgv, "Name", "用户列表");
+            Ui.Click(list, "update");
+            var bill = Bill<SCM.开发模块.生成列表_单据>();
+            TreeView tv = Get<TreeView>(bill, "tv_table");
+            Assert.Equal(new[] { "用户", "用户组关系" }, tv.Nodes.Cast<TreeNode>().Select(n => n.Text));
+            Assert.Equal(new[] { "ID", "名称" }, Node(tv, "用户组").Nodes.Cast<TreeNode>().Select(n => n.Text));
+            DataGridView cols = Get<DataGridView>(bill, "dgv_Col");
+            Assert.Equal("Account", cols.Rows[0].Cells["ColName"].Value);
+            Select(tv, "全名");
+            Ui.Call(bill, "btn_add_Click");
+            Assert.Equal("Name", cols.Rows[1].Cells["ColName"].Value);
+            Assert.Equal("全名", cols.Rows[1].Cells["HeadText"].Value);
+            Ui.Click(bill, "close");
+
+            SelectRow(dgv, "Name", "用户列表");
+            Assert.Equal("成功删除！", YesClick(list, "delete").Last());
+            Assert.Equal("0", Scalar("select count(*) from TCMCreateListField"));
+            Assert.Empty(Column(dgv, "Name"));
+        }
+
+        [Fact]
+        public void DownloadAddressOfAPageIsAddedViewedEditedAndDeleted()
+        {
+            var list = Ui.OpenPage(main, "SCM.开发模块.文件下载地址_列表");
+            CPLdgv dgv = Get<CPLdgv>(list, "dgv_list");
+            Assert.Equal(new[] { "请选中页面" }, Ui.Click(list, "insert"));
+            Select(Get<TreeView>(list, "tv_page"), "用户");
+            Ui.Click(list, "insert");
+            var bill = Bill<SCM.开发模块.文件下载地址_单据>();
+            Assert.Equal("供应链管理系统", Get<TextBox>(bill, "tb_SystemsName").Text);
+            Get<TextBox>(bill, "tb_Name").Text = "说明书";
+            Get<TextBox>(bill, "tb_Url").Text = "ftp://files/help.pdf";
+            Assert.Equal(new[] { "保存成功" }, Ui.Click(bill, "save"));
+            Ui.Click(bill, "close");
+            Assert.Equal(new[] { "说明书" }, Column(dgv, "Name"));
+            Assert.Equal("管理员", Scalar("select Creater from TCMDownloadFileAddress where PageID=100"));
+
+            SelectRow(dgv, "Name", "说明书");
+            Ui.Click(list, "select");
+            bill = Bill<SCM.开发模块.文件下载地址_单据>();
+            Assert.True(Get<TextBox>(bill, "tb_Name").ReadOnly);
+            Ui.Click(bill, "close");
+            SelectRow(dgv, "Name", "说明书");
+            Ui.Click(list, "update");
+            bill = Bill<SCM.开发模块.文件下载地址_单据>();
+            Get<TextBox>(bill, "tb_Url").Text = "ftp://files/help2.pdf";
+            Ui.Click(bill, "save");
+            Ui.Click(bill, "close");
+            Assert.Equal("ftp://files/help2.pdf", Scalar("select Address from TCMDownloadFileAddress where PageID=100"));
+            Assert.Equal("管理员", Scalar("select Updater from TCMDownloadFileAddress where PageID=100"));
+
+            SelectRow(dgv, "Name", "说明书");
+            YesClick(list, "delete");
+            Assert.Equal("0", Scalar("select count(*) from TCMDownloadFileAddress where PageID=100"));
+            Assert.Empty(Column(dgv, "Name"));
+        }
+    }
+}
