@@ -394,7 +394,7 @@ namespace SCM.仓库管理
             AddField("业务类型", this.cpLcbb_BusinessTypeID, "cpLcbb_BusinessTypeID", 2, 1);
             AddField("收货单位", this.cpLcbb_SendReceiveUnitID, "cpLcbb_SendReceiveUnitID", 3, 1);
             AddField("备注", this.tb_Description, "tb_Description", 0, 2);
-            this.tb_Description.Width = 700;
+            this.tb_Description.Width = 775;
             this.cpLcbb_OutStockTypeID.CbbText = "名称";
             this.cpLcbb_OutStockTypeID.CbbValue = this.cpLcbb_ManufacturerID.CbbValue = this.cpLcbb_WareHouseID.CbbValue = this.cpLcbb_BusinessTypeID.CbbValue = this.cpLcbb_SendReceiveUnitID.CbbValue = "ID";
             this.cpLcbb_ManufacturerID.CbbText = this.cpLcbb_WareHouseID.CbbText = this.cpLcbb_BusinessTypeID.CbbText = this.cpLcbb_SendReceiveUnitID.CbbText = "代码名称";
@@ -404,12 +404,12 @@ namespace SCM.仓库管理
             this.dgv_OutStockInstruction.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
             this.dgv_OutStockInstruction.Location = new Point(10, 110);
             this.dgv_OutStockInstruction.Name = "dgv_OutStockInstruction";
-            this.dgv_OutStockInstruction.Size = new Size(1000, 420);
+            this.dgv_OutStockInstruction.Size = new Size(860, 420);
             this.dgv_OutStockInstruction.dgv_sel.CellDoubleClick += new DataGridViewCellEventHandler(this.dgv_OutStockInstruction_CellDoubleClick);
             // 
             // 出库_单据
             // 
-            this.ClientSize = new Size(1020, 540);
+            this.ClientSize = new Size(880, 540);
             this.Controls.Add(this.dgv_OutStockInstruction);
             this.Name = "出库_单据";
             this.Text = "出库_单据";
@@ -419,17 +419,17 @@ namespace SCM.仓库管理
         }
 
         /// <summary>
-        /// 表头字段: 标签及输入控件, 按列 col (每列 250) 行 row (每行 32) 排列
+        /// 表头字段: 标签及输入控件, 按列 col (每列 215) 行 row (每行 32) 排列
         /// </summary>
         private void AddField(string text, Control input, string name, int col, int row)
         {
             Label label = new Label();
             label.Text = text + "：";
             label.AutoSize = true;
-            label.Location = new Point(10 + col * 250, 14 + row * 32);
+            label.Location = new Point(10 + col * 215, 14 + row * 32);
             input.Name = name;
-            input.Location = new Point(90 + col * 250, 10 + row * 32);
-            input.Size = new Size(150, 23);
+            input.Location = new Point(80 + col * 215, 10 + row * 32);
+            input.Size = new Size(130, 23);
             this.Controls.Add(label);
             this.Controls.Add(input);
         }

@@ -269,6 +269,7 @@ namespace SCM.Tests
             Assert.Equal("新建", Assert.Single(dgv.cplDgvRows.Cast<DataGridViewRow>()).Cells["gusName"].Value);
             dgv.cplDgvRowIndex = 0;
             Ui.Click(list, "update");
+            var first = bill;
             bill = Assert.IsType<SCM.资料管理.货品更新_单据>(main.tp_page.SelectedTab.Controls[0]);
             Assert.Equal(id, bill.cplDataID);
             var line = (DataGridViewRow)Assert.Single(bill.dgv_UPUOMData.cplDgvRows);
@@ -279,6 +280,9 @@ namespace SCM.Tests
             Answer(() => Ui.Item(list, "delete").PerformClick());
             Assert.Equal("0", Scalar("select count(1) from TCMGoodsUpdateDetail where GoodsUpdateID=" + id));
             Assert.Equal("0", Scalar("select count(1) from TCMGoodsUpdate where ID=" + id));
+            // bills left open are disposed here: finalized at exit, Mono fails on their owner
+            first.Dispose();
+            bill.Dispose();
         }
     }
 }
