@@ -2,9 +2,6 @@ using SCM.cpl;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using SCM.BLL;
-using SCM.Model;
-using SCM.Common;
 namespace SCM.仓库管理
 {
 	public partial class 入库_单据案例:SCM.cpl.cplFormBill

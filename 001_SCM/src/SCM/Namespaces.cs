@@ -5,7 +5,4 @@ namespace SCM.业务.进销存 { }
 namespace CrystalDecisions.CrystalReports.Engine { }
 namespace CrystalDecisions.Shared { }
 namespace SCM.设置.Pub { }
-namespace SCM.BLL { }
-namespace SCM.Model { }
-namespace SCM.Common { }
 namespace caldato.Model.cpl { }

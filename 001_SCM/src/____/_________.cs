@@ -10,10 +10,10 @@ using sb.BLL;
 using sb.BLL.cpl;
 using SCM.cpl;
 using SCM.业务类;
+using BLL = sb.BLL;
+using Model = caldato.Model;
 namespace SCM.仓库管理.返还管理
 {
-    using BLL = sb.BLL;
-    using Model = caldato.Model;
     public partial class 选别清洗返还_单据 : cplFormBill
     {
         Model.ChooseCleanReturn mccr = new Model.ChooseCleanReturn();
