@@ -17,12 +17,28 @@ cd tests/SCM.Tests/bin/Debug/net48
 # finalizers at an app domain's unload crash Mono's WinForms.
 cp "$runner"/xunit.console.exe "$runner"/xunit.runner.*.dll .
 cp SCM.Tests.dll.config xunit.console.exe.config
+# One runner a test class: Mono's libgdiplus now and then aborts the process while its finalizer thread frees
+# drawing objects; a class whose runner died (no results written) runs once more, a failed test is never retried.
 set +e
-LANG=zh_CN.UTF-8 MONO_IOMAP=all xvfb-run -a -s "-screen 0 1280x1024x24" mono xunit.console.exe SCM.Tests.dll -parallel none -noappdomain -xml results.xml
-rc=$?
-python3 - <<'PY'
-import xml.etree.ElementTree as ET
-a = ET.parse('results.xml').getroot().find('assembly')
-print(f"{int(a.get('passed'))} passed, {int(a.get('failed')) + int(a.get('errors', 0))} failed, {a.get('skipped')} skipped")
+rm -f results-*.xml
+classes=$(grep -ho "public class [A-Za-z]*Tests\b" ../../../*.cs | awk '{print $3}')
+for cls in $classes; do
+  for try in 1 2; do
+    LANG=zh_CN.UTF-8 MONO_IOMAP=all timeout -k 10 1200 xvfb-run -a -s "-screen 0 1280x1024x24" \
+      mono xunit.console.exe SCM.Tests.dll -parallel none -noappdomain -class "SCM.Tests.$cls" -xml "results-$cls.xml"
+    r=$?
+    [ -f "results-$cls.xml" ] && break
+    echo "$cls: the test runner died (exit $r) before it finished"
+  done
+done
+CLASSES="$classes" python3 - <<'PY'
+import os, xml.etree.ElementTree as ET
+passed = failed = skipped = 0
+for cls in os.environ['CLASSES'].split():
+    if not os.path.exists(f'results-{cls}.xml'):
+        print(f'{cls}: no results'); failed += 1; continue
+    a = ET.parse(f'results-{cls}.xml').getroot().find('assembly')
+    passed += int(a.get('passed')); failed += int(a.get('failed')) + int(a.get('errors', 0)); skipped += int(a.get('skipped'))
+print(f"{passed} passed, {failed} failed, {skipped} skipped")
+exit(1 if failed else 0)
 PY
-exit $rc

@@ -1,13 +1,12 @@
 using System;
-using System.Collections.Generic;
-using System.Data;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using CPLControl;
 using Maticsoft.DBUtility;
 using SCM.cpl;
 using Xunit;
+using static SCM.Tests.Db;
+using static SCM.Tests.Ui;
 
 namespace SCM.Tests
 {
@@ -15,30 +14,6 @@ namespace SCM.Tests
     public class BasicDataTests
     {
         public BasicDataTests() { Db.Reload(); }
-
-        private static string Scalar(string sql) => Convert.ToString(DbHelperSQL.GetSingle(sql));
-
-        private static T Field<T>(object form, string name) where T : class =>
-            form.GetType().GetField(name, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(form) as T;
-
-        /// <summary>Runs an action and answers every message box: Yes to a Yes/No question, OK to the others; returns their texts.</summary>
-        private static List<string> Answer(Action action, bool yes = true)
-        {
-            var texts = new List<string>();
-            var timer = new Timer { Interval = 100 };
-            timer.Tick += (s, e) =>
-            {
-                Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm");
-                if (box == null) return;
-                string text = (string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box);
-                texts.Add(text);
-                box.DialogResult = text.Contains("是否删除") && yes ? DialogResult.Yes : text.Contains("是否删除") ? DialogResult.No : DialogResult.OK;
-            };
-            timer.Start();
-            try { action(); Application.DoEvents(); }
-            finally { timer.Stop(); timer.Dispose(); }
-            return texts;
-        }
 
         private static void SelectRow(CPLdgv dgv, int id)
         {
@@ -75,14 +50,14 @@ namespace SCM.Tests
             var form = (cplFormList)Ui.OpenPage(main, url);
             var dgv = Field<CPLdgv>(form, "dgv_list");
             dgv.dgv_sel.CurrentCell = null;
-            Assert.Equal(new[] { "请选择要修改的数据！" }, Answer(() => Ui.Item(form, "update").PerformClick()));
-            Assert.Equal(new[] { "请选择要查看的数据！" }, Answer(() => Ui.Item(form, "select").PerformClick()));
+            Assert.Equal(new[] { "请选择要修改的数据！" }, Ui.Click(form, "update"));
+            Assert.Equal(new[] { "请选择要查看的数据！" }, Ui.Click(form, "select"));
 
             Ui.Item(form, "insert").PerformClick();
             Assert.True(Field<Panel>(form, "pl_Select").Visible);
             if (Text(form, "tb_Number") != null) Text(form, "tb_Number").Text = "T01";
             Text(form, box).Text = "测试";
-            Assert.Contains("保存成功", Answer(() => Ui.Call(form, "btn_selectok_Click")));
+            Assert.Contains("保存成功", Ui.Modal(() => Ui.Call(form, "btn_selectok_Click")));
             int id = Convert.ToInt32(Scalar($"select ID from {table} where {column}='测试'"));
             Assert.Equal("管理员", Scalar($"select Creater from {table} where ID={id}"));
             SelectRow(dgv, id);
@@ -90,7 +65,7 @@ namespace SCM.Tests
             Ui.Item(form, "update").PerformClick();
             Assert.Equal("测试", Text(form, box).Text);
             Text(form, box).Text = "测试2";
-            Assert.Contains("保存成功", Answer(() => Ui.Call(form, "btn_selectok_Click")));
+            Assert.Contains("保存成功", Ui.Modal(() => Ui.Call(form, "btn_selectok_Click")));
             Assert.Equal("测试2", Scalar($"select {column} from {table} where ID={id}"));
             Assert.Equal("管理员", Scalar($"select Updater from {table} where ID={id}"));
 
@@ -101,7 +76,7 @@ namespace SCM.Tests
             Assert.False(Field<Button>(form, "btn_selectok").Visible);
 
             SelectRow(dgv, id);
-            Assert.Contains("成功删除！", Answer(() => Ui.Item(form, "delete").PerformClick()));
+            Assert.Contains("成功删除！", Ui.Click(form, "delete"));
             Assert.Equal("0", Scalar($"select count(1) from {table} where ID={id}"));
         }
             [Theory]
@@ -115,7 +90,7 @@ namespace SCM.Tests
             var dgv = Field<CPLdgv>(form, "dgv_list");
             var row = dgv.cplDgvRows.Cast<DataGridViewRow>().Single(r => r.Cells["Name"].Value.ToString() == "选别返还");
             dgv.cplDgvRowIndex = row.Index;
-            Assert.Equal(new[] { "系统基本数据，不可删除！\r\n消息代码【00000004】" }, Answer(() => Ui.Item(form, "delete").PerformClick()));
+            Assert.Equal(new[] { "系统基本数据，不可删除！\r\n消息代码【00000004】" }, Ui.Click(form, "delete"));
             Assert.Equal(1, dgv.cplDgvRowCount);
             Assert.Null(Ui.Item(form, "insert"));
         }
@@ -127,17 +102,17 @@ namespace SCM.Tests
             var bill = (cplFormBill)Ui.OpenPage(main, "SCM.基础资料.监管证件_单据");
             Text(bill, "tb_Number").Text = "A";
             Text(bill, "tb_Name").Text = "进口许可证";
-            Assert.Equal(new[] { "保存成功" }, Answer(() => Ui.Item(bill, "save").PerformClick()));
+            Assert.Equal(new[] { "保存成功" }, Ui.Click(bill, "save"));
             int id = bill.cplDataID;
             Assert.Equal("进口许可证", Scalar("select Name from TCMSupervisePapers where ID=" + id));
             Assert.Equal("管理员", Field<Label>(bill, "lb_Creater").Text);
 
             Text(bill, "tb_Name").Text = "出口许可证";
-            Assert.Equal(new[] { "保存成功" }, Answer(() => Ui.Item(bill, "save").PerformClick()));
+            Assert.Equal(new[] { "保存成功" }, Ui.Click(bill, "save"));
             Assert.Equal("1", Scalar("select count(1) from TCMSupervisePapers where Number='A'"));
             Assert.Equal("出口许可证", Scalar("select Name from TCMSupervisePapers where ID=" + id));
 
-            Assert.Contains("成功删除！", Answer(() => Ui.Item(bill, "delete").PerformClick()));
+            Assert.Contains("成功删除！", Ui.Click(bill, "delete"));
             Assert.Equal("0", Scalar("select count(1) from TCMSupervisePapers where ID=" + id));
             Assert.True(bill.IsDisposed);
         }
@@ -154,7 +129,7 @@ namespace SCM.Tests
             Field<CPLcbb>(form, "cpLcbb_ManufacturerID").SetTag(1);
             Field<CPLcbb>(form, "cpLcbb_UOMID_Logistics").SetTag(1);
             Field<NumericUpDown>(form, "nud_NetWeight").Value = 1.5m;
-            Assert.Equal(new[] { "保存成功" }, Answer(() => Ui.Call(form, "btn_selectok_Click")));
+            Assert.Equal(new[] { "保存成功" }, Ui.Modal(() => Ui.Call(form, "btn_selectok_Click")));
             var row = dgv.cplDgvRows.Cast<DataGridViewRow>().Single(r => r.Cells["Number"].Value.ToString() == "TG01");
             Assert.Equal("第一制造", row.Cells["mShortName"].Value);
             Assert.Equal("S001", row.Cells["sgNumber"].Value);
@@ -165,7 +140,7 @@ namespace SCM.Tests
             Ui.Item(form, "update").PerformClick();
             Assert.Equal(1, Convert.ToInt32(Field<CPLcbb>(form, "cpLcbb_ManufacturerID").Tag));
             Text(form, "tb_Name").Text = "电阻";
-            Assert.Equal(new[] { "保存成功" }, Answer(() => Ui.Call(form, "btn_selectok_Click")));
+            Assert.Equal(new[] { "保存成功" }, Ui.Modal(() => Ui.Call(form, "btn_selectok_Click")));
             Assert.Equal("电阻", Scalar("select Name from TCMGoods where Number='TG01'"));
             Assert.Equal("1", Scalar("select UOMID_Logistics from TCMGoods where Number='TG01'"));
 
@@ -187,7 +162,7 @@ namespace SCM.Tests
             Field<CPLcbb>(form, "cpLcbb_SupplierID").SetTag(1);
             Field<CPLcbb>(form, "cpLcbb_CurrencysID").SetTag(1);
             Field<CPLcbb>(form, "cpLcbb_CountryID").SetTag(1);
-            Assert.Equal(new[] { "保存成功" }, Answer(() => Ui.Call(form, "btn_selectok_Click")));
+            Assert.Equal(new[] { "保存成功" }, Ui.Modal(() => Ui.Call(form, "btn_selectok_Click")));
 
             Ui.Item(form, "query").PerformClick();
             Assert.True(Field<Panel>(form, "pl_Select2").Visible);
@@ -235,7 +210,7 @@ namespace SCM.Tests
             var main = Ui.Main();
             var list = (cplFormList)Ui.OpenPage(main, "SCM.资料管理.货品更新_列表");
             Ui.Click(list, "insert");
-            var bill = Assert.IsType<SCM.资料管理.货品更新_单据>(main.tp_page.SelectedTab.Controls[0]);
+            var bill = Assert.IsType<SCM.资料管理.货品更新_单据>(Current(main));
 
             Ui.Click(bill, "insertentry");
             var uom = Application.OpenForms.OfType<SCM.仓库管理.货品更新_新增物流>().Single();
@@ -257,7 +232,7 @@ namespace SCM.Tests
             ccc.Close();
             Application.DoEvents();
 
-            Assert.Equal(new[] { "保存成功" }, Answer(() => Ui.Item(bill, "save").PerformClick()));
+            Assert.Equal(new[] { "保存成功" }, Ui.Click(bill, "save"));
             int id = bill.cplDataID;
             Assert.Equal("1", Scalar("select GoodsUpdateStateID from TCMGoodsUpdate where ID=" + id));
             Assert.Equal("TGU1|电容|1|2.000000|1|8542", Scalar("select concat_ws('|',GoodsNumber,GoodsName,UOMID_Logistics,NetWeight,CountryID,HSNO) from TCMGoodsUpdateDetail where GoodsUpdateID=" + id));
@@ -270,14 +245,14 @@ namespace SCM.Tests
             dgv.cplDgvRowIndex = 0;
             Ui.Click(list, "update");
             var first = bill;
-            bill = Assert.IsType<SCM.资料管理.货品更新_单据>(main.tp_page.SelectedTab.Controls[0]);
+            bill = Assert.IsType<SCM.资料管理.货品更新_单据>(Current(main));
             Assert.Equal(id, bill.cplDataID);
             var line = (DataGridViewRow)Assert.Single(bill.dgv_UPUOMData.cplDgvRows);
             Assert.Equal("个", line.Cells["UOMLogisticsName"].Value);
             Assert.Equal(1, line.Cells["UOMLogisticsName"].Tag);
 
             dgv.cplDgvRowIndex = 0;
-            Answer(() => Ui.Item(list, "delete").PerformClick());
+            Ui.Click(list, "delete");
             Assert.Equal("0", Scalar("select count(1) from TCMGoodsUpdateDetail where GoodsUpdateID=" + id));
             Assert.Equal("0", Scalar("select count(1) from TCMGoodsUpdate where ID=" + id));
             // bills left open are disposed here: finalized at exit, Mono fails on their owner

@@ -1,6 +1,7 @@
 using System;
 using Maticsoft.DBUtility;
 using Xunit;
+using static SCM.Tests.Db;
 
 namespace SCM.Tests
 {
@@ -8,8 +9,6 @@ namespace SCM.Tests
     public class DataTests
     {
         public DataTests() { Db.Reload(); }
-
-        private static string Scalar(string sql) => Convert.ToString(DbHelperSQL.GetSingle(sql));
 
         [Fact]
         public void AreaCodeIsAddedReadUpdatedAndDeleted()

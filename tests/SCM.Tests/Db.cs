@@ -23,6 +23,8 @@ namespace SCM.Tests
             }
         }
 
+        public static string Scalar(string sql) => Convert.ToString(Maticsoft.DBUtility.DbHelperSQL.GetSingle(sql));
+
         public static void Reload(bool force = false)
         {
             if (loaded && !force)

@@ -10,6 +10,8 @@ using SCM.仓库管理.IQC管理;
 using SCM.仓库管理.入库数据维护;
 using SCM.业务类;
 using Xunit;
+using static SCM.Tests.Db;
+using static SCM.Tests.Ui;
 
 namespace SCM.Tests
 {
@@ -18,7 +20,7 @@ namespace SCM.Tests
     {
         /// <summary>The pending-goods grid's rows of 待检品管理 (its designer field is private).</summary>
         public static DataTable IqcRows(this 待检品管理_单据 f) =>
-            ((CPLControl.CPLdgv)typeof(待检品管理_单据).GetField("dgv_IQCData", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(f)).cplDgvDataTable;
+            Field<CPLControl.CPLdgv>(f, "dgv_IQCData").cplDgvDataTable;
     }
 
     public class InboundTests
@@ -28,35 +30,11 @@ namespace SCM.Tests
         private static IEnumerable<Form> Pages(首页经典版 main) =>
             main.tp_page.TabPages.Cast<TabPage>().SelectMany(tp => tp.Controls.OfType<Form>());
 
-        private static object Scalar(string sql) => DbHelperSQL.GetSingle(sql);
-
-        /// <summary>Message texts of a run: message boxes (a Yes/No box is answered Yes) and 消息提示 dialogs.</summary>
-        private static List<string> Run(Action action, params (Type, Action<Form>)[] dialogs)
-        {
-            var texts = new List<string>();
-            var timer = new Timer { Interval = 100 };
-            timer.Tick += (s, e) =>
-            {
-                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
-                {
-                    if (f.GetType().Name == "MessageBoxForm" && ((string)f.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(f)).Contains("是否"))
-                    { f.DialogResult = DialogResult.Yes; return; }
-                    if (f is 消息提示 tip && tip.Visible) { texts.Add(tip.rtb_message.Text); tip.Close(); return; }
-                }
-            };
-            timer.Start();
-            try { texts.AddRange(Ui.Modal(action, dialogs)); }
-            finally { timer.Stop(); timer.Dispose(); }
-            return texts;
-        }
-
-        private static List<string> Click(Form form, string number, params (Type, Action<Form>)[] dialogs) => Run(() => Ui.Click(form, number, dialogs), dialogs);
-
         private static 入库_单据案例 NewOrder(首页经典版 main)
         {
             var list = Ui.OpenPage(main, "SCM.仓库管理.入库_列表案例");
             Ui.Click(list, "insert");
-            return (入库_单据案例)main.tp_page.SelectedTab.Controls[0];
+            return (入库_单据案例)Current(main);
         }
 
         /// <summary>Adds a typed instruction line (goods G002 of supplier S001) as the grid's combo cells take it.</summary>
@@ -89,30 +67,30 @@ namespace SCM.Tests
             var main = Ui.Main();
             var bill = NewOrder(main);
             string template = Path.Combine(Path.GetTempPath(), "scm-template-" + Guid.NewGuid().ToString("N") + ".xlsx");
-            Assert.Contains("下载成功", Click(bill, "insertonepackinstockbasic", Ui.FileDialog(template)));
+            Assert.Contains("下载成功", Ui.Click(bill, "insertonepackinstockbasic", Ui.FileDialog(template)));
             Assert.True(File.Exists(template));
             string sheet = SinglePackSheet();
-            Assert.Empty(Click(bill, "insertonepackinstock", Ui.FileDialog(sheet)));
+            Assert.Empty(Ui.Click(bill, "insertonepackinstock", Ui.FileDialog(sheet)));
             TypeLine(bill, 5);
-            Assert.Equal(new[] { "保存成功" }, Click(bill, "save"));
+            Assert.Equal(new[] { "保存成功" }, Ui.Click(bill, "save"));
             int id = bill.cplDataID;
             Assert.Equal(2L, Convert.ToInt64(Scalar("select count(*) from TCMInStockInstruction where InStockID=" + id)));
             Assert.Equal("G001", Scalar("select GoodsNumber from TCMInStockInstruction where InStockID=" + id + " order by ID limit 1"));
 
             // a step in the wrong state is refused with its message
-            Assert.Contains("不能审核", string.Join("", Run(() => bill.cplOperate("yescheck"))));
+            Assert.Contains("不能审核", string.Join("", Ui.Modal(() => bill.cplOperate("yescheck"))));
 
             var steps = new[] { ("yesinstockreceiveorder", "接单完成", 1), ("yescheck", "审核完成", 2), ("yespreinstock", "预入库完成", 3),
                 ("yespretakegoods", "预收货完成", 4), ("yesconfirminstock", "确认入库成功", 5), ("yesconfirmtakegoods", "确认收货成功", 6) };
             foreach (var (key, message, state) in steps)
             {
                 if (key == "yespreinstock")
-                    Assert.Contains("保存成功", Click(bill, "insertstockinfor", (typeof(入库_填写货运信息), f =>
+                    Assert.Contains("保存成功", Ui.Click(bill, "insertstockinfor", (typeof(入库_填写货运信息), f =>
                     {
                         ((入库_填写货运信息)f).tb_CarNO.Text = "粤B12345";
                         ((入库_填写货运信息)f).btn_save.PerformClick();
                     })));
-                Assert.Equal(new[] { message }, Click(bill, key));
+                Assert.Equal(new[] { message }, Ui.Click(bill, key));
                 Assert.Equal(state, Convert.ToInt32(Scalar("select InStockStateID from TCMInStock where ID=" + id)));
             }
             Assert.Equal("粤B12345", Scalar("select CarNO from TCMInStock where ID=" + id));
@@ -123,13 +101,13 @@ namespace SCM.Tests
                 ("nopreinstock", "撤销预入库成功", 2), ("nocheck", "撤销审核完成", 1), ("noinstockreceiveorder", "撤单成功", 0) };
             foreach (var (key, message, state) in undo)
             {
-                Assert.Equal(new[] { message }, Run(() => bill.cplOperate(key)));
+                Assert.Equal(new[] { message }, Ui.Modal(() => bill.cplOperate(key)));
                 Assert.Equal(state, Convert.ToInt32(Scalar("select InStockStateID from TCMInStock where ID=" + id)));
             }
             Assert.Equal(0L, Convert.ToInt64(Scalar("select count(*) from TCMStock")));
 
-            Assert.Equal(new[] { "成功删除！" }, Click(bill, "delete"));
-            Assert.Null(Scalar("select ID from TCMInStock where ID=" + id));
+            Assert.Equal("成功删除！", Ui.Click(bill, "delete").Last());
+            Assert.Empty(Scalar("select ID from TCMInStock where ID=" + id));
             File.Delete(sheet); File.Delete(template);
         }
 
@@ -138,7 +116,7 @@ namespace SCM.Tests
         {
             var main = Ui.Main();
             var bill = NewOrder(main);
-            Run(() => bill.cplOperate("addinstockinstruction"));
+            Ui.Modal(() => bill.cplOperate("addinstockinstruction"));
             var add = Application.OpenForms.OfType<入库_单据_新增>().Single();
             add.tb_InStockInstructionsNO.Text = "IN-9";
             add.cpLcbb_GoodsID.SetTag(1);
@@ -155,13 +133,13 @@ namespace SCM.Tests
         {
             var main = Ui.Main();
             var bill = NewOrder(main);
-            Assert.Equal(new[] { "【入库指示】无数据，不能保存" }, Click(bill, "save"));
+            Assert.Equal(new[] { "【入库指示】无数据，不能保存" }, Ui.Click(bill, "save"));
             TypeLine(bill, 5);
-            Click(bill, "save");
-            Click(bill, "yesinstockreceiveorder");
-            Assert.Equal(new[] { "【已接单】的数据不能删除！" }, Run(() => bill.cplOperate("delete")));
+            Ui.Click(bill, "save");
+            Ui.Click(bill, "yesinstockreceiveorder");
+            Assert.Equal(new[] { "【已接单】的数据不能删除！" }, Ui.Modal(() => bill.cplOperate("delete")));
             // receiving again is refused by the procedure
-            Assert.Contains("不能接单", string.Join("", Run(() => bill.cplOperate("yesinstockreceiveorder"))));
+            Assert.Contains("不能接单", string.Join("", Ui.Modal(() => bill.cplOperate("yesinstockreceiveorder"))));
         }
 
         [Fact]
@@ -170,14 +148,14 @@ namespace SCM.Tests
             var main = Ui.Main();
             var bill = NewOrder(main);
             TypeLine(bill, 5);
-            Click(bill, "save");
+            Ui.Click(bill, "save");
             string orderNo = Convert.ToString(Scalar("select OrderNO from TCMInStock where ID=" + bill.cplDataID));
             var list = (入库_列表)Ui.OpenPage(main, "SCM.仓库管理.入库_列表");
             list.loadDgv(" and i.OrderNO like '%" + orderNo + "%'");
-            var grid = (CPLControl.CPLdgv)typeof(入库_列表).GetField("dgv_list", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public).GetValue(list);
+            var grid = Field<CPLControl.CPLdgv>(list, "dgv_list");
             Assert.Equal(1, grid.cplDgvRowCount);
             list.cplDataID = bill.cplDataID;
-            Assert.Equal(new[] { "接单后的数据不能删除" }, Run(() => list.cplDelete()));
+            Assert.Equal(new[] { "接单后的数据不能删除" }, Ui.Modal(() => list.cplDelete()));
         }
 
         [Fact]
@@ -194,8 +172,8 @@ namespace SCM.Tests
             Assert.Equal(2, rows.Rows.Count);
             foreach (DataRow r in rows.Rows) r["xz"] = 1;
 
-            Assert.Contains("保存成功！", Click(iqc, "judgementsave"));
-            Assert.Empty(Click(iqc, "movestock"));
+            Assert.Contains("保存成功！", Ui.Click(iqc, "judgementsave"));
+            Assert.Empty(Ui.Click(iqc, "movestock"));
             Assert.Equal("已移库", Scalar("select State_CS from BPMIQCData where GoodsNumber='G002'"));
             var move = Pages(main).OfType<SCM.仓库管理.移库管理.移库作业_单据>().Single();
             Assert.Equal(1, move.dgv_MoveStockInstruction.cplDgvRowCount);
@@ -203,9 +181,9 @@ namespace SCM.Tests
             iqc = (待检品管理_单据)Ui.OpenPage(main, "SCM.仓库管理.IQC管理.待检品管理_单据");
             Ui.Call(iqc, "btn_selectok_Click");
             foreach (DataRow r in iqc.IqcRows().Rows) r["xz"] = 1;
-            Assert.Contains("保存成功！", Click(iqc, "samplesave"));
-            Assert.Equal(1, Convert.ToInt32(Scalar("select IsLock from BPMIQCData where State_CS='已抽检'")));
-            Assert.Empty(Click(iqc, "sample"));
+            Assert.Contains("保存成功！", Ui.Click(iqc, "samplesave"));
+            Assert.Equal("True", Scalar("select IsLock from BPMIQCData where State_CS='已抽检'"));
+            Assert.Empty(Ui.Click(iqc, "sample"));
             Assert.Equal("已送检", Scalar("select State_CS from BPMIQCData where GoodsNumber='G001'"));
             int outId = Convert.ToInt32(Scalar("select ID from TCMOutStock order by ID desc limit 1"));
             Assert.Equal(5m, Convert.ToDecimal(Scalar("select InstructionsOutStockQty from TCMOutStockInstruction where OutStockID=" + outId)));
@@ -222,17 +200,17 @@ namespace SCM.Tests
             var iqc = (待检品管理_单据)Ui.OpenPage(main, "SCM.仓库管理.IQC管理.待检品管理_单据");
             Ui.Call(iqc, "btn_selectok_Click");
             iqc.IqcRows().Rows[0]["xz"] = 1;
-            Click(iqc, "samplesave");
+            Ui.Click(iqc, "samplesave");
             int first = iqc.cplDataID;
             // a second batch of the same row is refused and rolled back
             var second = iqc;
             second.cplDataID = 0;
-            Assert.Contains("已在其它未完成的送检/移库单中", string.Join("", Run(() => second.cplOperate("samplesave"))));
+            Assert.Contains("已在其它未完成的送检/移库单中", string.Join("", Ui.Modal(() => second.cplOperate("samplesave"))));
             Assert.Equal(1L, Convert.ToInt64(Scalar("select count(*) from TCMSampleMoveStockJudgement")));
             iqc.cplDataID = first;
-            Assert.Equal(new[] { "成功删除！" }, Run(() => iqc.cplOperate("delete")));
+            Assert.Equal("成功删除！", Ui.Modal(() => iqc.cplOperate("delete")).Last());
             Assert.Equal(0L, Convert.ToInt64(Scalar("select count(*) from TCMSampleMoveStockJudgement where ID=" + first)));
-            Assert.Equal(0, Convert.ToInt32(Scalar("select IsLock from BPMIQCData")));
+            Assert.Equal("False", Scalar("select IsLock from BPMIQCData"));
         }
             [Fact]
         public void StorageLocationsOfAConfirmedOrderAreMaintainedAndConfirmed()
@@ -248,18 +226,17 @@ namespace SCM.Tests
             var list = Ui.OpenPage(main, "SCM.仓库管理.入库数据维护.入库库位维护_列表");
             Ui.Click(list, "insert");
             var bill = Pages(main).OfType<入库库位维护_单据>().Single();
-            var flags = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
-            ((CPLControl.CPLcbb)typeof(入库库位维护_单据).GetField("cpLcbb_InStockID", flags).GetValue(bill)).SetTag(id);
+            Field<CPLControl.CPLcbb>(bill, "cpLcbb_InStockID").SetTag(id);
             Application.DoEvents();
-            DataTable detail = ((CPLControl.CPLdgv)typeof(入库库位维护_单据).GetField("cpLdgv_InStockStorageLocationMaintainDetail", flags).GetValue(bill)).cplDgvDataTable;
+            DataTable detail = Field<CPLControl.CPLdgv>(bill, "cpLdgv_InStockStorageLocationMaintainDetail").cplDgvDataTable;
             Assert.Equal(2, detail.Rows.Count);
             foreach (DataRow r in detail.Rows) r["StorageLocationNumberNew"] = "A-01-02";
-            Assert.Contains("保存成功", Click(bill, "save"));
-            Assert.Equal(new[] { "确认维护成功" }, Click(bill, "confirmmaintain"));
+            Assert.Contains("保存成功", Ui.Click(bill, "save"));
+            Assert.Equal(new[] { "确认维护成功" }, Ui.Click(bill, "confirmmaintain"));
             Assert.Equal(2L, Convert.ToInt64(Scalar("select count(*) from TCMInStockOperation where StorageLocationID=2 and InStockID=" + id)));
             // a location that does not exist is refused
             DbHelperSQL.ExecuteSql("update TCMInStockStorageLocationMaintainDetail set StorageLocationNumberNew='Z-9'");
-            Assert.Contains("库位代码【Z-9】不存在", string.Join("", Run(() => bill.cplOperate("confirmmaintain"))));
+            Assert.Contains("库位代码【Z-9】不存在", string.Join("", Ui.Modal(() => bill.cplOperate("confirmmaintain"))));
         }
             [Fact]
         public void AdjustmentLineIsSavedAndAnAdjustmentOrderIsDeletedWithItsLines()
@@ -269,7 +246,7 @@ namespace SCM.Tests
             // no page opens this bill; it is opened the way a list opens its bill
             var line = new 入库调整明细_单据 { cplPageID = 308, cplFormList = list };
             list.ErgodicModiForm(line);
-            Assert.Equal(new[] { "保存成功" }, Click(line, "save"));
+            Assert.Equal(new[] { "保存成功" }, Ui.Click(line, "save"));
             int lineId = ((SCM.cpl.cplFormBill)line).cplDataID;
             Assert.True(lineId > 0);
 
@@ -277,7 +254,7 @@ namespace SCM.Tests
             int id = Convert.ToInt32(Scalar("select ID from TCMInStockAdjust where OrderNO='TZ1'"));
             DbHelperSQL.ExecuteSql("update TCMInStockAdjustDetail set InStockAdjustID=" + id + " where ID=" + lineId);
             list.cplDataID = id;
-            Assert.Equal(new[] { "成功删除！" }, Run(() => list.cplDelete()));
+            Assert.Equal(new[] { "入库调整单【TZ1】删除后将不可恢复,是否删除？", "成功删除！" }, Ui.Modal(() => list.cplDelete()));
             Assert.Equal(0L, Convert.ToInt64(Scalar("select count(*) from TCMInStockAdjustDetail where InStockAdjustID=" + id)));
             Assert.NotNull(Ui.OpenPage(main, "SCM.仓库管理.入库数据维护.生产批次维护_列表"));
         }

@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Reflection;
@@ -8,6 +7,8 @@ using Maticsoft.DBUtility;
 using SCM.仓库管理;
 using SCM.仓库管理.出库管理;
 using Xunit;
+using static SCM.Tests.Db;
+using static SCM.Tests.Ui;
 
 namespace SCM.Tests
 {
@@ -26,38 +27,15 @@ namespace SCM.Tests
             DbHelperSQL.ExecuteSql("insert into TCMGoods(ID,Number,Name) values (701,'G701','货品一'),(702,'G702','货品二')");
         }
 
-        private static T F<T>(object o, string name) => (T)o.GetType().GetField(name, Any).GetValue(o);
-        private static string Scalar(string sql) => Convert.ToString(DbHelperSQL.GetSingle(sql));
-
-        /// <summary>Runs an action and answers its message boxes with Yes; returns their texts.</summary>
-        private static List<string> Yes(Action action)
-        {
-            var texts = new List<string>();
-            var timer = new Timer { Interval = 150 };
-            timer.Tick += (s, e) =>
-            {
-                Form f = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.GetType().Name == "MessageBoxForm");
-                if (f == null) return;
-                texts.Add((string)f.GetType().GetField("msgbox_text", Any).GetValue(f));
-                f.DialogResult = DialogResult.Yes;
-            };
-            timer.Start();
-            try { action(); }
-            finally { timer.Stop(); timer.Dispose(); }
-            return texts;
-        }
-
-        private static Form Current(首页经典版 main) => (Form)main.tp_page.SelectedTab.Controls[0];
-
         /// <summary>Enters one line in 出库_单据_新增 (opened by insertentry or a double click) and confirms it.</summary>
         private static void EnterLine(出库_单据 bill, Action open, int goodsID, decimal qty, string rono)
         {
             open();
             var pop = Application.OpenForms.OfType<出库_单据_新增>().Single();
             Application.DoEvents();
-            if (goodsID > 0) F<CPLControl.CPLcbb>(pop, "cpLcbb_GoodsID").SetTag(goodsID);
-            F<NumericUpDown>(pop, "nud_Qty").Value = qty;
-            F<TextBox>(pop, "tb_RONO").Text = rono;
+            if (goodsID > 0) Field<CPLControl.CPLcbb>(pop, "cpLcbb_GoodsID").SetTag(goodsID);
+            Field<NumericUpDown>(pop, "nud_Qty").Value = qty;
+            Field<TextBox>(pop, "tb_RONO").Text = rono;
             Ui.Call(pop, "btn_addConfirm_Click");
             Ui.Call(pop, "btn_close_Click");
             Assert.True(bill.blrkdjxz);
@@ -74,7 +52,7 @@ namespace SCM.Tests
 
         private static void Tick(CPLControl.CPLdgv dgv, string where)
         {
-            var table = ((DataView)((BindingSource)dgv.dgv_sel.DataSource).List).Table;
+            var table = Table(dgv);
             foreach (DataRow r in table.Select(where)) r["xz"] = 1;
             table.AcceptChanges();
         }
@@ -86,8 +64,8 @@ namespace SCM.Tests
             var list = (出库_列表)Ui.OpenPage(main, "SCM.仓库管理.出库_列表");
             Ui.Click(list, "insert");
             var bill = Assert.IsType<出库_单据>(Current(main));
-            F<TextBox>(bill, "tb_OutStockInstructionsNO").Text = "ZS-001";
-            F<CPLControl.CPLcbb>(bill, "cpLcbb_WareHouseID").SetTag(1);
+            Field<TextBox>(bill, "tb_OutStockInstructionsNO").Text = "ZS-001";
+            Field<CPLControl.CPLcbb>(bill, "cpLcbb_WareHouseID").SetTag(1);
             EnterLine(bill, () => Ui.Click(bill, "insertentry"), 701, 10, "RO1");
             EnterLine(bill, () => Ui.Click(bill, "insertentry"), 702, 20, "RO2");
             // edit the first line: the values go to that row, not to the last one
@@ -102,10 +80,10 @@ namespace SCM.Tests
             Assert.Equal("702|G702|20.0000|RO2", string.Join("|", lines[1].ItemArray));
 
             // reopen from the list: search by order number, then update
-            F<TextBox>(list, "tcm_tcmOddNumber").Text = F<TextBox>(bill, "tb_OrderNO").Text;
+            Field<TextBox>(list, "tcm_tcmOddNumber").Text = Field<TextBox>(bill, "tb_OrderNO").Text;
             Ui.Call(list, "btn_selectok_Click");
-            Assert.Equal(1, F<CPLControl.CPLdgv>(list, "dgv_list").cplDgvRowCount);
-            Assert.Equal("未接单", F<CPLControl.CPLdgv>(list, "dgv_list").cplDgvRows[0].Cells["sName"].Value);
+            Assert.Equal(1, Field<CPLControl.CPLdgv>(list, "dgv_list").cplDgvRowCount);
+            Assert.Equal("未接单", Field<CPLControl.CPLdgv>(list, "dgv_list").cplDgvRows[0].Cells["sName"].Value);
             Ui.Click(list, "update");
             var again = Assert.IsType<出库_单据>(Current(main));
             Assert.Equal(bill.cplDataID, again.cplDataID);
@@ -122,11 +100,11 @@ namespace SCM.Tests
             var main = Ui.Main();
             var list = (出库_列表)Ui.OpenPage(main, "SCM.仓库管理.出库_列表");
             Ui.Call(list, "btn_selectok_Click");
-            Assert.Equal(2, F<CPLControl.CPLdgv>(list, "dgv_list").cplDgvRowCount);
-            F<CPLControl.CPLdgv>(list, "dgv_list").cplDgvRowIndex = 0;   // ID desc: D2 first
-            Assert.Equal(new[] { "接单后的数据不能删除" }, Yes(() => Ui.Item(list, "delete").PerformClick()));
-            F<CPLControl.CPLdgv>(list, "dgv_list").cplDgvRowIndex = 1;
-            Assert.Equal("成功删除！", Yes(() => Ui.Item(list, "delete").PerformClick()).Last());
+            Assert.Equal(2, Field<CPLControl.CPLdgv>(list, "dgv_list").cplDgvRowCount);
+            Field<CPLControl.CPLdgv>(list, "dgv_list").cplDgvRowIndex = 0;   // ID desc: D2 first
+            Assert.Equal(new[] { "接单后的数据不能删除" }, Ui.Click(list, "delete"));
+            Field<CPLControl.CPLdgv>(list, "dgv_list").cplDgvRowIndex = 1;
+            Assert.Equal("成功删除！", Ui.Click(list, "delete").Last());
             Assert.Equal("0", Scalar("select count(*) from TCMOutStock where ID=" + open));
             Assert.Equal("0", Scalar("select count(*) from TCMOutStockInstruction where OutStockID=" + open));
             Assert.Equal("1", Scalar("select count(*) from TCMOutStock where ID=" + taken));
@@ -138,13 +116,13 @@ namespace SCM.Tests
             int order = OrderWithOperations(6, "PK1");
             var main = Ui.Main();
             var bill = (出库配货_单据)Ui.OpenPage(main, "SCM.仓库管理.出库管理.出库配货_单据");
-            var orders = F<CPLControl.CPLcbb>(bill, "cpLcbb_OutStockOrderNO");
+            var orders = Field<CPLControl.CPLcbb>(bill, "cpLcbb_OutStockOrderNO");
             orders.SetTag(order);
-            var detail = F<CPLControl.CPLdgv>(bill, "dgv_OutStockPickingDetail");
+            var detail = Field<CPLControl.CPLdgv>(bill, "dgv_OutStockPickingDetail");
             Assert.Equal(2, detail.cplDgvRowCount);
             Ui.Click(bill, "peihuo");
             Tick(detail, "CardBoardNOOld='OLD1'");
-            F<TextBox>(bill, "tb_CardBoardNO").Text = "NEW1";
+            Field<TextBox>(bill, "tb_CardBoardNO").Text = "NEW1";
             Ui.Call(bill, "btn_selectok_Click");
             Assert.Equal(new[] { "保存成功！" }, Ui.Click(bill, "save"));
             Assert.Equal("NEW1|PC", Scalar("select concat(CardBoardNO,'|',OperationWay) from TCMOutStockPickingDetail where CardBoardNOOld='OLD1'"));
@@ -155,7 +133,7 @@ namespace SCM.Tests
             Assert.Equal("OLD1|NEW1", Scalar("select concat(CardBoardNOOld,'|',CardBoardNO) from TCMOutStockPickingOperation where OutStockPickingID=" + bill.cplDataID));
             Assert.Equal("NEW1", Scalar("select CardBoardNO from TCMOutStockOperation where PackNO='PK1-P1'"));
             Assert.Equal("7", Scalar("select OutStockStateID from TCMOutStock where ID=" + order));
-            Assert.Equal(1, F<CPLControl.CPLdgv>(bill, "dgv_OutStockPickingOperation").cplDgvRowCount);
+            Assert.Equal(1, Field<CPLControl.CPLdgv>(bill, "dgv_OutStockPickingOperation").cplDgvRowCount);
             Assert.Null(Ui.Item(bill, "confirm"));
 
             Assert.Empty(Ui.Click(bill, "noconfirm"));
@@ -173,16 +151,16 @@ namespace SCM.Tests
             var list = (出库配载_列表)Ui.OpenPage(main, "SCM.仓库管理.出库管理.出库配载_列表");
             Ui.Click(list, "insert");
             var bill = Assert.IsType<出库配载_单据>(Current(main));
-            var orders = F<CPLControl.CPLdgv>(bill, "dgv_OutStock");
+            var orders = Field<CPLControl.CPLdgv>(bill, "dgv_OutStock");
             Assert.Equal(1, orders.cplDgvRowCount);
             Tick(orders, "ID=" + order);
             bill.GetType().GetMethod("loadOutStockOperation", Any).Invoke(bill, null);   // as a tick in tab 0 does
-            var ops = F<CPLControl.CPLdgv>(bill, "dgv_OutStockOperation");
+            var ops = Field<CPLControl.CPLdgv>(bill, "dgv_OutStockOperation");
             Assert.Equal(2, ops.cplDgvRowCount);
             Ui.Click(bill, "peizai");
             Tick(ops, "1=1");
-            F<TextBox>(bill, "txt_CarNO").Text = "粤B12345";
-            F<TextBox>(bill, "txt_ContainerNO").Text = "CONT1";
+            Field<TextBox>(bill, "txt_CarNO").Text = "粤B12345";
+            Field<TextBox>(bill, "txt_ContainerNO").Text = "CONT1";
             Ui.Call(bill, "btn_selectok_Click");
             Assert.Equal(new[] { "保存成功！" }, Ui.Click(bill, "save"));
             Assert.Equal("2", Scalar("select count(*) from TCMOutStockStowageDetail where CarNO='粤B12345' and OutStockStowageID=" + bill.cplDataID));
@@ -193,13 +171,13 @@ namespace SCM.Tests
 
             // the list shows it and refuses to delete it while confirmed
             Ui.Click(list, "refresh");
-            Assert.Equal("已确认", F<CPLControl.CPLdgv>(list, "dgv_list").cplDgvRows[0].Cells["sName"].Value);
-            Assert.Equal(new[] { "【已确认】的数据不能删除！" }, Yes(() => Ui.Item(list, "delete").PerformClick()));
+            Assert.Equal("已确认", Field<CPLControl.CPLdgv>(list, "dgv_list").cplDgvRows[0].Cells["sName"].Value);
+            Assert.Equal(new[] { "【已确认】的数据不能删除！" }, Ui.Click(list, "delete"));
 
             Assert.Empty(Ui.Click(bill, "noconfirm"));
             Assert.Equal("7|", Scalar("select concat(OutStockStateID,'|',CarNO) from TCMOutStock where ID=" + order));
             Ui.Click(list, "refresh");
-            Yes(() => Ui.Item(list, "delete").PerformClick());
+            Ui.Click(list, "delete");
             Assert.Equal("0", Scalar("select count(*) from TCMOutStockStowage"));
             Assert.Equal("0", Scalar("select count(*) from TCMOutStockStowageDetail"));
         }

@@ -1,21 +1,19 @@
 using System;
-using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Maticsoft.DBUtility;
 using SCM.仓库管理;
 using Xunit;
+using static SCM.Tests.Db;
+using static SCM.Tests.Ui;
 
 namespace SCM.Tests
 {
     /// <summary>Returns and queries (issue 9): 送检返还_单据, 选别清洗返还_单据, IQC数据查询_列表, 借出货物台账_列表.</summary>
     public class ReturnsTests
     {
-        private const BindingFlags Any = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
-
         public ReturnsTests()
         {
             Db.Reload();
@@ -25,9 +23,6 @@ namespace SCM.Tests
                 DbHelperSQL.ExecuteSql("delete from " + t);
         }
 
-        private static T F<T>(object o, string name) => (T)o.GetType().GetField(name, Any).GetValue(o);
-        private static string Scalar(string sql) => Convert.ToString(DbHelperSQL.GetSingle(sql));
-
         /// <summary>A package lent out (ledger row of the given lend type, its stock row with the quantity out on loan): the input no form writes.</summary>
         private static void Lent(string packNO, int type, decimal qty, string lendOrderNO)
         {
@@ -35,17 +30,6 @@ namespace SCM.Tests
             DbHelperSQL.ExecuteSql("insert into TCMLendGoodsLedger(EnterpriseID,WareHouseID,PackNO,ManufacturerID,ManufacturerNumber,SupplierID,SupplierNumber,GoodsID,GoodsNumber,GoodsName,LendQty,AppointReturnQty,OutStockTypeID,OutStockOrderNO,ReceiveOrderTime,IsDisable,IsInvalid) values (1,1,'"
                 + packNO + "',1,'M001',1,'S001',1,'G001','电阻'," + qty + ",0," + type + ",'" + lendOrderNO + "',now(),0,0)");
         }
-
-        /// <summary>Clicks a toolbar key; returns the texts of the message boxes and of the 消息提示 dialogs it showed.</summary>
-        private static List<string> Run(Form form, string key)
-        {
-            var notes = new List<string>();
-            var texts = Ui.Modal(() => Ui.Item(form, key).PerformClick(),
-                (typeof(SCM.业务类.消息提示), f => { notes.Add(((SCM.业务类.消息提示)f).rtb_message.Text); f.Close(); }));
-            return texts.Concat(notes).ToList();
-        }
-
-        private static DataTable Table(CPLControl.CPLdgv dgv) => ((DataView)((BindingSource)dgv.dgv_sel.DataSource).List).Table;
 
         private static string Sheet(params string[][] rows)
         {
@@ -64,16 +48,16 @@ namespace SCM.Tests
             DbHelperSQL.ExecuteSql("insert into BPMIQCData(GoodsNumber,OutStockOrderNO,State_CS,IsReturn,IsBreakOutStock) values ('G001','LS001','已送检',0,0)");
             var main = Ui.Main();
             var bill = Ui.OpenPage(main, "SCM.仓库管理.返还管理.送检返还_单据");
-            var ledger = F<CPLControl.CPLdgv>(bill, "dgv_SampleReturn");
-            F<TextBox>(bill, "tcm_OrderNO").Text = "LS001";
+            var ledger = Field<CPLControl.CPLdgv>(bill, "dgv_SampleReturn");
+            Field<TextBox>(bill, "tcm_OrderNO").Text = "LS001";
             Ui.Call(bill, "btn_selectok_Click");
             Assert.Equal(1, ledger.cplDgvRowCount);
 
             // 填写返还数: 2 broken of 10, so 8 returned; the row is ticked
             ledger.cplDgvRowIndex = 0;
-            Assert.Empty(Run(bill, "operation"));
-            F<NumericUpDown>(bill, "nud_ReturnBreakQty").Value = 2;
-            Assert.Equal("8", F<TextBox>(bill, "tb_ReturnQty").Text);
+            Assert.Empty(Ui.Click(bill, "operation"));
+            Field<NumericUpDown>(bill, "nud_ReturnBreakQty").Value = 2;
+            Assert.Equal("8", Field<TextBox>(bill, "tb_ReturnQty").Text);
             Ui.Call(bill, "btn_selectok_2_Click");
             Assert.Equal("1|8|2", string.Join("|", Table(ledger).Rows[0]["xz"], Table(ledger).Rows[0]["ReturnQty"], Table(ledger).Rows[0]["ReturnBreakQty"]));
 
@@ -83,17 +67,17 @@ namespace SCM.Tests
             File.Delete(template);
 
             // save: the return and its receipt (接单)
-            Assert.Empty(Run(bill, "save"));
+            Assert.Empty(Ui.Click(bill, "save"));
             int id = ((SCM.cpl.cplFormBill)bill).cplDataID;
             Assert.Equal("2", Scalar("select SampleReturnStateID from TCMSampleReturn where ID=" + id));
             Assert.Equal("SP1|8.0000|2.0000", Scalar("select concat(o.PackNO,'|',o.ReturnQty,'|',o.ReturnBreakQty) from TCMSampleReturnOrder o join TCMLendGoodsLedger l on l.ID=o.LendGoodsLedgerID where o.SampleReturnID=" + id));
 
             // 作业: one returned and one broken operation
-            Assert.Empty(Run(bill, "check"));
+            Assert.Empty(Ui.Click(bill, "check"));
             Assert.Equal("返还8.0000,损坏2.0000", Scalar("select group_concat(concat(DataType,Qty) order by ID) from TCMSampleReturnOperation where SampleReturnID=" + id));
 
             // 返还确认: stock back, ledger returned, IQC marked, breakage outbound order created
-            Assert.Empty(Run(bill, "returnconfirm"));
+            Assert.Empty(Ui.Click(bill, "returnconfirm"));
             Assert.Equal("4", Scalar("select SampleReturnStateID from TCMSampleReturn where ID=" + id));
             Assert.Equal("10.0000|8.0000|2.0000|0.0000|1", Scalar("select concat(ActualQty,'|',GoodQty,'|',NoGoodQty,'|',LendQty,'|',IsReturn) from TCMStock where PackNO='SP1'"));
             Assert.Equal("10.0000", Scalar("select AppointReturnQty from TCMLendGoodsLedger where PackNO='SP1'"));
@@ -103,18 +87,18 @@ namespace SCM.Tests
             Assert.Equal("2.0000|G001", Scalar("select concat(InstructionsOutStockQty,'|',GoodsNumber) from TCMOutStockInstruction where SampleReturnOperationID>0 and OutStockID=" + outStock));
 
             // 破损出库 opens that order in 出库_单据 (the state-4 toolbar loads)
-            Assert.Empty(Run(bill, "breakoutstock"));
-            var outBill = Assert.IsType<出库_单据>((Form)main.tp_page.SelectedTab.Controls[0]);
+            Assert.Empty(Ui.Click(bill, "breakoutstock"));
+            var outBill = Assert.IsType<出库_单据>(Current(main));
             Assert.Equal(outStock, outBill.cplDataID);
 
             // undo each step: the document is gone, stock and ledger as before
-            Assert.Empty(Run(bill, "noreturnconfirm"));
+            Assert.Empty(Ui.Click(bill, "noreturnconfirm"));
             Assert.Equal("0", Scalar("select count(*) from TCMOutStock"));
             Assert.Equal("0.0000|10.0000|0", Scalar("select concat(ActualQty,'|',LendQty,'|',IsReturn) from TCMStock where PackNO='SP1'"));
             Assert.Equal("0.0000", Scalar("select AppointReturnQty from TCMLendGoodsLedger where PackNO='SP1'"));
-            Assert.Empty(Run(bill, "nocheck"));
+            Assert.Empty(Ui.Click(bill, "nocheck"));
             Assert.Equal("0", Scalar("select count(*) from TCMSampleReturnOperation"));
-            Assert.Empty(Run(bill, "noreceiveorder"));
+            Assert.Empty(Ui.Click(bill, "noreceiveorder"));
             Assert.Equal("0", Scalar("select count(*) from TCMSampleReturn"));
             Assert.Equal("0", Scalar("select count(*) from TCMSampleReturnInstruction"));
         }
@@ -128,8 +112,8 @@ namespace SCM.Tests
             string file = Sheet(new[] { "包装编码", "借出数", "返还数", "损坏品数" }, new[] { "SP2", "15", "15", "0" });
             Assert.Empty(Ui.Modal(() => Ui.Item(bill, "import").PerformClick(), Ui.FileDialog(file)));
             File.Delete(file);
-            Assert.Equal(1, F<CPLControl.CPLdgv>(bill, "dgv_SampleReturnInstruction").cplDgvRowCount);
-            Assert.Equal(new[] { "第【1】行：包装【SP2】返还数量【15】大于未返还的借出数量【10】" }, Run(bill, "save"));
+            Assert.Equal(1, Field<CPLControl.CPLdgv>(bill, "dgv_SampleReturnInstruction").cplDgvRowCount);
+            Assert.Equal(new[] { "第【1】行：包装【SP2】返还数量【15】大于未返还的借出数量【10】" }, Ui.Click(bill, "save"));
             Assert.Equal(0, ((SCM.cpl.cplFormBill)bill).cplDataID);
             Assert.Equal("0", Scalar("select count(*) from TCMSampleReturn"));
             Assert.Equal("0", Scalar("select count(*) from TCMSampleReturnInstruction"));
@@ -141,32 +125,32 @@ namespace SCM.Tests
             Lent("CP1", 7, 10, "LC001");
             var main = Ui.Main();
             var bill = Ui.OpenPage(main, "SCM.仓库管理.返还管理.选别清洗返还_单据");
-            F<ComboBox>(bill, "cbb_ReturnType").SelectedItem = "选别返还";
-            F<ComboBox>(bill, "cbb_LendState").SelectedItem = "选别借出";
+            Field<ComboBox>(bill, "cbb_ReturnType").SelectedItem = "选别返还";
+            Field<ComboBox>(bill, "cbb_LendState").SelectedItem = "选别借出";
             Ui.Call(bill, "btn_selectok1_Click");
-            var ledger = F<CPLControl.CPLdgv>(bill, "dgv_LendGoodsLedger");
+            var ledger = Field<CPLControl.CPLdgv>(bill, "dgv_LendGoodsLedger");
             Assert.Equal(1, ledger.cplDgvRowCount);
             ledger.cplDgvRowIndex = 0;
-            Assert.Empty(Run(bill, "operation"));
-            F<NumericUpDown>(bill, "nud_ReturnNoGoodsQty1").Value = 2;
-            F<NumericUpDown>(bill, "nud_ReturnBreakQty1").Value = 1;
+            Assert.Empty(Ui.Click(bill, "operation"));
+            Field<NumericUpDown>(bill, "nud_ReturnNoGoodsQty1").Value = 2;
+            Field<NumericUpDown>(bill, "nud_ReturnBreakQty1").Value = 1;
             Ui.Call(bill, "btn_selectok_2_Click");
             Assert.Equal("1|7|2|1", string.Join("|", new[] { "xz", "GoodsQty", "NoGoodsQty", "BreakQty" }.Select(c => Convert.ToDecimal(Table(ledger).Rows[0][c]).ToString("0"))));
 
-            Assert.Empty(Run(bill, "save"));
+            Assert.Empty(Ui.Click(bill, "save"));
             int id = ((SCM.cpl.cplFormBill)bill).cplDataID;
             Assert.Equal("2|选别返还", Scalar("select concat(ChooseCleanReturnStateID,'|',ReturnType) from TCMChooseCleanReturn where ID=" + id));
             Assert.Equal("10.0000|7.0000|2.0000|1.0000", Scalar("select concat(LendQty,'|',GoodQty,'|',NoGoodQty,'|',BreakQty) from TCMChooseCleanReturnOrder where LendGoodsLedgerID>0 and ChooseCleanReturnID=" + id));
-            Assert.Empty(Run(bill, "check"));
+            Assert.Empty(Ui.Click(bill, "check"));
             Assert.Equal("良品7.0000,不良品2.0000,损坏1.0000", Scalar("select group_concat(concat(DataType,Qty) order by ID) from TCMChooseCleanReturnOperation where ChooseCleanReturnID=" + id));
-            Assert.Empty(Run(bill, "returnconfirm"));
+            Assert.Empty(Ui.Click(bill, "returnconfirm"));
             Assert.Equal("10.0000|7.0000|3.0000|0.0000", Scalar("select concat(ActualQty,'|',GoodQty,'|',NoGoodQty,'|',LendQty) from TCMStock where PackNO='CP1'"));
             Assert.Equal("1.0000", Scalar("select i.InstructionsOutStockQty from TCMOutStockInstruction i join TCMOutStock o on o.ID=i.OutStockID where o.OutStockTypeID=9 and i.ChooseCleanReturnOperationID>0"));
             Assert.NotNull(Ui.Item(bill, "breakoutstock"));
 
-            Assert.Empty(Run(bill, "noreturnconfirm"));
-            Assert.Empty(Run(bill, "nocheck"));
-            Assert.Empty(Run(bill, "noreceiveorder"));
+            Assert.Empty(Ui.Click(bill, "noreturnconfirm"));
+            Assert.Empty(Ui.Click(bill, "nocheck"));
+            Assert.Empty(Ui.Click(bill, "noreceiveorder"));
             Assert.Equal("0", Scalar("select count(*) from TCMChooseCleanReturn"));
             Assert.Equal("0", Scalar("select count(*) from DRAROVOChooseCleanReturnInstruction"));
             Assert.Equal("0.0000|10.0000", Scalar("select concat(ActualQty,'|',LendQty) from TCMStock where PackNO='CP1'"));
@@ -181,30 +165,30 @@ namespace SCM.Tests
             Lent("CP3", 8, 10, "LC003");
             var main = Ui.Main();
             var bill = Ui.OpenPage(main, "SCM.仓库管理.返还管理.选别清洗返还_单据");
-            F<ComboBox>(bill, "cbb_ReturnType").SelectedItem = "清洗返还";
+            Field<ComboBox>(bill, "cbb_ReturnType").SelectedItem = "清洗返还";
             // a 选别借出 package imported into a 清洗返还 is refused
             string file = Sheet(new[] { "包装编码", "货品编码", "借出数", "良品数", "不良品数" }, new[] { "CP2", "G001", "10", "10", "0" });
             Assert.Empty(Ui.Modal(() => Ui.Item(bill, "import").PerformClick(), Ui.FileDialog(file)));
             File.Delete(file);
-            Assert.Contains("不对应", string.Join("", Run(bill, "save")));
+            Assert.Contains("不对应", string.Join("", Ui.Click(bill, "save")));
             Assert.Equal("0", Scalar("select count(*) from TCMChooseCleanReturn"));
 
             // the cleaning lend: good = lent − no-good
-            F<ComboBox>(bill, "cbb_LendState").SelectedItem = "清洗借出";
+            Field<ComboBox>(bill, "cbb_LendState").SelectedItem = "清洗借出";
             Ui.Call(bill, "btn_selectok1_Click");
-            var ledger = F<CPLControl.CPLdgv>(bill, "dgv_LendGoodsLedger");
+            var ledger = Field<CPLControl.CPLdgv>(bill, "dgv_LendGoodsLedger");
             Assert.Equal(1, ledger.cplDgvRowCount);
-            F<CPLControl.CPLdgv>(bill, "dgv_ChooseCleanReturnInstruction").cplDgvDataTable.Clear();
+            Field<CPLControl.CPLdgv>(bill, "dgv_ChooseCleanReturnInstruction").cplDgvDataTable.Clear();
             ledger.cplDgvRowIndex = 0;
-            Assert.Empty(Run(bill, "operation"));
-            F<NumericUpDown>(bill, "nud_ReturnNoGoodsQty2").Value = 3;
+            Assert.Empty(Ui.Click(bill, "operation"));
+            Field<NumericUpDown>(bill, "nud_ReturnNoGoodsQty2").Value = 3;
             Ui.Call(bill, "btn_selectok_3_Click");
-            Assert.Empty(Run(bill, "save"));
+            Assert.Empty(Ui.Click(bill, "save"));
             int id = ((SCM.cpl.cplFormBill)bill).cplDataID;
             Assert.Equal("CP3|7.0000|3.0000", Scalar("select concat(PackNO,'|',GoodQty,'|',NoGoodQty) from TCMChooseCleanReturnOrder where ChooseCleanReturnID=" + id));
             // received: delete is no longer offered; 取消接单 removes the return and its lines, not the ledger
             Assert.Null(Ui.Item(bill, "delete"));
-            Assert.Empty(Run(bill, "noreceiveorder"));
+            Assert.Empty(Ui.Click(bill, "noreceiveorder"));
             Assert.Equal("0|0|2", Scalar("select concat((select count(*) from TCMChooseCleanReturn),'|',(select count(*) from DRAROVOChooseCleanReturnInstruction),'|',(select count(*) from TCMLendGoodsLedger))"));
         }
 
@@ -215,16 +199,16 @@ namespace SCM.Tests
                 + "('已送检','S001','G001','INV-A','Q001',now(),now(),'1900-01-01'),('已判定','S002','G002','INV-B','Q002',now(),now(),now()),('已送检','S002','G001','INV-C','Q003',now(),now(),'1900-01-01')");
             var main = Ui.Main();
             var list = Ui.OpenPage(main, "SCM.统计查询.数据查询.IQC数据查询_列表");
-            var grid = F<CPLControl.CPLdgv>(list, "dgv_list");
+            var grid = Field<CPLControl.CPLdgv>(list, "dgv_list");
             Assert.Equal(0, grid.cplDgvRowCount);
-            F<ComboBox>(list, "cbb_State").SelectedItem = "已送检";
-            F<RichTextBox>(list, "rhb_SupplierNumber").Text = "S002\nS009";
+            Field<ComboBox>(list, "cbb_State").SelectedItem = "已送检";
+            Field<RichTextBox>(list, "rhb_SupplierNumber").Text = "S002\nS009";
             Ui.Call(list, "btn_selectok_Click");
             Assert.Equal(1, grid.cplDgvRowCount);
             Assert.Equal("Q003", grid.cplDgvRows[0].Cells["SampleOrderNO"].Value);
-            F<ComboBox>(list, "cbb_State").SelectedItem = "全部";
-            F<RichTextBox>(list, "rhb_SupplierNumber").Text = "";
-            F<TextBox>(list, "tb_InvoiceNO").Text = "INV-B";
+            Field<ComboBox>(list, "cbb_State").SelectedItem = "全部";
+            Field<RichTextBox>(list, "rhb_SupplierNumber").Text = "";
+            Field<TextBox>(list, "tb_InvoiceNO").Text = "INV-B";
             Ui.Click(list, "refresh");
             Assert.Equal("已判定", grid.cplDgvRows[0].Cells["State_CS"].Value);
             Assert.Equal(1, grid.cplDgvRowCount);
@@ -239,12 +223,12 @@ namespace SCM.Tests
             DbHelperSQL.ExecuteSql("update TCMLendGoodsLedger set OutStockDetailID=(select max(ID) from TCMOutStockDetail) where PackNO='LP1'");
             var main = Ui.Main();
             var list = Ui.OpenPage(main, "SCM.统计查询.数据查询.借出货物台账_列表");
-            var grid = F<CPLControl.CPLdgv>(list, "dgv_list");
-            F<RichTextBox>(list, "rhb_SupplierNumber").Text = "S001";
-            F<RichTextBox>(list, "rhb_GoodsNumber").Text = "G001";
+            var grid = Field<CPLControl.CPLdgv>(list, "dgv_list");
+            Field<RichTextBox>(list, "rhb_SupplierNumber").Text = "S001";
+            Field<RichTextBox>(list, "rhb_GoodsNumber").Text = "G001";
             Ui.Call(list, "btn_selectok_Click");
             Assert.Equal(2, grid.cplDgvRowCount);
-            F<TextBox>(list, "tcm_OrderNO").Text = "LL002";
+            Field<TextBox>(list, "tcm_OrderNO").Text = "LL002";
             Ui.Call(list, "btn_selectok_Click");
             Assert.Equal(1, grid.cplDgvRowCount);
             Assert.Equal("选别借出|LP2", grid.cplDgvRows[0].Cells["ostName"].Value + "|" + grid.cplDgvRows[0].Cells["PackNO"].Value);

@@ -3,12 +3,13 @@ using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Maticsoft.DBUtility;
 using SCM.仓库管理.库存管理;
 using SCM.业务类;
 using Xunit;
+using static SCM.Tests.Db;
+using static SCM.Tests.Ui;
 
 namespace SCM.Tests
 {
@@ -16,7 +17,6 @@ namespace SCM.Tests
     public class StockTests : IDisposable
     {
         private 首页经典版 shown;
-        private const BindingFlags Any = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
 
         public StockTests()
         {
@@ -45,30 +45,6 @@ namespace SCM.Tests
                     form.Dispose();
         }
 
-        private static T F<T>(object o, string name) => (T)o.GetType().GetField(name, Any).GetValue(o);
-        private static string Scalar(string sql) => Convert.ToString(DbHelperSQL.GetSingle(sql));
-        private static Form Current(首页经典版 main) => (Form)main.tp_page.SelectedTab.Controls[0];
-        private static DataTable Table(CPLControl.CPLdgv dgv) => ((DataView)((BindingSource)dgv.dgv_sel.DataSource).List).Table;
-
-        /// <summary>Runs an action, answers its message boxes with Yes and closes 消息提示; returns the texts of both.</summary>
-        private static List<string> Yes(Action action)
-        {
-            var texts = new List<string>();
-            var timer = new Timer { Interval = 150 };
-            timer.Tick += (s, e) =>
-            {
-                Form f = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.GetType().Name == "MessageBoxForm" || x is 消息提示);
-                if (f == null) return;
-                if (f is 消息提示 m) { texts.Add(m.rtb_message.Text); m.Close(); return; }
-                texts.Add((string)f.GetType().GetField("msgbox_text", Any).GetValue(f));
-                f.DialogResult = DialogResult.Yes;
-            };
-            timer.Start();
-            try { action(); }
-            finally { timer.Stop(); timer.Dispose(); }
-            return texts;
-        }
-
         private static void Check(CheckedListBox list, string text, bool check = true)
         {
             for (int i = 0; i < list.Items.Count; i++)
@@ -79,24 +55,24 @@ namespace SCM.Tests
         private static void Search(Form bill, string goods)
         {
             Ui.Click(bill, "js");
-            F<TextBox>(bill, "tb_GoodsNumber").Text = goods;
+            Field<TextBox>(bill, "tb_GoodsNumber").Text = goods;
             Ui.Call(bill, "btn_selectok_Click");
         }
 
         /// <summary>Picks a stock package and enters split sizes (小包装MPQ × 件数) in the 拆分 panel; returns the messages.</summary>
         private static List<string> Split(包装分拆_单据 bill, string packNO, params (decimal qty, int pieces)[] sizes)
         {
-            var stock = F<CPLControl.CPLdgv>(bill, "dgv_Stock");
+            var stock = Field<CPLControl.CPLdgv>(bill, "dgv_Stock");
             stock.cplDgvRowIndex = Table(stock).Rows.IndexOf(Table(stock).Select("PackNO='" + packNO + "'")[0]);
             Ui.Click(bill, "bzcf");
-            var grid = F<DataGridView>(bill, "dataGridView1");
+            var grid = Field<DataGridView>(bill, "dataGridView1");
             foreach (var s in sizes)
             {
                 Ui.Call(bill, "btn_Add_Click");
                 grid.Rows[grid.Rows.Count - 1].Cells["SmallPackQty2"].Value = s.qty;
                 grid.Rows[grid.Rows.Count - 1].Cells["PieceQty2"].Value = s.pieces;
             }
-            return Yes(() => Ui.Call(bill, "btn_Splityes_Click"));
+            return Ui.Modal(() => Ui.Call(bill, "btn_Splityes_Click"));
         }
 
         [Fact]
@@ -106,29 +82,29 @@ namespace SCM.Tests
             var list = (盘点_列表)Ui.OpenPage(main, "SCM.仓库管理.库存管理.盘点_列表");
             Ui.Click(list, "insert");
             var bill = Assert.IsType<盘点_单据>(Current(main));
-            F<CPLControl.CPLcbb>(bill, "cbb_StockCountWay").SetTag(1);
-            F<CPLControl.CPLcbb>(bill, "cbb_Departments").SetTag(1);
-            Assert.False(F<DateTimePicker>(bill, "tcm_YDStareTime").Visible);
-            Assert.Equal(4, F<CPLControl.CPLdgv>(bill, "dgv_StockCountDetail").cplDgvRowCount);
-            var kw = Table(F<CPLControl.CPLdgv>(bill, "cpLdgv1"));
+            Field<CPLControl.CPLcbb>(bill, "cbb_StockCountWay").SetTag(1);
+            Field<CPLControl.CPLcbb>(bill, "cbb_Departments").SetTag(1);
+            Assert.False(Field<DateTimePicker>(bill, "tcm_YDStareTime").Visible);
+            Assert.Equal(4, Field<CPLControl.CPLdgv>(bill, "dgv_StockCountDetail").cplDgvRowCount);
+            var kw = Table(Field<CPLControl.CPLdgv>(bill, "cpLdgv1"));
             Assert.Equal("A-01-01|2|140.0000", string.Join("|", kw.Rows[0]["slName"], kw.Rows[0]["PackCount"], kw.Rows[0]["ActualQty"]));
-            F<CPLControl.CPLdgv>(bill, "dgv_StockCountDetail").dgv_sel.Rows[1].Cells["FDH"].Value = 7;
-            Assert.Empty(Yes(() => Ui.Click(bill, "save")));
+            Field<CPLControl.CPLdgv>(bill, "dgv_StockCountDetail").dgv_sel.Rows[1].Cells["FDH"].Value = 7;
+            Assert.Empty(Ui.Click(bill, "save"));
             Assert.True(bill.cplDataID > 0);
             Assert.Equal("1|1|1|1", Scalar("select concat(StockCountStateID,'|',WareHouseID,'|',StockCountWayID,'|',DepartmentsID) from TCMStockCount where ID=" + bill.cplDataID));
             Assert.Equal("901:1:0,902:2:7,903:3:0,904:4:0", Scalar("select group_concat(concat(StockID,':',SerialNumber,':',FDH) order by SerialNumber) from TCMStockCountDetail where StockCountID=" + bill.cplDataID));
 
             // reopen from the list
             Ui.Click(list, "refresh");
-            Assert.Equal("单据创建", F<CPLControl.CPLdgv>(list, "dgv_list").cplDgvRows[0].Cells["StockCountStateName"].Value);
+            Assert.Equal("单据创建", Field<CPLControl.CPLdgv>(list, "dgv_list").cplDgvRows[0].Cells["StockCountStateName"].Value);
             Ui.Click(list, "update");
             var again = Assert.IsType<盘点_单据>(Current(main));
             Assert.Equal(bill.cplDataID, again.cplDataID);
-            Assert.Equal(4, F<CPLControl.CPLdgv>(again, "dgv_StockCountDetail").cplDgvRowCount);
-            Assert.Equal(7, Convert.ToInt32(F<CPLControl.CPLdgv>(again, "dgv_StockCountDetail").dgv_sel.Rows[1].Cells["FDH"].Value));
+            Assert.Equal(4, Field<CPLControl.CPLdgv>(again, "dgv_StockCountDetail").cplDgvRowCount);
+            Assert.Equal(7, Convert.ToInt32(Field<CPLControl.CPLdgv>(again, "dgv_StockCountDetail").dgv_sel.Rows[1].Cells["FDH"].Value));
 
             // delete in state 1
-            Assert.Single(Yes(() => Ui.Click(again, "delete")));
+            Assert.Single(Ui.Click(again, "delete"));
             Assert.Equal(0, again.cplDataID);
             Assert.Equal("0", Scalar("select (select count(1) from TCMStockCount) + (select count(1) from TCMStockCountDetail)"));
         }
@@ -138,20 +114,20 @@ namespace SCM.Tests
         {
             var main = shown = Ui.Main();
             var bill = OpenBill(main, (盘点_列表)Ui.OpenPage(main, "SCM.仓库管理.库存管理.盘点_列表"));
-            F<CPLControl.CPLcbb>(bill, "cbb_StockCountWay").SetTag(2);
-            Assert.True(F<DateTimePicker>(bill, "tcm_YDStareTime").Visible);
+            Field<CPLControl.CPLcbb>(bill, "cbb_StockCountWay").SetTag(2);
+            Assert.True(Field<DateTimePicker>(bill, "tcm_YDStareTime").Visible);
             Ui.Click(bill, "gysxz");
-            Check(F<CheckedListBox>(bill, "clb_Supplier"), "S801");
+            Check(Field<CheckedListBox>(bill, "clb_Supplier"), "S801");
             Ui.Call(bill, "btn_gys_ok_Click");
-            Assert.Equal(3, F<CPLControl.CPLdgv>(bill, "dgv_StockCountDetail").cplDgvRowCount);
+            Assert.Equal(3, Field<CPLControl.CPLdgv>(bill, "dgv_StockCountDetail").cplDgvRowCount);
             Ui.Click(bill, "hpxz");
-            Check(F<CheckedListBox>(bill, "clb_Goods"), "G702");
+            Check(Field<CheckedListBox>(bill, "clb_Goods"), "G702");
             Ui.Call(bill, "btn_hp_ok_Click");
-            Assert.Equal(0, F<CPLControl.CPLdgv>(bill, "dgv_StockCountDetail").cplDgvRowCount);
-            Assert.Equal(new[] { "没有需要保存的数据" }, Yes(() => Ui.Click(bill, "save")));
-            Check(F<CheckedListBox>(bill, "clb_Supplier"), "S801", false);
+            Assert.Equal(0, Field<CPLControl.CPLdgv>(bill, "dgv_StockCountDetail").cplDgvRowCount);
+            Assert.Equal(new[] { "没有需要保存的数据" }, Ui.Click(bill, "save"));
+            Check(Field<CheckedListBox>(bill, "clb_Supplier"), "S801", false);
             Ui.Call(bill, "btn_hp_ok_Click");
-            Assert.Empty(Yes(() => Ui.Click(bill, "save")));
+            Assert.Empty(Ui.Click(bill, "save"));
             Assert.Equal("904", Scalar("select group_concat(StockID) from TCMStockCountDetail where StockCountID=" + bill.cplDataID));
         }
 
@@ -167,13 +143,13 @@ namespace SCM.Tests
             var main = shown = Ui.Main();
             var bill = Assert.IsType<包装分拆_单据>(Ui.OpenPage(main, "SCM.仓库管理.库存管理.包装分拆_单据"));
             Search(bill, "G701");
-            Assert.Equal(3, F<CPLControl.CPLdgv>(bill, "dgv_Stock").cplDgvRowCount);
+            Assert.Equal(3, Field<CPLControl.CPLdgv>(bill, "dgv_Stock").cplDgvRowCount);
             Assert.Empty(Split(bill, "P001", (40, 2), (20, 1)));
-            Assert.Equal(2, F<CPLControl.CPLdgv>(bill, "dgv_PackagSplitInstruction").cplDgvRowCount);
-            Assert.Empty(Yes(() => Ui.Click(bill, "save")));
-            Assert.Equal(3, F<CPLControl.CPLdgv>(bill, "dgv_PackagSplitDetail").cplDgvRowCount);
+            Assert.Equal(2, Field<CPLControl.CPLdgv>(bill, "dgv_PackagSplitInstruction").cplDgvRowCount);
+            Assert.Empty(Ui.Click(bill, "save"));
+            Assert.Equal(3, Field<CPLControl.CPLdgv>(bill, "dgv_PackagSplitDetail").cplDgvRowCount);
             Assert.Equal("1", Scalar("select PackagSplitStateID from TCMPackagSplit where ID=" + bill.cplDataID));
-            Assert.Empty(Yes(() => Ui.Click(bill, "confirm")));
+            Assert.Empty(Ui.Click(bill, "confirm"));
             Assert.Equal("2|管理员", Scalar("select concat(PackagSplitStateID,'|',MaintainMan) from TCMPackagSplit where ID=" + bill.cplDataID));
             Assert.Equal("P001-01:40.0000:30.0000:10.0000:0.0000,P001-02:40.0000:0.0000:40.0000:0.0000,P001-03:20.0000:0.0000:10.0000:10.0000",
                 Scalar("select group_concat(concat(PackNO,':',ActualQty,':',WaitInspectQty,':',GoodQty,':',WaitDispose) order by PackNO) from TCMStock where BeforePackNO='P001'"));
@@ -188,11 +164,11 @@ namespace SCM.Tests
             var bill = Assert.IsType<包装分拆_单据>(Ui.OpenPage(main, "SCM.仓库管理.库存管理.包装分拆_单据"));
             Search(bill, "G701");
             Assert.Equal(new[] { "原包装MPQ【100】≠小包装MPQ总数【90】\n" }, Split(bill, "P001", (30, 3)).Select(t => t.Replace("\r", "")));
-            Assert.Equal(0, F<CPLControl.CPLdgv>(bill, "dgv_PackagSplitInstruction").cplDgvRowCount);
+            Assert.Equal(0, Field<CPLControl.CPLdgv>(bill, "dgv_PackagSplitInstruction").cplDgvRowCount);
             Assert.Empty(Split(bill, "P002", (20, 2)));
             // the package leaves stock before the save: the procedure refuses it and the document is dropped
             DbHelperSQL.ExecuteSql("update TCMStock set ActualQty=0 where ID=902");
-            Assert.Equal(new[] { "第1行：包装【P002】不存在\n" }, Yes(() => Ui.Click(bill, "save")).Select(t => t.Replace("\r", "")));
+            Assert.Equal(new[] { "第1行：包装【P002】不存在\n" }, Ui.Click(bill, "save").Select(t => t.Replace("\r", "")));
             Assert.Equal(0, bill.cplDataID);
             Assert.Equal("0", Scalar("select (select count(1) from TCMPackagSplit) + (select count(1) from TCMPackagSplitInstruction)"));
         }
@@ -203,14 +179,14 @@ namespace SCM.Tests
             var main = shown = Ui.Main();
             var bill = Assert.IsType<包装合并_单据>(Ui.OpenPage(main, "SCM.仓库管理.库存管理.包装合并_单据"));
             Search(bill, "G701");
-            var stock = Table(F<CPLControl.CPLdgv>(bill, "dgv_Stock"));
+            var stock = Table(Field<CPLControl.CPLdgv>(bill, "dgv_Stock"));
             foreach (DataRow r in stock.Select("PackNO in ('P002','P003')")) r["xz"] = 1;
             stock.AcceptChanges();
-            Assert.Equal(new[] { "确定合并勾选中的包装?" }, Yes(() => Ui.Click(bill, "hb")));
-            Assert.Equal(2, F<CPLControl.CPLdgv>(bill, "dgv_PackagMergeInstruction").cplDgvRowCount);
-            Assert.Empty(Yes(() => Ui.Click(bill, "save")));
-            Assert.Equal(1, F<CPLControl.CPLdgv>(bill, "dgv_PackagMergeDetail").cplDgvRowCount);
-            Assert.Empty(Yes(() => Ui.Click(bill, "confirm")));
+            Assert.Equal(new[] { "确定合并勾选中的包装?" }, Ui.Click(bill, "hb"));
+            Assert.Equal(2, Field<CPLControl.CPLdgv>(bill, "dgv_PackagMergeInstruction").cplDgvRowCount);
+            Assert.Empty(Ui.Click(bill, "save"));
+            Assert.Equal(1, Field<CPLControl.CPLdgv>(bill, "dgv_PackagMergeDetail").cplDgvRowCount);
+            Assert.Empty(Ui.Click(bill, "confirm"));
             Assert.Equal("2", Scalar("select PackagMergeStateID from TCMPackagMerge where ID=" + bill.cplDataID));
             Assert.Equal("P002,P003|100.0000|100.0000", Scalar("select concat(BeforePackNO,'|',ActualQty,'|',PackQty) from TCMStock where PackNO like 'HB%'"));
             Assert.Equal("0.0000", Scalar("select sum(ActualQty) from TCMStock where ID in (902,903)"));
@@ -222,11 +198,11 @@ namespace SCM.Tests
             var main = shown = Ui.Main();
             var bill = Assert.IsType<包装合并_单据>(Ui.OpenPage(main, "SCM.仓库管理.库存管理.包装合并_单据"));
             Search(bill, "G70");
-            var stock = Table(F<CPLControl.CPLdgv>(bill, "dgv_Stock"));
+            var stock = Table(Field<CPLControl.CPLdgv>(bill, "dgv_Stock"));
             foreach (DataRow r in stock.Select("PackNO in ('P003','P004')")) r["xz"] = 1;
             stock.AcceptChanges();
-            Yes(() => Ui.Click(bill, "hb"));
-            string msg = Yes(() => Ui.Click(bill, "save")).Single();
+            Ui.Click(bill, "hb");
+            string msg = Ui.Click(bill, "save").Single();
             Assert.Contains("货品、供应商或批次不一致，不能合并", msg);
             Assert.Equal("0", Scalar("select count(1) from TCMPackagMerge"));
         }
@@ -251,18 +227,18 @@ namespace SCM.Tests
             dt.Rows[0]["大包装ID"] = "NOPE";
             sb.BLL.cpl.cplFunction.SaveExcel(dt, file);
             Ui.Click(bill, "exportin", Ui.FileDialog(file));
-            Assert.Equal(new[] { "第1行：包装【NOPE】不存在\n" }, Yes(() => Ui.Click(bill, "save")).Select(t => t.Replace("\r", "")));
+            Assert.Equal(new[] { "第1行：包装【NOPE】不存在\n" }, Ui.Click(bill, "save").Select(t => t.Replace("\r", "")));
             Assert.Equal("0", Scalar("select count(1) from TCMGoodsInforMaintain"));
 
             dt.Rows[0]["大包装ID"] = "P004";
             dt.Rows[0]["生产批次"] = "PB-NEW";
             sb.BLL.cpl.cplFunction.SaveExcel(dt, file);
             Ui.Click(bill, "exportin", Ui.FileDialog(file));
-            Assert.Equal(1, F<CPLControl.CPLdgv>(bill, "dgv_GoodsInforMaintainImport").cplDgvRowCount);
-            Assert.Empty(Yes(() => Ui.Click(bill, "save")));
+            Assert.Equal(1, Field<CPLControl.CPLdgv>(bill, "dgv_GoodsInforMaintainImport").cplDgvRowCount);
+            Assert.Empty(Ui.Click(bill, "save"));
             Assert.Equal("P004|PB-NEW", Scalar("select concat(PackNO,'|',ProduceBatch) from TCMGoodsInforMaintainDetail where GoodsInforMaintainID=" + bill.cplDataID));
             Assert.Equal("PB2", Scalar("select ProduceBatch from TCMStock where ID=904"));
-            Assert.Empty(Yes(() => Ui.Click(bill, "confirm")));
+            Assert.Empty(Ui.Click(bill, "confirm"));
             Assert.Equal("PB-NEW|50.0000", Scalar("select concat(ProduceBatch,'|',ActualQty) from TCMStock where ID=904"));
             Assert.Equal("2", Scalar("select GoodsInforMaintainStateID from TCMGoodsInforMaintain where ID=" + bill.cplDataID));
         }

@@ -6,6 +6,8 @@ using CPLControl;
 using Maticsoft.DBUtility;
 using SCM.cpl;
 using Xunit;
+using static SCM.Tests.Db;
+using static SCM.Tests.Ui;
 
 namespace SCM.Tests
 {
@@ -20,37 +22,14 @@ namespace SCM.Tests
             main = Ui.Main();
         }
 
-        private static string Scalar(string sql) => Convert.ToString(DbHelperSQL.GetSingle(sql));
-
         private static C Get<C>(Control form, string name) where C : Control => (C)form.Controls.Find(name, true)[0];
 
         /// <summary>The bill shown last: in the selected tab, or as its own window.</summary>
         private T Bill<T>() where T : Form
         {
             Application.DoEvents();
-            return Application.OpenForms.OfType<T>().LastOrDefault() ?? (T)main.tp_page.SelectedTab.Controls[0];
+            return Application.OpenForms.OfType<T>().LastOrDefault() ?? (T)Current(main);
         }
-
-        /// <summary>Runs an action answering Yes to every message box it shows; returns their texts.</summary>
-        private static List<string> Yes(Action action)
-        {
-            var texts = new List<string>();
-            var timer = new Timer { Interval = 100 };
-            timer.Tick += (s, e) =>
-            {
-                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
-                {
-                    texts.Add((string)box.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(box));
-                    box.DialogResult = DialogResult.Yes;
-                }
-            };
-            timer.Start();
-            try { action(); Application.DoEvents(); }
-            finally { timer.Stop(); timer.Dispose(); }
-            return texts;
-        }
-
-        private static List<string> YesClick(Form form, string number) => Yes(() => Ui.Item(form, number).PerformClick());
 
         private static TreeNode Node(TreeView tv, string text) => Nodes(tv.Nodes).First(n => n.Text == text);
 
@@ -133,7 +112,7 @@ namespace SCM.Tests
             Ui.Click(bill, "close");
 
             SelectRow(dgv, "Account", "zhang");
-            Assert.Contains("用户【zhang】", YesClick(list, "delete").Single());
+            Assert.Contains("用户【zhang】", Ui.Click(list, "delete").Single());
             Assert.Equal("0", Scalar("select count(*) from TCMUser where ID=" + id));
             Assert.Equal("0", Scalar("select count(*) from TCMUserGroupRelationship where UserID=" + id));
             Assert.DoesNotContain("zhang", Column(dgv, "Account"));
@@ -169,9 +148,9 @@ namespace SCM.Tests
             bill.Close();
 
             Select(tv, "系统管理员组");
-            Assert.Contains("不可删除", YesClick(list, "yhz_delete").Single());
+            Assert.Contains("不可删除", Ui.Click(list, "yhz_delete").Single());
             Select(tv, "检验组");
-            YesClick(list, "yhz_delete");
+            Ui.Click(list, "yhz_delete");
             Assert.Equal("0", Scalar("select count(*) from TCMUserGroup where ID=" + id));
             Assert.Equal("0", Scalar("select count(*) from TCMEnterpriseUserGroupRelation where UserGroupID=" + id));
             Assert.DoesNotContain(Nodes(tv.Nodes), n => n.Text == "检验组");
@@ -215,9 +194,9 @@ namespace SCM.Tests
             Assert.Equal("0", Scalar(access));
 
             Select(roles, "系统管理员");
-            Assert.Equal(new[] { "至少存在一个用户【admin】拥有此角色！" }, YesClick(list, "delete"));
+            Assert.Equal(new[] { "至少存在一个用户【admin】拥有此角色！" }, Ui.Click(list, "delete"));
             Select(roles, "仓库管理员");
-            YesClick(list, "delete");
+            Ui.Click(list, "delete");
             Assert.Equal("0", Scalar("select count(*) from TCMRole where ID=" + id));
             Assert.Equal("0", Scalar("select count(*) from TCMEnterpriseRoleRelation where RoleID=" + id));
         }
@@ -236,7 +215,7 @@ namespace SCM.Tests
             Check(Node(pages, "菜单"), true);
             Assert.Equal("1", Scalar("select count(*) from TCMRoleAccessRelation rar join TCMPageAccessRelation par on par.SCMAccessID=rar.SCMAccessID where par.PageID=114 and rar.RoleID=20"));
             Select(roles, "系统管理员");
-            Assert.Equal(new[] { "至少存在一个用户【admin】拥有此角色！" }, YesClick(list, "delete"));
+            Assert.Equal(new[] { "至少存在一个用户【admin】拥有此角色！" }, Ui.Click(list, "delete"));
         }
 
         [Fact]
@@ -264,7 +243,7 @@ namespace SCM.Tests
             CPLdgv dgv = Get<CPLdgv>(list, "dgv_list");
             Assert.Contains("9", Column(dgv, "ID"));
             SelectRow(dgv, "ID", "9");
-            Assert.Equal(new[] { prompt + "删除后将不可恢复,是否删除？", "成功删除！" }, YesClick(list, "delete"));
+            Assert.Equal(new[] { prompt + "删除后将不可恢复,是否删除？", "成功删除！" }, Ui.Click(list, "delete"));
             Assert.Equal("0", Scalar("select count(*) from " + table + " where ID=9"));
             Assert.DoesNotContain("9", Column(dgv, "ID"));
         }
@@ -276,7 +255,7 @@ namespace SCM.Tests
             CPLdgv dgv = Get<CPLdgv>(list, "dgv_list");
             Select(Get<TreeView>(list, "tv_page"), "用户");
             Assert.Empty(Column(dgv, "ID"));
-            Yes(() => Ui.Call(list, "btn_defaultmenulist_Click"));
+            Ui.Modal(() => Ui.Call(list, "btn_defaultmenulist_Click"));
             Assert.Equal(new[] { "", "", "insert", "update", "delete", "select", "refresh" }, Column(dgv, "Number"));
             Assert.Equal("7", Scalar("select count(*) from TCMMenu m join TCMMenuAccessRelation r on r.MenuID=m.ID where m.PageID=100"));
 
@@ -302,12 +281,12 @@ namespace SCM.Tests
             Ui.Click(bill, "close");
             Assert.Equal("打印单据", Scalar("select Name from TCMMenu where PageID=100 and Number='print'"));
             SelectRow(dgv, "Number", "print");
-            YesClick(list, "delete");
+            Ui.Click(list, "delete");
             Assert.DoesNotContain("print", Column(dgv, "Number"));
 
-            Yes(() => Ui.Call(list, "btn_deletallmenu_Click"));
+            Ui.Modal(() => Ui.Call(list, "btn_deletallmenu_Click"));
             Assert.Equal("0", Scalar("select count(*) from TCMMenu where PageID=100"));
-            Yes(() => Ui.Call(list, "btn_defaultmenubill_Click"));
+            Ui.Modal(() => Ui.Call(list, "btn_defaultmenubill_Click"));
             Assert.Equal("8", Scalar("select count(*) from TCMMenu where PageID=100"));
         }
 
@@ -332,7 +311,7 @@ namespace SCM.Tests
             Ui.Click(bill, "close");
 
             SelectRow(dgv, "Name", "用户列表");
-            Assert.Equal("成功删除！", YesClick(list, "delete").Last());
+            Assert.Equal("成功删除！", Ui.Click(list, "delete").Last());
             Assert.Equal("0", Scalar("select count(*) from TCMCreateListField"));
             Assert.Empty(Column(dgv, "Name"));
         }
@@ -369,7 +348,7 @@ namespace SCM.Tests
             Assert.Equal("管理员", Scalar("select Updater from TCMDownloadFileAddress where PageID=100"));
 
             SelectRow(dgv, "Name", "说明书");
-            YesClick(list, "delete");
+            Ui.Click(list, "delete");
             Assert.Equal("0", Scalar("select count(*) from TCMDownloadFileAddress where PageID=100"));
             Assert.Empty(Column(dgv, "Name"));
         }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -8,10 +9,21 @@ using SCM.cpl;
 namespace SCM.Tests
 {
     /// <summary>Drives the program's windows in-process: the login dialog, the main window and its pages,
-    /// menu/toolbar items, modal dialogs and message boxes (closed by a timer, their text returned).</summary>
+    /// menu/toolbar items, modal dialogs and message boxes (answered or closed by one timer, their text returned).</summary>
     public static class Ui
     {
         private const BindingFlags Any = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
+
+        /// <summary>Windows still open at exit are kept from their finalizers, which fail under Mono once their fonts are gone.</summary>
+        static Ui()
+        {
+            AppDomain.CurrentDomain.ProcessExit += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                    foreach (Control c in new[] { f }.Concat(All(f)))
+                        GC.SuppressFinalize(c);
+            };
+        }
 
         /// <summary>Logs in through the login dialog's OK button; returns the message it showed ("" when it let the user in).</summary>
         public static string Login(string account, string password = null)
@@ -44,7 +56,7 @@ namespace SCM.Tests
             int id = Convert.ToInt32(Program.dtpage.Select("Url='" + url + "'")[0]["ID"]);
             typeof(首页经典版).GetMethod("OpenPage", Any).Invoke(main, new object[] { id });
             Application.DoEvents();
-            return (Form)main.tp_page.SelectedTab.Controls[0];
+            return Current(main);
         }
 
         /// <summary>The menu or toolbar item of a page (or of a dialog's strips) by its action key (Number).</summary>
@@ -64,13 +76,17 @@ namespace SCM.Tests
             return Modal(() => item.PerformClick(), dialogs);
         }
 
-        /// <summary>Runs an action; while it runs, message boxes are read and closed, and each dialog of a listed type
-        /// (shown modally by the action) is handed once to its handler, after the timer tick. Returns the message texts.</summary>
+        /// <summary>How Modal answers a Yes/No question: Yes, unless a test sets No for its next Modal/Click.</summary>
+        public static DialogResult Answer = DialogResult.Yes;
+
+        /// <summary>Runs an action; while it runs, message boxes are read and answered (a Yes/No question with
+        /// <see cref="Answer"/>, the others closed), 消息提示 dialogs are read and closed, and each dialog of a listed
+        /// type (shown modally by the action) is handed once to its handler, after the timer tick. Returns the texts in order.</summary>
         public static List<string> Modal(Action action, params (Type type, Action<Form> act)[] dialogs)
         {
             var texts = new List<string>();
             var handled = new HashSet<Form>();
-            var timer = new Timer { Interval = 150 };
+            var timer = new Timer { Interval = 100 };
             timer.Tick += (s, e) =>
             {
                 foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
@@ -78,7 +94,14 @@ namespace SCM.Tests
                     if (f.GetType().Name == "MessageBoxForm")
                     {
                         texts.Add((string)f.GetType().GetField("msgbox_text", Any).GetValue(f));
-                        f.Close();
+                        if (f.GetType().GetField("msgbox_buttons", Any).GetValue(f).ToString().StartsWith("YesNo")) f.DialogResult = Answer;
+                        else f.Close();
+                        return;
+                    }
+                    if (f is SCM.业务类.消息提示 tip && tip.Visible)
+                    {
+                        texts.Add(tip.rtb_message.Text);
+                        tip.Close();
                         return;
                     }
                     foreach (var d in dialogs)
@@ -90,8 +113,8 @@ namespace SCM.Tests
                 }
             };
             timer.Start();
-            try { action(); }
-            finally { timer.Stop(); timer.Dispose(); }
+            try { action(); Application.DoEvents(); }
+            finally { timer.Stop(); timer.Dispose(); Answer = DialogResult.Yes; }
             return texts;
         }
 
@@ -114,6 +137,15 @@ namespace SCM.Tests
             m.Invoke(target, new object[] { target, e ?? EventArgs.Empty });
             Application.DoEvents();
         }
+
+        /// <summary>The page shown in the main window's selected tab.</summary>
+        public static Form Current(首页经典版 main) => (Form)main.tp_page.SelectedTab.Controls[0];
+
+        /// <summary>A field of an object (a form's designer controls are private); null when it has none.</summary>
+        public static T Field<T>(object o, string name) => (T)o.GetType().GetField(name, Any)?.GetValue(o);
+
+        /// <summary>The table behind a grid.</summary>
+        public static DataTable Table(CPLControl.CPLdgv dgv) => ((DataView)((BindingSource)dgv.dgv_sel.DataSource).List).Table;
 
         public static IEnumerable<Control> All(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(All(x)));
 
