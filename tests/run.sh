@@ -18,14 +18,15 @@ cd tests/SCM.Tests/bin/Debug/net48
 cp "$runner"/xunit.console.exe "$runner"/xunit.runner.*.dll .
 cp SCM.Tests.dll.config xunit.console.exe.config
 # One runner a test class: Mono's libgdiplus now and then aborts the process while its finalizer thread frees
-# drawing objects; a class whose runner died (no results written) runs once more, a failed test is never retried.
+# drawing objects (or hangs in its crash handler); a class whose runner died (no results written) runs again, at most
+# three times; a failed test is never retried.
 set +e
 rm -f results-*.xml
 classes=$(grep -ho "public class [A-Za-z]*Tests\b" ../../../*.cs | awk '{print $3}')
 for cls in $classes; do
-  for try in 1 2; do
-    LANG=zh_CN.UTF-8 MONO_IOMAP=all timeout -k 10 1200 xvfb-run -a -s "-screen 0 1280x1024x24" \
-      mono xunit.console.exe SCM.Tests.dll -parallel none -noappdomain -class "SCM.Tests.$cls" -xml "results-$cls.xml"
+  for try in 1 2 3; do
+    LANG=zh_CN.UTF-8 MONO_IOMAP=all xvfb-run -a -s "-screen 0 1280x1024x24" \
+      timeout -k 10 300 mono xunit.console.exe SCM.Tests.dll -parallel none -noappdomain -class "SCM.Tests.$cls" -xml "results-$cls.xml"
     r=$?
     [ -f "results-$cls.xml" ] && break
     echo "$cls: the test runner died (exit $r) before it finished"
