@@ -3,6 +3,7 @@
 # with its data in stubs/SqlServer/data (git-ignored), and loads db/schema.sql, db/procs.sql, db/seed.sql
 # into a new database `scm`. Run twice, it reuses the running server; `--reload` recreates the database.
 set -e
+export PATH="$PATH:/usr/sbin:/usr/bin"
 here=$(cd "$(dirname "$0")" && pwd)
 top=$(cd "$here/../.." && pwd)
 data="$here/data"
