@@ -31,7 +31,6 @@ insert into TCMMenu(ID,PageID,Name,Number,Serial,ParentID,Level,IsDetail) values
  (5,0,'帮助',null,910,0,1,0),
  (6,0,'帮助','help',0,5,2,1),
  (7,0,'意见反馈','feedback',10,5,2,1),
- (8,0,'升级说明','upgradeinstruction',20,5,2,1),
  (9,0,'关于','about',30,5,2,1);
 -- home page (系统通知) toolbar
 insert into TCMToolbar(ID,PageID,Name,Number,Serial,ParentID,Level,IsDetail) values

@@ -105,7 +105,7 @@ namespace SqlServerStandIn
         {
             sql = OutsideStrings(sql, s => Regex.Replace(s, @"--(?=[^\s-])", "-- "));
             sql = OutsideStrings(sql, s => Regex.Replace(s, @"(\[dbo\]|\bdbo)\.", "", RegexOptions.IgnoreCase));
-            sql = OutsideStrings(sql, s => Regex.Replace(s, @"\bgetdate\s*\(\s*\)", "now()", RegexOptions.IgnoreCase));
+            sql = OutsideStrings(sql, s => Regex.Replace(s, @"\bgetdate\s*\(\s*\)", "now(3)", RegexOptions.IgnoreCase));
             sql = OutsideStrings(sql, s => Regex.Replace(s, @"\bisnull\s*\(", "ifnull(", RegexOptions.IgnoreCase));
             Match exec = Regex.Match(sql, @"^\s*exec(ute)?\s+\[?(\w+)\]?\s*(.*)$", RegexOptions.IgnoreCase | RegexOptions.Singleline);
             if (exec.Success)

@@ -52,7 +52,7 @@ namespace SCM.Tests
             Assert.Equal("0", Scalar("select count(1) FROM  [dbo].[TCMAreaCode] where Name like '%dbo.%'"));
             Assert.Equal("1", Scalar("select 1 x --注释\n"));
             Assert.Equal("a", Scalar("select isnull(null,'a')"));
-            Assert.Equal("1", Scalar("select getdate() > '2000-01-01'"));
+            Assert.Matches(@"^20\d\d-\d\d-\d\d \d\d:\d\d:\d\d\.\d{3}$", Scalar("select cast(getdate() as char)")); // milliseconds, as SQL Server
             Assert.Equal("a--b;'c'", Scalar("select 'a--b;''c'''"));
             DbHelperSQL.ExecuteSql("drop procedure if exists TestEcho");
             DbHelperSQL.ExecuteSql("create procedure TestEcho(a int, b varchar(10)) select concat(b, a + 1)");

@@ -104,6 +104,34 @@ namespace SCM.Tests
         }
 
         [Fact]
+        public void PagesCloseByTheirOwnItemOrTheirTabAndTheNextTabShowsItsPage()
+        {
+            var main = Ui.Main();
+            main.panel_left.Controls.OfType<Button>().First(b => b.Name.EndsWith(",4")).PerformClick();   // 基础资料
+            TreeNode node = main.tv_page.Nodes.Cast<TreeNode>().First(n => n.Tag.ToString() == "202");       // 国家
+            var currency = Ui.OpenPage(main, "SCM.基础资料.货币_列表");
+            main.tv_page.SelectedNode = node;
+            Application.DoEvents();
+            var country = Ui.Current(main);
+            Assert.Null(Ui.Item(country, "upgradeinstruction"));      // no item whose only action is the default text
+            Ui.Click(country, "close");
+            Assert.Equal(2, main.tp_page.TabCount);
+            main.tv_page.SelectedNode = node;                         // opens anew, not a blank tab
+            Application.DoEvents();
+            var again = Ui.Current(main);
+            Assert.NotSame(country, again);
+            Assert.Equal(3, main.tp_page.TabCount);
+
+            main.tp_page.SelectedTab = currency.Parent as TabPage;    // close the tab that is not the last
+            Application.DoEvents();
+            var close = main.tp_page.GetTabRect(1);
+            Ui.Call(main, "tp_page_MouseDown", new MouseEventArgs(MouseButtons.Left, 1, close.Right - 10, close.Top + 8, 0));
+            Assert.Equal(2, main.tp_page.TabCount);
+            Assert.Same(again, Ui.Current(main));
+            Assert.True(again.Visible && main.tp_page.SelectedTab.Visible);
+        }
+
+        [Fact]
         public void PasswordIsChangedFromTheSharedMenuAfterTheOldOneIsChecked()
         {
             var main = Ui.Main();

@@ -89,6 +89,13 @@ namespace SCM.Tests
             Assert.Equal(bill.cplDataID, again.cplDataID);
             Assert.Equal(2, again.dgv_OutStockInstruction.cplDgvRowCount);
             Assert.Equal(701, again.dgv_OutStockInstruction.cplDgvRows[0].Cells["GoodsNumber"].Tag);
+
+            // 查看 opens it read-only, and 刷新 keeps it so
+            Ui.Click(list, "select");
+            var view = Assert.IsType<出库_单据>(Current(main));
+            Ui.Click(view, "refresh");
+            Assert.True(Field<TextBox>(view, "tb_OutStockInstructionsNO").ReadOnly);
+            Assert.Null(Ui.Item(view, "save"));
         }
 
         [Fact]

@@ -650,14 +650,18 @@ namespace SCM
                 bool isClose = x > r.X && x < r.Right && y > r.Y && y < r.Bottom;
                 if (isClose)
                 {
+                    // The first tab is selected before the closed one goes, so that the tab selected
+                    // next is really shown (as cplFormList.RemoveTabPage does).
+                    TabPage closing = tp_page.SelectedTab;
+                    tp_page.SelectedIndex = 0;
                     if (tv_page.SelectedNode != null)
                     {
-                        tp_page.TabPages.Remove(tp_page.SelectedTab);
+                        tp_page.TabPages.Remove(closing);
                         tv_page.SelectedNode = null;
                     }
                     else
                     {
-                        tp_page.TabPages.Remove(tp_page.SelectedTab);
+                        tp_page.TabPages.Remove(closing);
 
                     }
                     if (tp_page.TabCount > 0)

@@ -183,6 +183,8 @@ namespace SCM.cpl
         public virtual void cplRefresh()
         {
             this.OnLoad(new EventArgs());
+            //查看状态刷新后仍为只读
+            if (cplOperateType == "select") cplControlFramework.ControlSelect(this, true);
         }
         //工具栏菜单_导出
         public virtual void cplExportExcel()
@@ -470,12 +472,7 @@ namespace SCM.cpl
             {
                 _cplmenustrip.Dispose();
             }
-            TabPage tp = this.Parent as TabPage;
-            if (tp != null && tp.Parent is TabControl)
-            {
-                ((TabControl)tp.Parent).SelectedIndex = 0;
-                ((TabControl)tp.Parent).TabPages.Remove(tp);
-            }
+            cplFormList.RemoveTabPage(this);
             base.OnClosed(e);
         }
     }

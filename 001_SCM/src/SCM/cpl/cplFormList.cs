@@ -71,6 +71,23 @@ namespace SCM.cpl
             //cpl皮肤
             cplPiantSkin();
         }
+        //关闭列表时去掉所在页签
+        protected override void OnClosed(EventArgs e)
+        {
+            RemoveTabPage(this);
+            base.OnClosed(e);
+        }
+        //去掉窗口所在的页签, 先选中首页; 取消树的选中, 再点可重新打开
+        public static void RemoveTabPage(Form form)
+        {
+            TabPage tp = form.Parent as TabPage;
+            if (tp != null && tp.Parent is TabControl)
+            {
+                if (tp.Parent.FindForm() is 首页经典版 main) main.tv_page.SelectedNode = null;
+                ((TabControl)tp.Parent).SelectedIndex = 0;
+                ((TabControl)tp.Parent).TabPages.Remove(tp);
+            }
+        }
         //cpl皮肤
         public virtual void cplPiantSkin()
         {
