@@ -98,7 +98,7 @@ insert into TCMToolbar(ID,PageID,Name,Number,Serial,ParentID,Level,IsDetail) val
  (1110,115,'修改','update',0,0,1,1),(1111,115,'保存','save',10,0,1,1),(1112,115,'删除','delete',20,0,1,1),(1113,115,'关闭','close',30,0,1,1),
  (1120,116,'删除','delete',0,0,1,1),(1121,116,'刷新','refresh',10,0,1,1),(1122,116,'导出','exportexcel',20,0,1,1),
  (1130,117,'查看','select',0,0,1,1),(1131,117,'新增','insert',10,0,1,1),(1132,117,'修改','update',20,0,1,1),(1133,117,'删除','delete',30,0,1,1),(1134,117,'刷新','refresh',40,0,1,1),
- (1140,118,'关闭','close',0,0,1,1),
+ (1140,118,'关闭','close',10,0,1,1),(1141,118,'保存','save',0,0,1,1),
  (1150,119,'查看','select',0,0,1,1),(1151,119,'新增','insert',10,0,1,1),(1152,119,'修改','update',20,0,1,1),(1153,119,'删除','delete',30,0,1,1),
  (1160,120,'修改','update',0,0,1,1),(1161,120,'保存','save',10,0,1,1),(1162,120,'删除','delete',20,0,1,1),(1163,120,'关闭','close',30,0,1,1);
 insert into jzMetaData_DataEntity(EntityID,ParentID,Name,TableName) values (1000000001,0,'用户','TCMUser'),(1000000002,1000000001,'用户组关系','TCMUserGroupRelationship'),(1000000003,0,'用户组','TCMUserGroup');
@@ -106,8 +106,6 @@ insert into jzMetaData_DataEntityCol(EntityID,Name,FieldName,DataTypeID) values
  (1000000001,'ID','ID',1),(1000000001,'账号','Account',2),(1000000001,'全名','Name',2),
  (1000000002,'用户','UserID',1000000001),(1000000002,'用户组','UserGroupID',1000000003),
  (1000000003,'ID','ID',1),(1000000003,'名称','Name',2);
-insert into TCMCreateList(TableID,TableName,TableCall,Name,SQLContent,XMLContent,Versions) values (1000000001,'TCMUser','用户','用户列表',' SELECT Account ','',1);
-insert into TCMCreateListField(CreateListID,FieldID,FieldName,FieldCall,ColName,HeadText) values (1,2,'Account','账号','Account','账号');
 
 -- == basic and master data (issue 5) ==
 -- pages of 基础资料 (4) and 资料管理 (5), and their toolbar keys

@@ -191,11 +191,14 @@ namespace SCM.系统管理
         //页面选择事件
         private void tv_page_AfterSelect(object sender, TreeViewEventArgs e)
         {
-            // An empty Tag marks a system header, which has no menus or toolbars of its own.
+            // An empty Tag marks a system header: it shows the menus shared by every page (PageID 0)
+            // and has no toolbar.
             TreeNode tn = e.Node;
             if (string.IsNullOrEmpty(tn.Tag.ToString()))
             {
-                tv_menu.Nodes.Clear();
+                MenuTree(tn, Convert.ToInt32(tv_role.SelectedNode.Tag));
+                blallmenu = false;
+                MenuFristCheck();
                 tv_toolbar.Nodes.Clear();
                 return;
             }
@@ -611,7 +614,7 @@ namespace SCM.系统管理
                 cplDataID = Convert.ToInt32(tv_role.SelectedNode.Tag);
                 if (cplDataID == 0)
                 {
-                    MessageBox.Show("不能删除企业节点", "删除失败");
+                    MessageBox.Show("不能修改企业节点", "修改失败");
                     return;
                 }
                 cplFormBill fb = cplFormBill();

@@ -210,9 +210,26 @@ namespace SCM.开发模块
 
         }
 
+        /// <summary>
+        /// 保存选中权限的提示和描述, 并刷新它所在的列表
+        /// </summary>
         private void btn_Save_Click(object sender, EventArgs e)
         {
-
+            sb.BLL.Access ba = new sb.BLL.Access();
+            caldato.Model.Access ma = ba.GetModel(Convert.ToInt32(nud_ID.Value));
+            if (ma == null)
+            {
+                MessageBox.Show("未选中权限");
+                return;
+            }
+            ma.Prompt = tb_Prompt.Text.Trim();
+            ma.Description = tb_Description.Text.Trim();
+            ba.Update(ma);
+            CPLdgv dgv = tb_Type.Text == "菜单权限" ? cpLdgv_menu : tb_Type.Text == "工具栏权限" ? cpLdgv_toolbar : dgv_list;
+            int row = dgv.cplDgvRowIndex;
+            dgv.DgvDataBind();
+            dgv.cplDgvRowIndex = row;
+            MessageBox.Show("保存成功");
         }
 
        #endregion

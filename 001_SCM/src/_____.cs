@@ -229,7 +229,10 @@ namespace SCM.开发模块
             TreeNode tn = e.Node;
             if(string.IsNullOrEmpty(tn.Tag.ToString()))
             {
-                tv_menu.Nodes.Clear();
+                //系统节点: 各页面共用的菜单 (PageID 0)
+                MenuTree(tn, Convert.ToInt32(tv_role.SelectedNode.Tag));
+                blallmenu = false;
+                MenuFristCheck();
                 tv_toolbar.Nodes.Clear();
             }
             else
@@ -646,7 +649,7 @@ namespace SCM.开发模块
                 return;
             }
             cplDataID = Convert.ToInt32(tv_role.SelectedNode.Tag);
-            if (cplDataID == 0)
+            if (cplDataID == 0 || tv_role.SelectedNode.Name == tv_role.SelectedNode.Tag + ",0")
             {
                 MessageBox.Show("不能查看企业节点", "查看提示");
                 return;
@@ -673,9 +676,9 @@ namespace SCM.开发模块
                 return;
             }
             cplDataID = Convert.ToInt32(tv_role.SelectedNode.Tag);
-            if (cplDataID == 0)
+            if (cplDataID == 0 || tv_role.SelectedNode.Name == tv_role.SelectedNode.Tag + ",0")
             {
-                MessageBox.Show("不能删除企业节点", "删除失败");
+                MessageBox.Show("不能修改企业节点", "修改失败");
                 return;
             }
             cpl.cplFormBill frm = cplFormBill();
@@ -701,7 +704,7 @@ namespace SCM.开发模块
                 return;
             }
             cplDataID = Convert.ToInt32(tv_role.SelectedNode.Tag);
-            if (cplDataID == 0)
+            if (cplDataID == 0 || tv_role.SelectedNode.Name == tv_role.SelectedNode.Tag + ",0")
             {
                 MessageBox.Show("不能删除企业节点", "删除失败");
                 return;

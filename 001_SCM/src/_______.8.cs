@@ -19,6 +19,12 @@ namespace SCM.开发模块
         {
             loadTables();
             CreateListFieldBind();
+            caldato.Model.CreateList mcl = bcl.GetModel(cplDataID);
+            if (mcl != null)
+            {
+                rtb_sql.Text = mcl.SQLContent;
+                rtb_xml.Text = mcl.XMLContent;
+            }
         }
 
         private void loadTables()
@@ -107,6 +113,9 @@ namespace SCM.开发模块
             ((System.Data.DataTable)dgv_Col.DataSource).Rows.Add();
             dgv_Col.Rows[dgv_Col.Rows.Count - 1].Cells["ColName"].Value = tv_table.SelectedNode.Name;
             dgv_Col.Rows[dgv_Col.Rows.Count - 1].Cells["HeadText"].Value = tv_table.SelectedNode.Text;
+            dgv_Col.Rows[dgv_Col.Rows.Count - 1].Cells["FieldID"].Value = tv_table.SelectedNode.Tag;
+            dgv_Col.Rows[dgv_Col.Rows.Count - 1].Cells["FieldName"].Value = tv_table.SelectedNode.Name;
+            dgv_Col.Rows[dgv_Col.Rows.Count - 1].Cells["FieldCall"].Value = tv_table.SelectedNode.Text;
             // SELECT is written only while the SQL box is empty, so only the first picked field
             // starts the statement.
             if (string.IsNullOrEmpty(rtb_sql.Text.Trim()))
@@ -117,8 +126,68 @@ namespace SCM.开发模块
 
         private void btn_del_Click(object sender, EventArgs e)
         {
-
+            if (dgv_Col.CurrentRow == null)
+            {
+                MessageBox.Show("未选中字段");
+                return;
+            }
+            ((System.Data.DataRowView)dgv_Col.CurrentRow.DataBoundItem).Delete();
         }
-        
+
+        /// <summary>
+        /// 保存列表 (新增时为选中实体建立) 及其字段
+        /// </summary>
+        public override bool cplSave()
+        {
+            try
+            {
+                dgv_Col.EndEdit();
+                caldato.Model.CreateList mcl = bcl.GetModel(cplDataID);
+                if (mcl == null)
+                {
+                    mcl = new caldato.Model.CreateList();
+                    mcl.TableID = EntityID;
+                    mcl.TableName = tv_table.Nodes[0].Name;
+                    mcl.TableCall = tv_table.Nodes[0].Text;
+                    mcl.Name = tv_table.Nodes[0].Text + "列表";
+                }
+                mcl.SQLContent = rtb_sql.Text;
+                mcl.XMLContent = rtb_xml.Text;
+                mcl.Versions++;
+                if (mcl.ID > 0)
+                    bcl.Update(mcl);
+                else
+                    cplDataID = mcl.ID = bcl.Add(mcl);
+                bclf.DeleteCreateListID(mcl.ID);
+                foreach (DataGridViewRow row in dgv_Col.Rows)
+                {
+                    caldato.Model.CreateListField mclf = new caldato.Model.CreateListField();
+                    mclf.CreateListID = mcl.ID;
+                    int fieldID;
+                    int.TryParse(Convert.ToString(row.Cells["FieldID"].Value), out fieldID);
+                    mclf.FieldID = fieldID;
+                    mclf.FieldName = Convert.ToString(row.Cells["FieldName"].Value);
+                    mclf.FieldCall = Convert.ToString(row.Cells["FieldCall"].Value);
+                    mclf.ColName = Convert.ToString(row.Cells["ColName"].Value);
+                    mclf.HeadText = Convert.ToString(row.Cells["HeadText"].Value);
+                    bclf.Add(mclf);
+                }
+                CreateListFieldBind();
+                //列表显示保存后的数据
+                if (cplFormList != null && cplFormList.cpldgv_list != null)
+                {
+                    cplFormList.cpldgv_list.cplDgvDataTable = bcl.GetList(" TableID=" + EntityID).Tables[0];
+                    cplFormList.cpldgv_list.DgvDataBind();
+                }
+                MessageBox.Show("保存成功");
+                return true;
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message.ToString());
+                return false;
+            }
+        }
+
     }
 }

@@ -16,6 +16,59 @@ namespace caldato.DAL
     }
 
     /// <summary>
+    /// 增加一条数据
+    /// </summary>
+    public int Add(caldato.Model.CreateList model)
+    {
+      StringBuilder strSql = new StringBuilder();
+      strSql.Append("insert into TCMCreateList(");
+      strSql.Append("TableID,TableName,TableCall,[Name],SQLContent,XMLContent,Versions)");
+      strSql.Append(" values (");
+      strSql.Append("@TableID,@TableName,@TableCall,@Name,@SQLContent,@XMLContent,@Versions)");
+      strSql.Append(";select @@IDENTITY");
+      object single = DbHelperSQL.GetSingle(strSql.ToString(), this.Parameters(model));
+      if (single == null)
+        return 0;
+      return Convert.ToInt32(single);
+    }
+
+    /// <summary>
+    /// 更新一条数据
+    /// </summary>
+    public bool Update(caldato.Model.CreateList model)
+    {
+      StringBuilder strSql = new StringBuilder();
+      strSql.Append("update TCMCreateList set ");
+      strSql.Append("TableID=@TableID,TableName=@TableName,TableCall=@TableCall,[Name]=@Name,SQLContent=@SQLContent,XMLContent=@XMLContent,Versions=@Versions");
+      strSql.Append(" where ID=@ID");
+      return DbHelperSQL.ExecuteSql(strSql.ToString(), this.Parameters(model)) > 0;
+    }
+
+    private SqlParameter[] Parameters(caldato.Model.CreateList model)
+    {
+      SqlParameter[] parameters = new SqlParameter[8]
+      {
+        new SqlParameter("@TableID", SqlDbType.Int, 4),
+        new SqlParameter("@TableName", SqlDbType.NVarChar, 100),
+        new SqlParameter("@TableCall", SqlDbType.NVarChar, 100),
+        new SqlParameter("@Name", SqlDbType.NVarChar, 100),
+        new SqlParameter("@SQLContent", SqlDbType.NText),
+        new SqlParameter("@XMLContent", SqlDbType.NText),
+        new SqlParameter("@Versions", SqlDbType.Int, 4),
+        new SqlParameter("@ID", SqlDbType.Int, 4)
+      };
+      parameters[0].Value = (object) model.TableID;
+      parameters[1].Value = (object) model.TableName;
+      parameters[2].Value = (object) model.TableCall;
+      parameters[3].Value = (object) model.Name;
+      parameters[4].Value = (object) model.SQLContent;
+      parameters[5].Value = (object) model.XMLContent;
+      parameters[6].Value = (object) model.Versions;
+      parameters[7].Value = (object) model.ID;
+      return parameters;
+    }
+
+    /// <summary>
     /// 删除一条数据
     /// </summary>
     public bool Delete(int ID)

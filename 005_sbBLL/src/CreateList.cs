@@ -23,6 +23,16 @@ namespace sb.BLL
             return dal.GetModel(ID);
         }
 
+        public int Add(caldato.Model.CreateList model)
+        {
+            return dal.Add(model);
+        }
+
+        public bool Update(caldato.Model.CreateList model)
+        {
+            return dal.Update(model);
+        }
+
         public bool Delete(int ID)
         {
             return dal.Delete(ID);

@@ -18,6 +18,11 @@ namespace sb.BLL
             return dal.GetList(strWhere);
         }
 
+        public int Add(caldato.Model.CreateListField model)
+        {
+            return dal.Add(model);
+        }
+
         public bool DeleteCreateListID(int CreateListID)
         {
             return dal.DeleteCreateListID(CreateListID);

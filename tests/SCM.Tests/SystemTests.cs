@@ -190,6 +190,16 @@ namespace SCM.Tests
             Assert.Equal("1", Scalar(toolbar));
             Check(insert, false);
             Assert.Equal("0", Scalar(toolbar));
+
+            // the menus shared by every page hang under the system node; a user of the role gets them
+            Select(pages, "供应链管理系统");
+            Check(Node(Get<TreeView>(list, "tv_menu"), "系统"), true);
+            DbHelperSQL.ExecuteSql("insert into TCMUser(ID,Account,PassWord,IsForbidden,IsLock,IsInvalid) values (9,'lisi','lisi',0,0,0)");
+            DbHelperSQL.ExecuteSql("insert into TCMUserRoleRelation(UserID,RoleID) values (9," + id + ")");
+            DbHelperSQL.ExecuteSql("insert into TCMUserGroupRelationship(UserGroupID,UserID) values (1,9)");
+            Assert.Equal("", Ui.Login("lisi"));
+            Assert.Equal(new[] { "系统", "重新登录", "修改密码", "退出系统" }, Program.dtmenu.Rows.Cast<System.Data.DataRow>().Select(r => r["Name"].ToString()));
+            DbHelperSQL.ExecuteSql("delete from TCMUserRoleRelation where UserID=9");
             Check(Node(pages, "用户"), false);
             Assert.Equal("0", Scalar(access));
 
@@ -216,6 +226,10 @@ namespace SCM.Tests
             Assert.Equal("1", Scalar("select count(*) from TCMRoleAccessRelation rar join TCMPageAccessRelation par on par.SCMAccessID=rar.SCMAccessID where par.PageID=114 and rar.RoleID=20"));
             Select(roles, "系统管理员");
             Assert.Equal(new[] { "至少存在一个用户【admin】拥有此角色！" }, Ui.Click(list, "delete"));
+            Select(roles, "本企业");                          // an enterprise node is no role, whatever its ID
+            Assert.Equal(new[] { "不能删除企业节点" }, Ui.Click(list, "delete"));
+            Assert.Equal(new[] { "不能修改企业节点" }, Ui.Click(list, "update"));
+            Assert.Equal("1", Scalar("select count(*) from TCMRole where ID=1"));
         }
 
         [Fact]
@@ -231,6 +245,13 @@ namespace SCM.Tests
             Get<TabControl>(list, "tc_access").SelectedIndex = 2;
             Select(Get<TreeView>(list, "tv_toolbar"), "用户");
             Assert.Contains("新增用户组", Column(Get<CPLdgv>(list, "cpLdgv_toolbar"), "Prompt"));
+
+            Get<TabControl>(list, "tc_access").SelectedIndex = 0;       // the page's right is edited and saved
+            Ui.Call(list, "cpldgv_list_cplCellMouseClick", new DataGridViewCellMouseEventArgs(1, 0, 1, 1, new MouseEventArgs(MouseButtons.Left, 1, 1, 1, 0)));
+            Get<TextBox>(list, "tb_Prompt").Text = "用户管理";
+            Assert.Equal(new[] { "保存成功" }, Ui.Modal(() => Get<Button>(list, "btn_Save").PerformClick()));
+            Assert.Equal("用户管理", Scalar("select a.Prompt from TCMAccess a join TCMPageAccessRelation r on r.SCMAccessID=a.ID where r.PageID=100"));
+            Assert.Equal(new[] { "用户管理" }, Column(Get<CPLdgv>(list, "dgv_list"), "Prompt"));
         }
 
         [Theory]
@@ -291,26 +312,35 @@ namespace SCM.Tests
         }
 
         [Fact]
-        public void ListDefinitionOfAnEntityOpensWithItsFieldsTakesMoreAndIsDeleted()
+        public void ListDefinitionIsBuiltFromTheFieldsOfAnEntitySavedViewedAndDeleted()
         {
             var list = Ui.OpenPage(main, "SCM.开发模块.生成列表_列表");
             CPLdgv dgv = Get<CPLdgv>(list, "dgv_list");
-            Assert.Equal(new[] { "用户列表" }, Column(dgv, "Name"));
-            SelectRow(dgv, "Name", "用户列表");
-            Ui.Click(list, "update");
+            Select(Get<TreeView>(list, "tv_table"), "用户组");
+            Ui.Click(list, "insert");
             var bill = Bill<SCM.开发模块.生成列表_单据>();
             TreeView tv = Get<TreeView>(bill, "tv_table");
-            Assert.Equal(new[] { "用户", "用户组关系" }, tv.Nodes.Cast<TreeNode>().Select(n => n.Text));
             Assert.Equal(new[] { "ID", "名称" }, Node(tv, "用户组").Nodes.Cast<TreeNode>().Select(n => n.Text));
             DataGridView cols = Get<DataGridView>(bill, "dgv_Col");
-            Assert.Equal("Account", cols.Rows[0].Cells["ColName"].Value);
-            Select(tv, "全名");
-            Ui.Call(bill, "btn_add_Click");
-            Assert.Equal("Name", cols.Rows[1].Cells["ColName"].Value);
-            Assert.Equal("全名", cols.Rows[1].Cells["HeadText"].Value);
+            Select(tv, "名称");
+            Get<Button>(bill, "btn_add").PerformClick();
+            Select(tv, "ID");
+            Get<Button>(bill, "btn_add").PerformClick();
+            cols.CurrentCell = cols.Rows[0].Cells["ColName"];
+            Get<Button>(bill, "btn_del").PerformClick();
+            Assert.Equal(new[] { "保存成功" }, Ui.Click(bill, "save"));
+            Assert.Equal("用户组列表|TCMUserGroup| SELECT Name ", Scalar("select concat(Name,'|',TableName,'|',SQLContent) from TCMCreateList where TableID=1000000003"));
+            Assert.Equal("ID|ID|ID", Scalar("select concat(FieldName,'|',ColName,'|',HeadText) from TCMCreateListField"));
             Ui.Click(bill, "close");
+            Assert.Equal(new[] { "用户组列表" }, Column(dgv, "Name"));
 
-            SelectRow(dgv, "Name", "用户列表");
+            SelectRow(dgv, "Name", "用户组列表");
+            Ui.Click(list, "select");
+            bill = Bill<SCM.开发模块.生成列表_单据>();
+            Assert.Equal(new object[] { "ID" }, Get<DataGridView>(bill, "dgv_Col").Rows.Cast<DataGridViewRow>().Select(r => r.Cells["ColName"].Value));
+            Assert.Null(Ui.Item(bill, "save"));
+            Ui.Click(bill, "close");
+            SelectRow(dgv, "Name", "用户组列表");
             Assert.Equal("成功删除！", Ui.Click(list, "delete").Last());
             Assert.Equal("0", Scalar("select count(*) from TCMCreateListField"));
             Assert.Empty(Column(dgv, "Name"));
