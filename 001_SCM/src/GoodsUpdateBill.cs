@@ -87,7 +87,7 @@ namespace SCM.资料管理
         }
 
         /// <summary>
-        /// 把新增物流/新增报关写入的行提交到明细表, 并把单元格 Tag 中的ID写入明细列
+        /// 把新增物流/新增报关写入的每一行提交到明细表, 并把单元格 Tag 中的ID写入明细列
         /// </summary>
         private void endDetail(CPLdgv dgv, string[,] ids)
         {
@@ -99,6 +99,7 @@ namespace SCM.资料管理
             foreach (DataGridViewRow row in dgv.cplDgvRows)
             {
                 DataRowView drv = (DataRowView)row.DataBoundItem;
+                drv.EndEdit();//新增物流/报关加入的行, 最后一行仍在编辑中
                 for (int i = 0; i < ids.GetLength(0); i++)
                 {
                     int id = sb.BLL.cpl.cplFunction.IsIntNull(row.Cells[ids[i, 0]].Tag);

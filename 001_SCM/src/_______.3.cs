@@ -287,7 +287,7 @@ WHERE g.IsInvalid=0 and g.IsDisable=0  ";
             {
                 caldato.Model.Goods m = new caldato.Model.Goods();
                 // An update starts from the stored record, so columns the dialog does not write,
-                // such as IsHPIS, IsClean and IsInvalid, keep their stored values.
+                // such as IsInvalid, keep their stored values.
                 if (this.cplDataID > 0)
                 {
                     m = bg.GetModel(this.cplDataID);
@@ -322,6 +322,8 @@ WHERE g.IsInvalid=0 and g.IsDisable=0  ";
                 m.SecondLegalUnitRate = nud_SecondLegalUnitRate.Value;
                 m.Is3C = cb_Is3C.Checked;
                 m.IsMethodCheck = cb_IsMethodCheck.Checked;
+                m.IsHPIS = cb_IsHPIS.Checked;
+                m.IsClean = cb_IsClean.Checked;
                 m.Description = tb_Description.Text;
                 m.IsDisable = cb_IsDisable.Checked;
 

@@ -129,6 +129,7 @@ namespace SCM.Tests
             Field<CPLcbb>(form, "cpLcbb_ManufacturerID").SetTag(1);
             Field<CPLcbb>(form, "cpLcbb_UOMID_Logistics").SetTag(1);
             Field<NumericUpDown>(form, "nud_NetWeight").Value = 1.5m;
+            Field<CheckBox>(form, "cb_IsHPIS").Checked = Field<CheckBox>(form, "cb_IsClean").Checked = true;
             Assert.Equal(new[] { "保存成功" }, Ui.Modal(() => Ui.Call(form, "btn_selectok_Click")));
             var row = dgv.cplDgvRows.Cast<DataGridViewRow>().Single(r => r.Cells["Number"].Value.ToString() == "TG01");
             Assert.Equal("第一制造", row.Cells["mShortName"].Value);
@@ -139,6 +140,7 @@ namespace SCM.Tests
             dgv.cplDgvRowIndex = row.Index;
             Ui.Item(form, "update").PerformClick();
             Assert.Equal(1, Convert.ToInt32(Field<CPLcbb>(form, "cpLcbb_ManufacturerID").Tag));
+            Assert.True(Field<CheckBox>(form, "cb_IsHPIS").Checked && Field<CheckBox>(form, "cb_IsClean").Checked);
             Text(form, "tb_Name").Text = "电阻";
             Assert.Equal(new[] { "保存成功" }, Ui.Modal(() => Ui.Call(form, "btn_selectok_Click")));
             Assert.Equal("电阻", Scalar("select Name from TCMGoods where Number='TG01'"));
@@ -212,14 +214,17 @@ namespace SCM.Tests
             Ui.Click(list, "insert");
             var bill = Assert.IsType<SCM.资料管理.货品更新_单据>(Current(main));
 
-            Ui.Click(bill, "insertentry");
-            var uom = Application.OpenForms.OfType<SCM.仓库管理.货品更新_新增物流>().Single();
-            Field<CPLcbb>(uom, "cpLcbb_GoodsID").SetTag(goods);
-            Field<CPLcbb>(uom, "cpLcbb_UOMID_Logistics").SetTag(1);
-            Field<NumericUpDown>(uom, "tb_NetWeight").Value = 2;
-            Ui.Call(uom, "btn_addConfirm_Click");
-            uom.Close();
-            Application.DoEvents();
+            foreach (decimal weight in new[] { 1m, 3m })           // two lines, each through 新增物流
+            {
+                Ui.Click(bill, "insertentry");
+                var uom = Application.OpenForms.OfType<SCM.仓库管理.货品更新_新增物流>().Single();
+                Field<CPLcbb>(uom, "cpLcbb_GoodsID").SetTag(goods);
+                Field<CPLcbb>(uom, "cpLcbb_UOMID_Logistics").SetTag(1);
+                Field<NumericUpDown>(uom, "tb_NetWeight").Value = weight;
+                Ui.Call(uom, "btn_addConfirm_Click");
+                uom.Close();
+                Application.DoEvents();
+            }
             Assert.Equal("TGU1", bill.dgv_UPCCCData.cplDgvRows[0].Cells["GoodsNumber"].Value);
 
             Field<TabControl>(bill, "tc_Detail").SelectedIndex = 1;
@@ -235,7 +240,7 @@ namespace SCM.Tests
             Assert.Equal(new[] { "保存成功" }, Ui.Click(bill, "save"));
             int id = bill.cplDataID;
             Assert.Equal("1", Scalar("select GoodsUpdateStateID from TCMGoodsUpdate where ID=" + id));
-            Assert.Equal("TGU1|电容|1|2.000000|1|8542", Scalar("select concat_ws('|',GoodsNumber,GoodsName,UOMID_Logistics,NetWeight,CountryID,HSNO) from TCMGoodsUpdateDetail where GoodsUpdateID=" + id));
+            Assert.Equal("TGU1|电容|1|1.000000|1|8542,TGU1|电容|1|3.000000|0|", Scalar("select group_concat(concat_ws('|',GoodsNumber,GoodsName,UOMID_Logistics,NetWeight,CountryID,HSNO) order by ID) from TCMGoodsUpdateDetail where GoodsUpdateID=" + id));
 
             Ui.Click(list, "query");
             Text(list, "tb_GoodsNumber").Text = "TGU1";
@@ -247,7 +252,8 @@ namespace SCM.Tests
             var first = bill;
             bill = Assert.IsType<SCM.资料管理.货品更新_单据>(Current(main));
             Assert.Equal(id, bill.cplDataID);
-            var line = (DataGridViewRow)Assert.Single(bill.dgv_UPUOMData.cplDgvRows);
+            Assert.Equal(2, bill.dgv_UPUOMData.cplDgvRows.Count);
+            var line = bill.dgv_UPUOMData.cplDgvRows[0];
             Assert.Equal("个", line.Cells["UOMLogisticsName"].Value);
             Assert.Equal(1, line.Cells["UOMLogisticsName"].Tag);
 
