@@ -130,7 +130,7 @@ FROM  [dbo].TCMInStock   i
                     //根据ID查询该实体
                     caldato.Model.InStock i = new caldato.Model.InStock();
                     i = bis.GetModel(cplDataID);
-                    if (i.InStockStateID == 1)
+                    if (i.InStockStateID == 0)
                     {
                         //提示是否需要删除
                         if (MessageBox.Show("入库单【" + i.OrderNO + "】删除后将不可恢复,是否删除？", "删除提示", MessageBoxButtons.YesNo) == DialogResult.Yes)

@@ -410,14 +410,14 @@ namespace SCM.仓库管理
             else if (type == "yesconfirminstock")
             {
                 // Confirming inbound does not call a stored procedure. It writes state 5, the time
-                // and the user straight onto the header model through bis.Update. The grids are
-                // not reloaded, and only the menu is refreshed from the new state.
+                // and the user straight onto the header model through bis.Update. The order is
+                // reloaded, then the menu is refreshed from the new state.
                 mis.InStockStateID = 5;
                 mis.InStockConfirmTime = DateTime.Now;
                 mis.InStockConfirmMan = Program.User.Name;
                 bis.Update(mis);
                 MessageBox.Show("确认入库成功");
-
+                loadInStock();
                 base.cplLoadMenuToolStripData();
 
             }
@@ -432,14 +432,14 @@ namespace SCM.仓库管理
                 mis.InStockConfirmMan = "";
                 bis.Update(mis);
                 MessageBox.Show("撤销确认入库成功");
-
+                loadInStock();
                 base.cplLoadMenuToolStripData();
 
             }
             else if (type == "yesconfirmtakegoods")
             {
-                // After confirm receipt or its reversal, only the menu is refreshed. The header
-                // fields and grids keep the values they had before the call.
+                // After confirm receipt or its reversal, the order that the procedure changed is
+                // reloaded before the menu is refreshed; the grids keep their rows.
                 msg = sb.BLL.cpl.cplsb.GetProcObject(
                     "[SCMStockCreate]",
                     Program.User.ID,
@@ -448,6 +448,7 @@ namespace SCM.仓库管理
                 if (string.IsNullOrEmpty(msg))
                 {
                     MessageBox.Show("确认收货成功");
+                    loadInStock();
                     base.cplLoadMenuToolStripData();
                 }
                 else
@@ -467,6 +468,7 @@ namespace SCM.仓库管理
                 if (string.IsNullOrEmpty(msg))
                 {
                     MessageBox.Show("撤销确认收货成功");
+                    loadInStock();
                     base.cplLoadMenuToolStripData();
                 }
                 else

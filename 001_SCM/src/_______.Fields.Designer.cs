@@ -520,7 +520,5 @@ namespace SCM.仓库管理
         private System.Windows.Forms.Label label6;
         private System.Windows.Forms.Label label5;
         private System.Windows.Forms.CheckBox cb_IsDisable;
-        private System.Drawing.SizeF AutoScaleDimensions;
-        private System.Drawing.Size ClientSize;
     }
 }

@@ -123,13 +123,13 @@ namespace SCM.仓库管理
             this.strWhere = sbSql.ToString();
 
 
-            入库_列表 glf = this.Owner as 入库_列表;
+            入库_列表案例 glf = this.Owner as 入库_列表案例;
             glf.loadDgv(strWhere);
         }
 
         private void btn_close_Click(object sender, EventArgs e)
         {
-            入库_列表 glf = this.Owner as 入库_列表;
+            入库_列表案例 glf = this.Owner as 入库_列表案例;
             glf.rkclcx = true;
             this.Close();
         }

@@ -66,6 +66,7 @@ namespace SCM.Tests
         {
             var main = Ui.Main();
             var bill = NewOrder(main);
+            Assert.InRange(Field<TabControl>(bill, "tabControl1").Bottom, 0, bill.ClientSize.Height);   // the stage tabs lie on the page
             string template = Path.Combine(Path.GetTempPath(), "scm-template-" + Guid.NewGuid().ToString("N") + ".xlsx");
             Assert.Contains("下载成功", Ui.Click(bill, "insertonepackinstockbasic", Ui.FileDialog(template)));
             Assert.True(File.Exists(template));
@@ -99,9 +100,9 @@ namespace SCM.Tests
 
             var undo = new[] { ("noconfirmtakegoods", "撤销确认收货成功", 5), ("noconfirminstock", "撤销确认入库成功", 4), ("nopretakegoods", "撤销预收货成功", 3),
                 ("nopreinstock", "撤销预入库成功", 2), ("nocheck", "撤销审核完成", 1), ("noinstockreceiveorder", "撤单成功", 0) };
-            foreach (var (key, message, state) in undo)
+            foreach (var (key, message, state) in undo)                  // each undo is offered by the toolbar after the step before
             {
-                Assert.Equal(new[] { message }, Ui.Modal(() => bill.cplOperate(key)));
+                Assert.Equal(new[] { message }, Ui.Click(bill, key));
                 Assert.Equal(state, Convert.ToInt32(Scalar("select InStockStateID from TCMInStock where ID=" + id)));
             }
             Assert.Equal(0L, Convert.ToInt64(Scalar("select count(*) from TCMStock")));
@@ -143,19 +144,34 @@ namespace SCM.Tests
         }
 
         [Fact]
-        public void InboundListQueriesOrdersAndDeletesOnlyReceivedOnes()
+        public void InboundListsQueryOrdersAndDeleteOnlyUnreceivedOnes()
         {
             var main = Ui.Main();
             var bill = NewOrder(main);
             TypeLine(bill, 5);
             Ui.Click(bill, "save");
             string orderNo = Convert.ToString(Scalar("select OrderNO from TCMInStock where ID=" + bill.cplDataID));
-            var list = (入库_列表)Ui.OpenPage(main, "SCM.仓库管理.入库_列表");
-            list.loadDgv(" and i.OrderNO like '%" + orderNo + "%'");
+            var cases = Ui.OpenPage(main, "SCM.仓库管理.入库_列表案例");     // 入库单's query popup
+            Ui.Click(cases, "query");
+            var popup = Application.OpenForms.OfType<入库_列表_查询>().Single();
+            Field<TextBox>(popup, "tcm_tcmOddNumber").Text = orderNo;
+            Field<Button>(popup, "btn_ok").PerformClick();
+            Assert.Equal(1, Field<CPLControl.CPLdgv>(cases, "dgv_list").cplDgvRowCount);
+            Field<Button>(popup, "btn_close").PerformClick();
+            Assert.True(popup.IsDisposed);
+
+            var list = (入库_列表)Ui.OpenPage(main, "SCM.仓库管理.入库_列表");      // 入库单查询
+            Field<TextBox>(list, "tcm_tcmOddNumber").Text = orderNo;
+            Ui.Call(list, "btn_selectok_Click");
             var grid = Field<CPLControl.CPLdgv>(list, "dgv_list");
             Assert.Equal(1, grid.cplDgvRowCount);
-            list.cplDataID = bill.cplDataID;
-            Assert.Equal(new[] { "接单后的数据不能删除" }, Ui.Modal(() => list.cplDelete()));
+            Ui.Click(bill, "yesinstockreceiveorder");
+            grid.cplDgvRowIndex = 0;
+            Assert.Equal(new[] { "接单后的数据不能删除" }, Ui.Click(list, "delete"));
+            Ui.Click(bill, "noinstockreceiveorder");
+            grid.cplDgvRowIndex = 0;
+            Assert.Equal(new[] { "入库单【" + orderNo + "】删除后将不可恢复,是否删除？", "成功删除！" }, Ui.Click(list, "delete"));
+            Assert.Equal("0", Scalar("select count(*) from TCMInStock where OrderNO='" + orderNo + "'"));
         }
 
         [Fact]
@@ -207,6 +223,7 @@ namespace SCM.Tests
             second.cplDataID = 0;
             Assert.Contains("已在其它未完成的送检/移库单中", string.Join("", Ui.Modal(() => second.cplOperate("samplesave"))));
             Assert.Equal(1L, Convert.ToInt64(Scalar("select count(*) from TCMSampleMoveStockJudgement")));
+            Assert.Equal("True", Scalar("select IsLock from BPMIQCData"));      // still in the first batch
             iqc.cplDataID = first;
             Assert.Equal("成功删除！", Ui.Modal(() => iqc.cplOperate("delete")).Last());
             Assert.Equal(0L, Convert.ToInt64(Scalar("select count(*) from TCMSampleMoveStockJudgement where ID=" + first)));
@@ -215,12 +232,16 @@ namespace SCM.Tests
             [Fact]
         public void StorageLocationsOfAConfirmedOrderAreMaintainedAndConfirmed()
         {
-            DbHelperSQL.ExecuteSql("insert into TCMInStock(EnterpriseID,InStockStateID,OrderNO,WareHouseID,IsRO,InStockDate,IsDisable,IsInvalid) values (1,0,'KW1',1,0,now(),0,0)");
-            int id = Convert.ToInt32(Scalar("select ID from TCMInStock where OrderNO='KW1'"));
-            DbHelperSQL.ExecuteSql("insert into TCMInStockInstruction(InStockID,SupplierID,SupplierNumber,GoodsID,GoodsNumber,Qty,PackLevel,BigPackQty) values (" + id + ",1,'S001',1,'G001',20,1,10)");
-            foreach (string p in new[] { "SCMInStockReceiveOrderCreate", "SCMInStockDataCreate", "SCMInStockDetailCreate", "SCMInStockOperationCreate" })
-                Assert.Equal("", sb.BLL.cpl.cplsb.GetProcObject("[" + p + "]", 1, id, "", 0).ToString());
-            DbHelperSQL.ExecuteSql("update TCMInStock set InStockStateID=5 where ID=" + id);
+            int id = 0;
+            foreach (string no in new[] { "20261201000000001", "20261201000000002" })   // a second order in the same warehouse
+            {
+                DbHelperSQL.ExecuteSql("insert into TCMInStock(EnterpriseID,InStockStateID,OrderNO,WareHouseID,IsRO,InStockDate,IsDisable,IsInvalid) values (1,0,'" + no + "',1,0,now(),0,0)");
+                id = Convert.ToInt32(Scalar("select ID from TCMInStock where OrderNO='" + no + "'"));
+                DbHelperSQL.ExecuteSql("insert into TCMInStockInstruction(InStockID,SupplierID,SupplierNumber,GoodsID,GoodsNumber,Qty,PackLevel,BigPackQty) values (" + id + ",1,'S001',1,'G001',20,1,10)");
+                foreach (string p in new[] { "SCMInStockReceiveOrderCreate", "SCMInStockDataCreate", "SCMInStockDetailCreate", "SCMInStockOperationCreate" })
+                    Assert.Equal("", sb.BLL.cpl.cplsb.GetProcObject("[" + p + "]", 1, id, "", 0).ToString());
+                DbHelperSQL.ExecuteSql("update TCMInStock set InStockStateID=5 where ID=" + id);
+            }
 
             var main = Ui.Main();
             var list = Ui.OpenPage(main, "SCM.仓库管理.入库数据维护.入库库位维护_列表");
@@ -232,31 +253,47 @@ namespace SCM.Tests
             Assert.Equal(2, detail.Rows.Count);
             foreach (DataRow r in detail.Rows) r["StorageLocationNumberNew"] = "A-01-02";
             Assert.Contains("保存成功", Ui.Click(bill, "save"));
+            string file = Path.Combine(Path.GetTempPath(), "scm-locations-" + Guid.NewGuid().ToString("N") + ".xlsx");
+            Ui.Click(bill, "outport", Ui.FileDialog(file));               // exported, then imported again
+            Ui.Click(bill, "import", Ui.FileDialog(file));
+            Assert.Contains("保存成功", Ui.Click(bill, "save"));
+            File.Delete(file);
             Assert.Equal(new[] { "确认维护成功" }, Ui.Click(bill, "confirmmaintain"));
             Assert.Equal(2L, Convert.ToInt64(Scalar("select count(*) from TCMInStockOperation where StorageLocationID=2 and InStockID=" + id)));
             // a location that does not exist is refused
             DbHelperSQL.ExecuteSql("update TCMInStockStorageLocationMaintainDetail set StorageLocationNumberNew='Z-9'");
             Assert.Contains("库位代码【Z-9】不存在", string.Join("", Ui.Modal(() => bill.cplOperate("confirmmaintain"))));
         }
-            [Fact]
-        public void AdjustmentLineIsSavedAndAnAdjustmentOrderIsDeletedWithItsLines()
+        [Fact]
+        public void AdjustmentLineIsEnteredFromItsPageAndOrdersAreDeletedOnlyInTheirFirstState()
         {
             var main = Ui.Main();
-            var list = (入库数据调整_列表)Ui.OpenPage(main, "SCM.仓库管理.入库数据调整_列表");
-            // no page opens this bill; it is opened the way a list opens its bill
-            var line = new 入库调整明细_单据 { cplPageID = 308, cplFormList = list };
-            list.ErgodicModiForm(line);
+            var line = (入库调整明细_单据)Ui.OpenPage(main, "SCM.仓库管理.入库调整明细_单据");
+            Field<TextBox>(line, "tb_RONO").Text = "RO-7";
             Assert.Equal(new[] { "保存成功" }, Ui.Click(line, "save"));
-            int lineId = ((SCM.cpl.cplFormBill)line).cplDataID;
-            Assert.True(lineId > 0);
+            int lineId = line.cplDataID;
+            Assert.Equal("RO-7", Scalar("select RONO from TCMInStockAdjustDetail where ID=" + lineId));
 
             DbHelperSQL.ExecuteSql("insert into TCMInStockAdjust(EnterpriseID,OrderNO,InStockAdjustStateID,InStockAdjustObjectID,IsDisable,IsInvalid) values (1,'TZ1',1,1,0,0)");
             int id = Convert.ToInt32(Scalar("select ID from TCMInStockAdjust where OrderNO='TZ1'"));
             DbHelperSQL.ExecuteSql("update TCMInStockAdjustDetail set InStockAdjustID=" + id + " where ID=" + lineId);
+            var list = (入库数据调整_列表)Ui.OpenPage(main, "SCM.仓库管理.入库数据调整_列表");
             list.cplDataID = id;
             Assert.Equal(new[] { "入库调整单【TZ1】删除后将不可恢复,是否删除？", "成功删除！" }, Ui.Modal(() => list.cplDelete()));
             Assert.Equal(0L, Convert.ToInt64(Scalar("select count(*) from TCMInStockAdjustDetail where InStockAdjustID=" + id)));
-            Assert.NotNull(Ui.OpenPage(main, "SCM.仓库管理.入库数据维护.生产批次维护_列表"));
+
+            // 生产批次维护: found by order number; a confirmed one stays
+            DbHelperSQL.ExecuteSql("insert into TCMInStockProductBatchMaintain(InStockProduceBatchMaintainStateID,InStockOrderNO,MaintainTime,IsDisable,IsInvalid) values (1,'PB1',now(),0,0),(2,'PB2',now(),0,0)");
+            var batch = Ui.OpenPage(main, "SCM.仓库管理.入库数据维护.生产批次维护_列表");
+            var grid = Field<CPLControl.CPLdgv>(batch, "dgv_list");
+            Field<TextBox>(batch, "tcm_tcmOddNumber").Text = "PB";
+            Ui.Call(batch, "btn_selectok_Click");
+            Assert.Equal(2, grid.cplDgvRowCount);
+            grid.cplDgvRowIndex = grid.cplDgvRows.Cast<DataGridViewRow>().First(r => r.Cells["InStockOrderNO"].Value.ToString() == "PB2").Index;
+            Assert.Equal(new[] { "确认维护后的数据不能删除" }, Ui.Click(batch, "delete"));
+            grid.cplDgvRowIndex = grid.cplDgvRows.Cast<DataGridViewRow>().First(r => r.Cells["InStockOrderNO"].Value.ToString() == "PB1").Index;
+            Ui.Click(batch, "delete");
+            Assert.Equal("PB2", Scalar("select group_concat(InStockOrderNO) from TCMInStockProductBatchMaintain"));
         }
     }
 }
