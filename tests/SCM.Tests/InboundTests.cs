@@ -97,6 +97,15 @@ namespace SCM.Tests
             Assert.Equal("粤B12345", Scalar("select CarNO from TCMInStock where ID=" + id));
             Assert.Equal(4L, Convert.ToInt64(Scalar("select count(*) from TCMStock where InStockOrderNO=(select OrderNO from TCMInStock where ID=" + id + ")")));
             Assert.Equal(30m, Convert.ToDecimal(Scalar("select sum(ActualQty) from TCMStock")));
+            var split = Ui.OpenPage(main, "SCM.仓库管理.库存管理.包装分拆_单据");      // the stock carries the day it was received
+            Ui.Click(split, "js");
+            foreach (var (picker, day) in new[] { ("tcm_InStockDateStart", DateTime.Today.AddDays(-1)), ("tcm_InStockDateEnd", DateTime.Today) })
+            {
+                Field<DateTimePicker>(split, picker).Checked = true;
+                Field<DateTimePicker>(split, picker).Value = day;
+            }
+            Ui.Call(split, "btn_selectok_Click");
+            Assert.Equal(4, Field<CPLControl.CPLdgv>(split, "dgv_Stock").cplDgvRowCount);
 
             var undo = new[] { ("noconfirmtakegoods", "撤销确认收货成功", 5), ("noconfirminstock", "撤销确认入库成功", 4), ("nopretakegoods", "撤销预收货成功", 3),
                 ("nopreinstock", "撤销预入库成功", 2), ("nocheck", "撤销审核完成", 1), ("noinstockreceiveorder", "撤单成功", 0) };

@@ -82,6 +82,7 @@ namespace SCM.Tests
             var list = (盘点_列表)Ui.OpenPage(main, "SCM.仓库管理.库存管理.盘点_列表");
             Ui.Click(list, "insert");
             var bill = Assert.IsType<盘点_单据>(Current(main));
+            Assert.Equal("盘点", main.tp_page.SelectedTab.Text);
             Field<CPLControl.CPLcbb>(bill, "cbb_StockCountWay").SetTag(1);
             Field<CPLControl.CPLcbb>(bill, "cbb_Departments").SetTag(1);
             Assert.False(Field<DateTimePicker>(bill, "tcm_YDStareTime").Visible);

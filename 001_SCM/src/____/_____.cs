@@ -1240,7 +1240,7 @@ namespace SCM.仓库管理.库存管理
             this.Controls.Add(this.label3);
             this.Controls.Add(this.tabControl1);
             this.Name = "盘点_单据";
-            this.Text = "库位维护_单据";
+            this.Text = "盘点_单据";
             this.Load += new System.EventHandler(this.盘点_单据_Load);
             this.tabControl1.ResumeLayout(false);
             this.tp_Detail.ResumeLayout(false);
