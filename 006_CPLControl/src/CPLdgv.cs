@@ -33,6 +33,7 @@ namespace CPLControl
         public DataGridView dgv_sel;
         private bool xmlColumns;
         private bool inSelectionChanged;
+        private bool selectionPending;
         private bool dataChanging;
         private readonly HashSet<int> checkedHeaders = new HashSet<int>();
 
@@ -45,14 +46,26 @@ namespace CPLControl
             dgv_sel.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
             dgv_sel.BackgroundColor = Color.White;
             dgv_sel.CellContentClick += (s, e) => cplCellContentClick?.Invoke(this, e);
-            // 处理程序中 AcceptChanges 使表格重置并再次引发 SelectionChanged (Mono): 不重入
+            // 处理程序中 AcceptChanges 使表格重置并再次引发 SelectionChanged (Mono): 不重入.
+            // 表格改变当前单元格 (如鼠标点击行) 的过程中重置会使其失败: 待其完成后再引发, 一次选择一次.
             dgv_sel.SelectionChanged += (s, e) =>
             {
-                if (inSelectionChanged || dataChanging)
+                if (inSelectionChanged || dataChanging || selectionPending)
                     return;
-                inSelectionChanged = true;
-                try { cplSelectionChangedClick?.Invoke(this, e); }
-                finally { inSelectionChanged = false; }
+                Control host = this;
+                while (host != null && !host.IsHandleCreated)
+                    host = host.Parent;
+                if (host == null)
+                {
+                    RaiseSelectionChanged(e);
+                    return;
+                }
+                selectionPending = true;
+                host.BeginInvoke(new Action(() =>
+                {
+                    selectionPending = false;
+                    RaiseSelectionChanged(e);
+                }));
             };
             dgv_sel.CellMouseDown += (s, e) => cplCellMouseDownClick?.Invoke(this, e);
             dgv_sel.CellMouseUp += (s, e) => cplCellMouseUpClick?.Invoke(this, e);
@@ -61,6 +74,13 @@ namespace CPLControl
             dgv_sel.ColumnHeaderMouseClick += CheckboxHeaderClick;
             dgv_sel.DataError += (s, e) => e.ThrowException = false;
             Controls.Add(dgv_sel);
+        }
+
+        private void RaiseSelectionChanged(EventArgs e)
+        {
+            inSelectionChanged = true;
+            try { cplSelectionChangedClick?.Invoke(this, e); }
+            finally { inSelectionChanged = false; }
         }
 
         /// <summary>列XML的相对路径, 如 "基础资料//xml//货币_列表" (无扩展名)</summary>

@@ -122,38 +122,46 @@ namespace SCM.Tests
         [Fact]
         public void SortingReturnSplitsGoodNoGoodAndBrokenThroughEveryStepAndBack()
         {
-            Lent("CP1", 7, 10, "LC001");
+            Lent("CP1", 7, 20, "LC001");
+            Lent("CP2", 7, 20, "LC002");
             var main = Ui.Main();
             var bill = Ui.OpenPage(main, "SCM.仓库管理.返还管理.选别清洗返还_单据");
             Field<ComboBox>(bill, "cbb_ReturnType").SelectedItem = "选别返还";
             Field<ComboBox>(bill, "cbb_LendState").SelectedItem = "选别借出";
             Ui.Call(bill, "btn_selectok1_Click");
             var ledger = Field<CPLControl.CPLdgv>(bill, "dgv_LendGoodsLedger");
-            Assert.Equal(1, ledger.cplDgvRowCount);
-            ledger.cplDgvRowIndex = 0;
+            Assert.Equal(2, ledger.cplDgvRowCount);
+            int second = Table(ledger).Rows.IndexOf(Table(ledger).Select("PackNO='CP1'")[0]);
+            Assert.Equal(1, second);
+            ledger.cplDgvRowIndex = second;                             // the second row, chosen in the grid
+            Application.DoEvents();
             Assert.Empty(Ui.Click(bill, "operation"));
-            Field<NumericUpDown>(bill, "nud_ReturnNoGoodsQty1").Value = 2;
-            Field<NumericUpDown>(bill, "nud_ReturnBreakQty1").Value = 1;
-            Ui.Call(bill, "btn_selectok_2_Click");
-            Assert.Equal("1|7|2|1", string.Join("|", new[] { "xz", "GoodsQty", "NoGoodsQty", "BreakQty" }.Select(c => Convert.ToDecimal(Table(ledger).Rows[0][c]).ToString("0"))));
+            Assert.True(Field<Panel>(bill, "pl_Select_2").Visible);     // the 选别返还作业 panel is on screen
+            Assert.Equal("CP1", Field<TextBox>(bill, "tb_PackNO1").Text);
+            Field<NumericUpDown>(bill, "nud_ReturnNoGoodsQty1").Value = 12;
+            Field<NumericUpDown>(bill, "nud_ReturnBreakQty1").Value = 3;
+            Assert.Equal(5m, Field<NumericUpDown>(bill, "nud_ReturnGoodQty1").Value);
+            Field<Button>(bill, "btn_selectok_2").PerformClick();
+            Assert.Equal("1|5|12|3", string.Join("|", new[] { "xz", "GoodsQty", "NoGoodsQty", "BreakQty" }.Select(c => Convert.ToDecimal(Table(ledger).Rows[second][c]).ToString("0"))));
 
             Assert.Empty(Ui.Click(bill, "save"));
             int id = ((SCM.cpl.cplFormBill)bill).cplDataID;
             Assert.Equal("2|选别返还", Scalar("select concat(ChooseCleanReturnStateID,'|',ReturnType) from TCMChooseCleanReturn where ID=" + id));
-            Assert.Equal("10.0000|7.0000|2.0000|1.0000", Scalar("select concat(LendQty,'|',GoodQty,'|',NoGoodQty,'|',BreakQty) from TCMChooseCleanReturnOrder where LendGoodsLedgerID>0 and ChooseCleanReturnID=" + id));
+            Assert.Equal("CP1|20.0000|5.0000|12.0000|3.0000", Scalar("select concat(PackNO,'|',LendQty,'|',GoodQty,'|',NoGoodQty,'|',BreakQty) from TCMChooseCleanReturnOrder where LendGoodsLedgerID>0 and ChooseCleanReturnID=" + id));
             Assert.Empty(Ui.Click(bill, "check"));
-            Assert.Equal("良品7.0000,不良品2.0000,损坏1.0000", Scalar("select group_concat(concat(DataType,Qty) order by ID) from TCMChooseCleanReturnOperation where ChooseCleanReturnID=" + id));
+            Assert.Equal("良品5.0000,不良品12.0000,损坏3.0000", Scalar("select group_concat(concat(DataType,Qty) order by ID) from TCMChooseCleanReturnOperation where ChooseCleanReturnID=" + id));
             Assert.Empty(Ui.Click(bill, "returnconfirm"));
-            Assert.Equal("10.0000|7.0000|3.0000|0.0000", Scalar("select concat(ActualQty,'|',GoodQty,'|',NoGoodQty,'|',LendQty) from TCMStock where PackNO='CP1'"));
-            Assert.Equal("1.0000", Scalar("select i.InstructionsOutStockQty from TCMOutStockInstruction i join TCMOutStock o on o.ID=i.OutStockID where o.OutStockTypeID=9 and i.ChooseCleanReturnOperationID>0"));
-            Assert.NotNull(Ui.Item(bill, "breakoutstock"));
+            Assert.Equal("20.0000|5.0000|15.0000|0.0000", Scalar("select concat(ActualQty,'|',GoodQty,'|',NoGoodQty,'|',LendQty) from TCMStock where PackNO='CP1'"));
+            int outStock = Convert.ToInt32(Scalar("select o.ID from TCMOutStockInstruction i join TCMOutStock o on o.ID=i.OutStockID where o.OutStockTypeID=9 and i.ChooseCleanReturnOperationID>0 and i.InstructionsOutStockQty=3"));
+            Assert.Empty(Ui.Click(bill, "breakoutstock"));              // 破损出库 opens that order
+            Assert.Equal(outStock, Assert.IsType<出库_单据>(Current(main)).cplDataID);
 
             Assert.Empty(Ui.Click(bill, "noreturnconfirm"));
             Assert.Empty(Ui.Click(bill, "nocheck"));
             Assert.Empty(Ui.Click(bill, "noreceiveorder"));
             Assert.Equal("0", Scalar("select count(*) from TCMChooseCleanReturn"));
             Assert.Equal("0", Scalar("select count(*) from DRAROVOChooseCleanReturnInstruction"));
-            Assert.Equal("0.0000|10.0000", Scalar("select concat(ActualQty,'|',LendQty) from TCMStock where PackNO='CP1'"));
+            Assert.Equal("0.0000|20.0000", Scalar("select concat(ActualQty,'|',LendQty) from TCMStock where PackNO='CP1'"));
             // the lending ledger stays
             Assert.Equal("1", Scalar("select count(*) from TCMLendGoodsLedger where PackNO='CP1'"));
         }

@@ -313,6 +313,7 @@ namespace SCM.仓库管理.返还管理
             // 
             // tp_LendGoodsLedger
             // 
+            this.tp_LendGoodsLedger.Controls.Add(this.pl_Select_2);
             this.tp_LendGoodsLedger.Controls.Add(this.pl_Select_3);
             this.tp_LendGoodsLedger.Controls.Add(this.pl_Select1);
             this.tp_LendGoodsLedger.Controls.Add(this.dgv_LendGoodsLedger);
@@ -394,7 +395,6 @@ namespace SCM.仓库管理.返还管理
             this.pl_Content_Select3.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(207)))), ((int)(((byte)(236)))), ((int)(((byte)(254)))));
             this.pl_Content_Select3.Controls.Add(this.nud_LendQty2);
             this.pl_Content_Select3.Controls.Add(this.tb_LendGoodQty2);
-            this.pl_Content_Select3.Controls.Add(this.pl_Select_2);
             this.pl_Content_Select3.Controls.Add(this.nud_ReturnNoGoodsQty2);
             this.pl_Content_Select3.Controls.Add(this.nud_ReturnGoodQty2);
             this.pl_Content_Select3.Controls.Add(this.label10);
@@ -784,7 +784,7 @@ namespace SCM.仓库管理.返还管理
             this.pl_Select_2.Controls.Add(this.btn_selectclose2);
             this.pl_Select_2.Controls.Add(this.pl_Content_Select2);
             this.pl_Select_2.Controls.Add(this.btn_selectok_2);
-            this.pl_Select_2.Location = new System.Drawing.Point(5, 6);
+            this.pl_Select_2.Location = new System.Drawing.Point(377, 99);
             this.pl_Select_2.Name = "pl_Select_2";
             this.pl_Select_2.Size = new System.Drawing.Size(487, 207);
             this.pl_Select_2.TabIndex = 237;

@@ -442,17 +442,17 @@ namespace SCM.仓库管理.返还管理
         private void nud_ReturnNoGoodsQty1_ValueChanged(object sender, EventArgs e)
         {
             // Good = lent − defective − damaged, e.g. 10 − 2 − 1 = 7. Damaged can then go up to no
-            // more than good − defective.
-            nud_ReturnGoodQty1.Text = (nud_LendQty1.Value - nud_ReturnNoGoodsQty1.Value - nud_ReturnBreakQty1.Value).ToString("0.########");
-            nud_ReturnBreakQty1.Maximum = nud_ReturnGoodQty1.Value - nud_ReturnNoGoodsQty1.Value;
+            // more than lent − defective.
+            nud_ReturnGoodQty1.Value = nud_LendQty1.Value - nud_ReturnNoGoodsQty1.Value - nud_ReturnBreakQty1.Value;
+            nud_ReturnBreakQty1.Maximum = nud_LendQty1.Value - nud_ReturnNoGoodsQty1.Value;
         }
 
         private void nud_ReturnBreakQty1_ValueChanged(object sender, EventArgs e)
         {
             // Setting Value here can raise ValueChanged on the good-quantity control. The damaged
-            // maximum is then recalculated from the new good value.
+            // maximum is then recalculated.
             nud_ReturnGoodQty1.Value = nud_LendQty1.Value - nud_ReturnNoGoodsQty1.Value - nud_ReturnBreakQty1.Value;
-            nud_ReturnBreakQty1.Maximum = nud_ReturnGoodQty1.Value - nud_ReturnNoGoodsQty1.Value;
+            nud_ReturnBreakQty1.Maximum = nud_LendQty1.Value - nud_ReturnNoGoodsQty1.Value;
         }
 
         private void nud_ReturnNoGoodsQty2_ValueChanged(object sender, EventArgs e)
