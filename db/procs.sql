@@ -236,6 +236,11 @@ proc: begin
   commit;
   select '';
 end //
+-- whether a pending row (BPMIQCData) is in an open (state 1 or 3) 送检/移库 batch other than p_DataID
+create function IQCDataInOtherOpenBatch(p_IQCDataID int, p_DataID int) returns tinyint(1) reads sql data
+  return exists (select 1 from TCMSampleMoveStockJudgement h
+    left join TCMSampleDetailData sd on sd.SampleMoveStockJudgementID=h.ID and h.SorJ='送检' left join TCMMoveStockJudgementDetailData md on md.SampleMoveStockJudgementID=h.ID and h.SorJ='移库'
+    where h.ID<>p_DataID and h.SampleMoveStockJudgementStateID in (1,3) and p_IQCDataID in (sd.IQCDataID, md.IQCDataID)) //
 create procedure TCMSampleMoveStockDetectDataState(p_UserID int, p_DataID int, p_PCLoginCode varchar(255), p_x int)
 proc: begin
   declare v_state int; declare v_sorj, v_need, v_msg text;
@@ -253,9 +258,7 @@ proc: begin
     select concat('待检品【',t.IQCDataID,'】',case when q.ID is null then '不存在' when q.State_CS<>v_need then concat('为【',q.State_CS,'】,不是【',v_need,'】')
       else '已在其它未完成的送检/移库单中' end) m
     from tmp_iqc6 t left join BPMIQCData q on q.ID=t.IQCDataID
-    where q.ID is null or q.State_CS<>v_need or exists (select 1 from TCMSampleMoveStockJudgement h
-      left join TCMSampleDetailData sd on sd.SampleMoveStockJudgementID=h.ID and h.SorJ='送检' left join TCMMoveStockJudgementDetailData md on md.SampleMoveStockJudgementID=h.ID and h.SorJ='移库'
-      where h.ID<>p_DataID and h.SampleMoveStockJudgementStateID in (1,3) and t.IQCDataID in (sd.IQCDataID, md.IQCDataID))) x;
+    where q.ID is null or q.State_CS<>v_need or IQCDataInOtherOpenBatch(t.IQCDataID, p_DataID)) x;
   if v_msg is not null then select v_msg; leave proc; end if;
   update BPMIQCData set IsLock=1 where ID in (select IQCDataID from tmp_iqc6);
   select '';
@@ -270,9 +273,7 @@ proc: begin
   start transaction;
   update BPMIQCData q set q.IsLock=0 where q.ID in (select IQCDataID from TCMSampleDetailData where SampleMoveStockJudgementID=p_DataID
     union select IQCDataID from TCMMoveStockJudgementDetailData where SampleMoveStockJudgementID=p_DataID)
-    and not exists (select 1 from TCMSampleMoveStockJudgement h
-      left join TCMSampleDetailData sd on sd.SampleMoveStockJudgementID=h.ID left join TCMMoveStockJudgementDetailData md on md.SampleMoveStockJudgementID=h.ID
-      where h.ID<>p_DataID and h.SampleMoveStockJudgementStateID in (1,3) and q.ID in (sd.IQCDataID, md.IQCDataID));
+    and not IQCDataInOtherOpenBatch(q.ID, p_DataID);
   delete from TCMSampleDetailData where SampleMoveStockJudgementID=p_DataID;
   delete from TCMMoveStockJudgementDetailData where SampleMoveStockJudgementID=p_DataID;
   delete from TCMSampleMoveStockJudgement where ID=p_DataID;

@@ -63,7 +63,7 @@ namespace SCM.开发模块
         /// 列表加载
         /// </summary>
         /// <param name="EntityID"></param>
-        private void loadDgv(string EntityID)
+        public void loadDgv(string EntityID)
         {
             dgv_list.cplDgvColumnXml = "开发模块//xml//生成列表_列表";
             dgv_list.dgvColBind();

@@ -174,11 +174,7 @@ namespace SCM.开发模块
                 }
                 CreateListFieldBind();
                 //列表显示保存后的数据
-                if (cplFormList != null && cplFormList.cpldgv_list != null)
-                {
-                    cplFormList.cpldgv_list.cplDgvDataTable = bcl.GetList(" TableID=" + EntityID).Tables[0];
-                    cplFormList.cpldgv_list.DgvDataBind();
-                }
+                (cplFormList as 生成列表_列表)?.loadDgv(EntityID.ToString());
                 MessageBox.Show("保存成功");
                 return true;
             }
