@@ -51,6 +51,7 @@ namespace SCM.基础资料
                 if (cplDataID > 0)
                 {
                     MessageBox.Show("系统基本数据，不可删除！\r\n消息代码【00000004】");
+                    return;
                     caldato.Model.Currencys t = new caldato.Model.Currencys();
                     t = bCurrencys.GetModel(cplDataID);
                     if (MessageBox.Show("货币【" + t.Name + "】删除后将不可恢复,是否删除？", "删除提示", MessageBoxButtons.YesNo) == DialogResult.Yes)
