@@ -367,9 +367,12 @@ namespace SCM.仓库管理.IQC管理
                 result = bmsjdd.GetBulkDataTableToDB("select *from TCMMoveStockJudgementDetailData where SampleMoveStockJudgementID=" + cplDataID
                     , GetDgvToTable(dgv_IQCData, SorJ));
             }
-            // The procedure runs for either type, even if the bulk write failed. The return value
-            // depends only on its message: empty means success, and the bulk result is
-            // overwritten.
+            // The procedure runs only after the bulk write succeeded. The return value then
+            // depends on its message: empty means success.
+            if (!result)
+            {
+                return false;
+            }
             string mes = cplsb.GetProcObject("[TCMSampleMoveStockDetectDataState]",
                        new object[] { Program.User.ID, cplDataID, Program.User.PCLoginCode, 0 }).ToString();
             if (string.IsNullOrEmpty(mes))
