@@ -405,9 +405,11 @@ namespace SCM
                     // window's status strip. Otherwise this window's strip is just cleared.
                     首页经典版 parentfrm = ((cplFormBill)tabp.Controls[0]).cplParentForm;
                     parentfrm.statusStrip_sy.Items.Clear();
-                    for (int i = 0; i < ((cplFormBill)tabp.Controls[0]).cplStatusStrip.Items.Count; i++)
+                    ToolStripItem[] billItems = new ToolStripItem[((cplFormBill)tabp.Controls[0]).cplStatusStrip.Items.Count];
+                    ((cplFormBill)tabp.Controls[0]).cplStatusStrip.Items.CopyTo(billItems, 0);
+                    for (int i = 0; i < billItems.Length; i++)
                     {
-                        parentfrm.statusStrip_sy.Items.Add(((cplFormBill)tabp.Controls[0]).cplStatusStrip.Items[i]);
+                        parentfrm.statusStrip_sy.Items.Add(billItems[i]);
                     }
                 }
                 else
