@@ -697,7 +697,7 @@ namespace SCM.cpl
             cplFormBill cplformBill = null;
             // Every type in this assembly that derives from cplFormBill is instantiated until one
             // has the same type name as this form. Types that fail to construct are skipped, and
-            // the last instance created is returned even when no name matches.
+            // null is returned when no name matches.
             foreach (Type t in this.GetType().Assembly.GetTypes())
             {
                 if (typeof(cplFormBill).IsAssignableFrom(t))
@@ -721,9 +721,11 @@ namespace SCM.cpl
                             cplformBill.cplPageID = cplPageID;
                             break;
                         }
+                        cplformBill = null;
                     }
                     catch
                     {
+                        cplformBill = null;
                     }
                 }
             }
