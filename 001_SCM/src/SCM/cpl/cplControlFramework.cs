@@ -49,7 +49,7 @@ namespace SCM.cpl
                     if (blselect)
                     {
                         int nWeiShu = nud.DecimalPlaces;
-                        string nFormat = ".";
+                        string nFormat = "0.";
                         for (int j = 0; j < nWeiShu; j++)
                         {
                             nFormat += "0";
@@ -63,7 +63,7 @@ namespace SCM.cpl
                         TextBox newTBox = new TextBox();
                         newTBox.Name = "tbselect_" + nud.Name;
                         newTBox.Size = nud.Size;
-                        // Builds one "0" per decimal place, so 2 places gives ".00" and a value of
+                        // Builds one "0" per decimal place, so 2 places gives "0.00" and a value of
                         // 3.5 shows as "3.50".
                         newTBox.Text = nud.Value.ToString( nFormat);
                         // The copy takes the hidden control's position and size, so the form
@@ -181,7 +181,7 @@ namespace SCM.cpl
                         if (blselect)
                         {
                             int nWeiShu = nud.DecimalPlaces;
-                            string nFormat = ".";
+                            string nFormat = "0.";
                             for (int j = 0; j < nWeiShu;j++)
                             {
                                 nFormat += "0";
