@@ -505,9 +505,9 @@ namespace SCM.cpl
                     //加载工具栏菜单
                     this.cplLoadToolStrip(_cpltoolstring);
                     //以下判断菜单有无内容，无则去除菜单Panel,否则加到页的Menu面板中，要不然这个面板永远占有菜单的地方
-                    if (_cplparentform.Controls.ContainsKey("ms_dj"))
+                    if (_cplparentform.panel_menu.Controls.ContainsKey("ms_dj"))
                     {
-                        _cplparentform.Controls.RemoveByKey("ms_dj");
+                        _cplparentform.panel_menu.Controls.RemoveByKey("ms_dj");
                     }
                     _cplmenustrip.BackColor = Color.CornflowerBlue;
                     _cplparentform.panel_menu.Controls.Add(_cplmenustrip);
