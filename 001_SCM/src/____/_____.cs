@@ -279,6 +279,7 @@ namespace SCM.仓库管理.库存管理
         public override bool cplSave()
         {
             bool res = false;
+            bool isNew = false;
             try
             {
                 // A count with no detail rows is never saved. This also keeps GetDgvToTable from
@@ -360,13 +361,14 @@ namespace SCM.仓库管理.库存管理
 
                     // Add returns the new header ID. It must be stored in cplDataID before
                     // SaveStockCountDetail, which stamps each detail row with that ID.
+                    isNew = true;
                     cplDataID = bsc.Add(msc);
                     if (cplDataID > 0)
                         res = true;
                 }
 
-                // The header and its lines are kept together. If either step does not succeed, the
-                // header is deleted and the form returns to a blank new count.
+                // The header and its lines are kept together. If either step does not succeed for a
+                // new count, the header is deleted and the form returns to a blank new count.
                 if (res)
                 {
                     if (SaveStockCountDetail())
@@ -379,24 +381,30 @@ namespace SCM.仓库管理.库存管理
                     }
                     else
                     {
-                        bsc.Delete(cplDataID);
-                        msc = new StockCount();
-                        cplDataID = 0;
-                        loaddata();
-                        loadStockCountDetail();
-                        loaddgv2();
+                        if (isNew)
+                        {
+                            bsc.Delete(cplDataID);
+                            msc = new StockCount();
+                            cplDataID = 0;
+                            loaddata();
+                            loadStockCountDetail();
+                            loaddgv2();
+                        }
 
                         MessageBox.Show("保存失败！", "温馨提示");
                     }
                 }
                 else
                 {
-                    bsc.Delete(cplDataID);
-                    msc = new StockCount();
-                    cplDataID = 0;
-                    loaddata();
-                    loadStockCountDetail();
-                    loaddgv2();
+                    if (isNew)
+                    {
+                        bsc.Delete(cplDataID);
+                        msc = new StockCount();
+                        cplDataID = 0;
+                        loaddata();
+                        loadStockCountDetail();
+                        loaddgv2();
+                    }
 
                     MessageBox.Show("保存失败！", "温馨提示");
                 }
