@@ -338,10 +338,13 @@ namespace SCM.仓库管理.库存管理
                 }
                 else
                 {
-                    btpm.Delete(cplDataID);
-                    mtpm = new caldato.Model.PackagMerge();
-                    cplDataID = 0;
-                    loaddata();
+                    if (cplDataID <= 0)
+                    {
+                        btpm.Delete(cplDataID);
+                        mtpm = new caldato.Model.PackagMerge();
+                        cplDataID = 0;
+                        loaddata();
+                    }
                     MessageBox.Show("保存失败！", "温馨提示");
                 }
             }
@@ -565,25 +568,27 @@ namespace SCM.仓库管理.库存管理
             {
                 //用正则表达式，split提取数据放入string数组，循环加入sql到查询条件
                 string[] r = System.Text.RegularExpressions.Regex.Split(rhb_SupplierNumber.Text, "\r\n", System.Text.RegularExpressions.RegexOptions.IgnoreCase);
+                bool opened = false;
                 for (int i = 0; i < r.Length; i++)
                 {
                     if (!string.IsNullOrEmpty(r[i].Trim()))
                     {
-                        if (i == 0)
+                        if (!opened)
                         {
                             sqlwhere.Append(" and (  ");
                             sqlwhere.AppendFormat("s.SupplierNumber like '%{0}%'  ", sb.BLL.cpl.cplSql.ReplaceSQLSafe(r[i].Trim()));
+                            opened = true;
                         }
                         else
                         {
                             sqlwhere.AppendFormat("or s.SupplierNumber like '%{0}%'  ", sb.BLL.cpl.cplSql.ReplaceSQLSafe(r[i].Trim()));
                         }
-                        // The bracket is closed only when the last split element is reached.
-                        if (i + 1 == r.Length)
-                        {
-                            sqlwhere.Append(" ) ");
-                        }
                     }
+                }
+                // The bracket is closed once all split elements have been read.
+                if (opened)
+                {
+                    sqlwhere.Append(" ) ");
                 }
 
             }
