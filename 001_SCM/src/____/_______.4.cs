@@ -49,11 +49,14 @@ namespace SCM.仓库管理.库存管理
             {
                 mps = bps.GetModel(cplDataID);
                 if (mps == null)
+                {
                     System.Windows.Forms.MessageBox.Show("数据可能被删除,请刷新重试");
+                    mps = new caldato.Model.PackagSplit();
+                }
             }
 
-            // When the ID is 0 or the record is missing, mps is a fresh model or the last one
-            // loaded.
+            // When the ID is 0, mps is a fresh model or the last one loaded; a missing record
+            // gives a fresh model.
             tb_OrderNO.Text = mps.OrderNO;
             
 
@@ -144,12 +147,14 @@ namespace SCM.仓库管理.库存管理
                 // Suppliers are entered one per line. Each non-empty line becomes a LIKE test, and
                 // the tests are joined with OR inside one bracket.
                 string[] arr = System.Text.RegularExpressions.Regex.Split(rhb_SupplierNumber.Text, "\r\n", System.Text.RegularExpressions.RegexOptions.IgnoreCase);
+                bool blFirst = true;
                 for (int i = 0; i < arr.Length; i++)
                 {
                     if (!string.IsNullOrEmpty(arr[i].Trim()))
                     {
-                        if (i == 0)
+                        if (blFirst)
                         {
+                            blFirst = false;
                             sw.Append(" and (  ");
                             sw.AppendFormat("s.SupplierNumber like '%{0}%'  ", sb.BLL.cpl.cplSql.ReplaceSQLSafe( arr[i].Trim() ));
                         }
@@ -157,11 +162,11 @@ namespace SCM.仓库管理.库存管理
                         {
                             sw.AppendFormat("or s.SupplierNumber like '%{0}%'  ", sb.BLL.cpl.cplSql.ReplaceSQLSafe(arr[i].Trim()));
                         }
-                        if (i + 1 == arr.Length)
-                        {
-                            sw.Append(" ) ");
-                        }
                     }
+                }
+                if (!blFirst)
+                {
+                    sw.Append(" ) ");
                 }
             }
             return sw.ToString();
@@ -222,6 +227,7 @@ namespace SCM.仓库管理.库存管理
                 // The model is read again so the menu reflects the current state in the database,
                 // not the copy loaded earlier.
                 mps = bps.GetModel(cplDataID);
+                if (mps == null) mps = new caldato.Model.PackagSplit();
             }
             string str = base.cplFilterMenuOrToolBar();
             if (str != "") str += ",";
@@ -280,6 +286,7 @@ namespace SCM.仓库管理.库存管理
         public override bool cplSave()
         {
             bool blSave = false;
+            bool blNew = false;
             try
             {
                 // Saving needs at least one plan row. GetDgvToTable returns null when there are
@@ -343,6 +350,7 @@ namespace SCM.仓库管理.库存管理
                     if (cplDataID > 0)
                     {
                         blSave = true;
+                        blNew = true;
                     }
                 }
                 if (blSave)
@@ -385,7 +393,7 @@ namespace SCM.仓库管理.库存管理
                         System.Windows.Forms.MessageBox.Show("保存失败！", "温馨提示");
                     }
                 }
-                else
+                else if (mps.ID == 0)
                 {
                     bps.Delete(cplDataID);
                     mps = new caldato.Model.PackagSplit();
@@ -393,10 +401,26 @@ namespace SCM.仓库管理.库存管理
                     loaddata();
                     System.Windows.Forms.MessageBox.Show("保存失败！", "温馨提示");
                 }
+                else
+                {
+                    System.Windows.Forms.MessageBox.Show("保存失败！", "温馨提示");
+                }
             }
             catch (Exception exp)
             {
                 System.Windows.Forms.MessageBox.Show(exp.Message.ToString());
+                if (blNew && cplDataID > 0)
+                {
+                    try
+                    {
+                        bps.Delete(cplDataID);
+                        bpsi.DeletePackagSplitID(cplDataID);
+                    }
+                    catch { }
+                    mps = new caldato.Model.PackagSplit();
+                    cplDataID = 0;
+                }
+                blSave = false;
             }
             return blSave;
         }
