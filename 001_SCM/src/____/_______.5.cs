@@ -223,6 +223,7 @@ namespace SCM.仓库管理.出库管理
                 }
                 //获取服务器时间
                 DateTime now = cplFunction.GetServerDateTime();
+                bool blAdd = false;
 
                 //判断当前为修改数据还是新增数据
                 if (cplDataID > 0)
@@ -273,6 +274,7 @@ namespace SCM.仓库管理.出库管理
                     if (cplDataID > 0)
                     {
                         bis = true;
+                        blAdd = true;
                     }
                 }
                 #endregion
@@ -290,23 +292,29 @@ namespace SCM.仓库管理.出库管理
                         {
                             bis = false;
                             MessageBox.Show("数据保存失败,请刷新重试！", "温馨提示");
-                            //如果保存失败删除保存成功的数据
-                            bosp.Delete(cplDataID);
+                            if (blAdd)
+                            {
+                                //如果保存失败删除保存成功的数据
+                                bosp.Delete(cplDataID);
 
-                            // Returns the form to the new-document state.
-                            cplDataID = 0;
-                            mosp = new caldato.Model.OutStockPicking();
+                                // Returns the form to the new-document state.
+                                cplDataID = 0;
+                                mosp = new caldato.Model.OutStockPicking();
+                            }
                         }
                     }
                     catch (Exception ex)
                     {
                         bis = false;
-                        //如果保存失败删除保存成功的数据
-                        bosp.Delete(cplDataID);
+                        if (blAdd)
+                        {
+                            //如果保存失败删除保存成功的数据
+                            bosp.Delete(cplDataID);
 
-                        //重新加载数据
-                        cplDataID = 0;
-                        mosp = new caldato.Model.OutStockPicking();
+                            //重新加载数据
+                            cplDataID = 0;
+                            mosp = new caldato.Model.OutStockPicking();
+                        }
                         MessageBox.Show(ex.Message.ToString());
                     }
                 }
