@@ -51,9 +51,9 @@ namespace SCM.开发模块
                 // own ancestor; for a new role ParentID stays "0", which excludes only a row with
                 // ID 0.
                 DataRow[] ChooserRows = dt.Select(" ID not in(" + ParentID + ")");
-                DataTable ChooserTable = dt.Copy();
-                // If every row is excluded, ChooserTable stays a full copy of dt rather than an
-                // empty table, since CopyToDataTable throws on an empty array.
+                DataTable ChooserTable = dt.Clone();
+                // If every row is excluded, ChooserTable stays an empty table with dt's columns,
+                // since CopyToDataTable throws on an empty array.
                 if (ChooserRows.Length > 0)
                 {
                     ChooserTable = ChooserRows.CopyToDataTable();
