@@ -80,6 +80,12 @@ namespace SCM.系统管理
             {
                 tv_role.SelectedNode = tv_role.Nodes[0];
             }
+            else
+            {
+                tv_page.Nodes.Clear();
+                tv_menu.Nodes.Clear();
+                tv_toolbar.Nodes.Clear();
+            }
 
         }
 
