@@ -54,8 +54,8 @@ namespace SCM.系统管理
                 cbb_ParentID.ValueMember = "ID";
                 cbb_ParentID.DisplayMember = "Name";
                 DataRow[] rows = dtrole.Select(" ID not in(" + RoleIDs + ")");
-                DataTable dt = dtrole.Copy();
-                // If every row is excluded, Copy keeps the full table rather than calling
+                DataTable dt = dtrole.Clone();
+                // If every row is excluded, Clone keeps an empty table with the same columns rather than calling
                 // CopyToDataTable, which throws on an empty row set.
                 if (rows.Length > 0)
                 {
