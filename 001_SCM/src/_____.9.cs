@@ -207,19 +207,19 @@ FROM  [dbo].TCMInStock   i
             //制造商代码
             if (!String.IsNullOrEmpty(tcm_Manufacturer.Text.Trim()))
             {
-                strWhere.AppendFormat(" and  isi.ManufacturerNumber like '%{0}%' ", cplSql.ReplaceSQLSafe(tcm_Manufacturer.Text.Trim()));
+                strWhere.AppendFormat(" and  i.ManufacturerNumber like '%{0}%' ", cplSql.ReplaceSQLSafe(tcm_Manufacturer.Text.Trim()));
             }
             //供应商代码
             if (!String.IsNullOrEmpty(tcm_Supplier.Text.Trim()))
             {
-                strWhere.AppendFormat(" and  isi.SupplierNumber like '%{0}%' ", cplSql.ReplaceSQLSafe(tcm_Supplier.Text.Trim()));
+                strWhere.AppendFormat(" and  exists (select 1 from TCMInStockInstruction isi where isi.InStockID=i.ID and isi.SupplierNumber like '%{0}%') ", cplSql.ReplaceSQLSafe(tcm_Supplier.Text.Trim()));
             }
             //仓库名
             strWhere.AppendFormat("  and  (i.WareHouseID={0} or {0}=0) ", tcm_Warehouse.SelectedValue);
             //物料代码
             if (!String.IsNullOrEmpty(tcm_Materiel.Text.Trim()))
             {
-                strWhere.AppendFormat(" and  isi.GoodsNumber like '%{0}%' ", cplSql.ReplaceSQLSafe(tcm_Materiel.Text.Trim()));
+                strWhere.AppendFormat(" and  exists (select 1 from TCMInStockInstruction isi where isi.InStockID=i.ID and isi.GoodsNumber like '%{0}%') ", cplSql.ReplaceSQLSafe(tcm_Materiel.Text.Trim()));
             }
             //入库单号
             if (!String.IsNullOrEmpty(tcm_tcmOddNumber.Text.Trim()))
