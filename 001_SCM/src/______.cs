@@ -41,8 +41,8 @@ namespace SCM.系统管理
                 cbb_ParentID.DisplayMember = "Name";
                 DataRow[] drrs = dt.Select(" ID not in(" + strIDS + ")");
                 // If every row is excluded, CopyToDataTable would throw on the empty array, so the
-                // full copy is kept instead.
-                DataTable dttemp = dt.Copy();
+                // full schema, with no rows, is used instead.
+                DataTable dttemp = dt.Clone();
                 if (drrs.Length > 0)
                 {
                     dttemp = drrs.CopyToDataTable();
