@@ -526,7 +526,7 @@ namespace SCM.仓库管理.入库数据维护
         private void cpLcbb_InStockID_cplSelectedIndexChanged(object sender, EventArgs e)
         {
             // Looks up an existing maintenance record for the chosen order. If there is none,
-            // cplDataID and the header stay as they were and only the detail rows reload.
+            // cplDataID is cleared and a blank record is started before the detail rows reload.
             mis = bis.GetModelInStockID(sb.BLL.cpl.cplFunction.IsIntNull(cpLcbb_InStockID.Tag));
             // The warehouse name is taken from the order list's "仓库" column for the chosen ID.
             System.Data.DataRow[] drms = cpLcbb_InStockID.Dgvdt.Select("ID=" + sb.BLL.cpl.cplFunction.IsIntNull(cpLcbb_InStockID.Tag));//仓库
@@ -539,6 +539,13 @@ namespace SCM.仓库管理.入库数据维护
                 cplDataID = mis.ID;
                 loaddata();
                 loadInStockStorageLocationMaintainImport();
+            }
+            else
+            {
+                cplDataID = 0;
+                mis = new caldato.Model.InStockStorageLocationMaintain();
+                loadInStockStorageLocationMaintainImport();
+                cplLoadMenuToolStripData();
             }
             loadInStockStorageLocationMaintainDetail();//入库单维护明细加载
         }
@@ -763,8 +770,8 @@ namespace SCM.仓库管理.入库数据维护
                     dts.Rows[i]["GoodsNumber"] = dr["货品编码"];//货品编码
                     dts.Rows[i]["RONO"] = dr["RO号码"];//RO号码
                     dts.Rows[i]["BigPackQty"] = sb.BLL.cpl.cplFunction.IsDecimalNull(dr["大包装PQ"]);//大包装PQ
-                    dts.Rows[i]["CardBoardNO"] = sb.BLL.cpl.cplFunction.IsDecimalNull(dr["卡板号"]);//卡板号
-                    dts.Rows[i]["PackNO"] = sb.BLL.cpl.cplFunction.IsDecimalNull(dr["包装编码"]);//包装编码
+                    dts.Rows[i]["CardBoardNO"] = sb.BLL.cpl.cplFunction.IsStringNull(dr["卡板号"].ToString());//卡板号
+                    dts.Rows[i]["PackNO"] = sb.BLL.cpl.cplFunction.IsStringNull(dr["包装编码"].ToString());//包装编码
                     // Uploaded rows are not tied to an inbound operation row yet, so 0 is stored.
                     dts.Rows[i]["InStockOperationID"] = 0;
                 }
