@@ -52,9 +52,9 @@ namespace SCM.基础资料
         {
             try
             {
-                // This notice appears on every delete request. After it, a selected row still goes
-                // to the named confirmation.
+                // This notice appears on every delete request, and the request ends there.
                 MessageBox.Show("系统基本数据，不可删除！\r\n消息代码【00000004】");
+                return;
                 if (cplDataID > 0)
                 {
                     caldato.Model.TurnoverWay s = new caldato.Model.TurnoverWay();
