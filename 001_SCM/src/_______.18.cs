@@ -152,7 +152,7 @@ namespace SCM.仓库管理
         #region 工具栏
         /// <summary>
         /// Saves the header first and the instruction lines only after it, because the lines need
-        /// the header's cplDataID. Returns true only when the header insert or update succeeded.
+        /// the header's cplDataID. Returns true only when the header and the lines were saved.
         /// </summary>
         public override bool cplSave()
         {
@@ -260,7 +260,12 @@ namespace SCM.仓库管理
                     {
                         // The lines are written only after the header exists. The grid and menu
                         // are then reloaded so new lines show their database IDs.
-                        SaveInStockInstruction();
+                        rlt = SaveInStockInstruction();
+                        if (!rlt)
+                        {
+                            MessageBox.Show("【入库指示】保存失败");
+                            return rlt;
+                        }
                         MessageBox.Show("保存成功");
                         loadInStock();
                         //加载入库指示表                
