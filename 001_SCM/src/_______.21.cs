@@ -120,14 +120,14 @@ namespace SCM.基础资料
         }
 
         /// <summary>
-        /// The confirmation shows the stored name, so it is looked up by ID first. The grid is
-        /// rebound whether or not the delete went through.
+        /// Business types are system data, so this override only shows the refusal message.
         /// </summary>
         public override void cplDelete()
         {
             try
             {
                 MessageBox.Show("系统基本数据，不可删除！\r\n消息代码【00000004】");
+                return;
                 if (base.cplDataID > 0)
                 {
                     caldato.Model.BusinessType model = new caldato.Model.BusinessType();
