@@ -51,9 +51,10 @@ namespace SCM.基础资料
         {
             try
             {
-                // This warning is shown first and does not return, so the confirmation and delete
-                // still follow it.
+                // This warning is shown first and returns, so no confirmation or delete follows
+                // it.
                 MessageBox.Show("系统基本数据，不可删除！\r\n消息代码【00000004】");
+                return;
                 if (cplDataID > 0)
                 {
                     SettleRemitWay mSRW = new SettleRemitWay();
