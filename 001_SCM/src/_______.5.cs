@@ -448,6 +448,7 @@ namespace SCM.基础资料
             try
             {
                 MessageBox.Show("系统基本数据，不可删除！\r\n消息代码【00000004】");
+                return;
                 if (this.cplDataID > 0)
                 {
                     caldato.Model.CollaborationUnit model_CollaborationUnit = new caldato.Model.CollaborationUnit();
