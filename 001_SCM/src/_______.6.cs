@@ -49,9 +49,9 @@ namespace SCM.基础资料
         {
             try
             {
-                // This message is always shown, then the delete confirmation still follows when a
-                // row is selected.
+                // This message is always shown, and no delete confirmation follows.
                 MessageBox.Show("系统基本数据，不可删除！\r\n消息代码【00000004】");
+                return;
 
                 if (this.cplDataID > 0)
                 {
