@@ -10,6 +10,8 @@ namespace SCM.开发模块
 
         public int EntityID = 0;
 
+        private System.Collections.Generic.HashSet<string> entityPath = new System.Collections.Generic.HashSet<string>();
+
         public 生成列表_单据()
         {
             InitializeComponent();
@@ -75,6 +77,7 @@ namespace SCM.开发模块
         private void AddTreeZi(TreeNode tna, System.Data.DataRow dra)
         {
             System.Data.DataTable dt = sb.BLL.cpl.cplsb.GetDataSetSql("select * from jzMetaData_DataEntityCol where EntityID=" + dra["EntityID"]).Tables[0];
+            entityPath.Add(dra["EntityID"].ToString());
             foreach (System.Data.DataRow row in dt.Rows)
             {
                 System.Windows.Forms.TreeNode tn0 = new TreeNode();
@@ -84,15 +87,17 @@ namespace SCM.开发模块
                 tn0.Tag = row["ColID"].ToString();
                 // Only a DataTypeID above 1000000000 is followed as a reference to another entity.
                 // The reference back to the parent entity is skipped, which stops a
-                // child-to-parent loop. Other cycles still recurse, and an empty lookup throws on
-                // Rows[0].
-                if (Convert.ToInt32(row["DataTypeID"]) > 1000000000 && Convert.ToInt32(row["DataTypeID"]) != Convert.ToInt32(dra["ParentID"]))
+                // child-to-parent loop. An entity already on the current path is not followed
+                // again, and an empty lookup adds no children.
+                if (Convert.ToInt32(row["DataTypeID"]) > 1000000000 && Convert.ToInt32(row["DataTypeID"]) != Convert.ToInt32(dra["ParentID"]) && !entityPath.Contains(row["DataTypeID"].ToString()))
                 {
                     System.Data.DataTable dttable = sb.BLL.cpl.cplsb.GetDataSetSql("select * from jzMetaData_DataEntity where EntityID=" + row["DataTypeID"]).Tables[0];
-                    AddTreeZi(tn0, dttable.Rows[0]);
+                    if (dttable.Rows.Count > 0)
+                        AddTreeZi(tn0, dttable.Rows[0]);
                 }
                 tna.Nodes.Add(tn0);
             }
+            entityPath.Remove(dra["EntityID"].ToString());
         }
 
         private void CreateListFieldBind()
@@ -121,6 +126,10 @@ namespace SCM.开发模块
             if (string.IsNullOrEmpty(rtb_sql.Text.Trim()))
             {
                 rtb_sql.AppendText(" SELECT " + tv_table.SelectedNode.Name + " ");
+            }
+            else
+            {
+                rtb_sql.AppendText(", " + tv_table.SelectedNode.Name + " ");
             }
         }
 

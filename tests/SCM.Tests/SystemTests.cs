@@ -329,7 +329,7 @@ namespace SCM.Tests
             cols.CurrentCell = cols.Rows[0].Cells["ColName"];
             Get<Button>(bill, "btn_del").PerformClick();
             Assert.Equal(new[] { "保存成功" }, Ui.Click(bill, "save"));
-            Assert.Equal("用户组列表|TCMUserGroup| SELECT Name ", Scalar("select concat(Name,'|',TableName,'|',SQLContent) from TCMCreateList where TableID=1000000003"));
+            Assert.Equal("用户组列表|TCMUserGroup| SELECT Name , ID ", Scalar("select concat(Name,'|',TableName,'|',SQLContent) from TCMCreateList where TableID=1000000003"));
             Assert.Equal("ID|ID|ID", Scalar("select concat(FieldName,'|',ColName,'|',HeadText) from TCMCreateListField"));
             Ui.Click(bill, "close");
             Assert.Equal(new[] { "用户组列表" }, Column(dgv, "Name"));
