@@ -52,6 +52,7 @@ namespace SCM.基础资料
                 if (this.cplDataID > 0)
                 {
                     MessageBox.Show("系统基本数据，不可删除！\r\n消息代码【00000004】");
+                    return;
                     caldato.Model.UOMType mUn = bcust.GetModel(cplDataID);
                     if (MessageBox.Show("计量单位类型【" + mUn.Name + "】删除后将不可恢复,是否删除？", "删除提示", MessageBoxButtons.YesNo) == DialogResult.Yes)
                     {
