@@ -142,7 +142,7 @@ namespace SCM.仓库管理
              货品更新_单据 frm_ArticleBOM = this.Owner as 货品更新_单据;
             // When there is no InStockID and no row index, a new row is appended through the
             // grid's BindingSource. The code then assumes the new row is the last one in the grid.
-            if ((InStockID<=0) && (RowIndex <= 0))
+            if ((InStockID<=0) && (RowIndex < 0))
             {
                 ((BindingSource)(frm_ArticleBOM.dgv_UPUOMData.dgv_sel.DataSource)).AddNew();
                 RowIndex = frm_ArticleBOM.dgv_UPUOMData.dgv_sel.Rows.Count - 1;
