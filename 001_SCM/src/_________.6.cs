@@ -45,9 +45,10 @@ namespace SCM.基础资料
             {
                 //基本数据不可删除
                 MessageBox.Show("系统基本数据，不可删除！\r\n消息代码【00000004】");
+                return;
 
-                // The message above always shows first, and execution then continues: a selected
-                // row still gets a confirmation prompt and a delete call.
+                // The message above always shows first, and execution then stops: no row gets a
+                // confirmation prompt or a delete call.
                 if (cplDataID > 0)
                 {
                     caldato.Model.InStockAdjustObject model = new caldato.Model.InStockAdjustObject();
