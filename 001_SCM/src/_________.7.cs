@@ -31,8 +31,7 @@ namespace SCM.仓库管理
         }
 
         /// <summary>
-        /// GoodsUpdateID selects between adding and editing. RowIndex is the grid row to load and
-        /// overwrite, or -1 for a new row.
+        /// RowIndex is the grid row to load and overwrite, or -1 for a new row.
         /// </summary>
         public 货品更新_新增报关(int GoodsUpdateID,int RowIndex)
         {
@@ -126,10 +125,10 @@ namespace SCM.仓库管理
             // through that form's grid.
             货品更新_单据 from = this.Owner as 货品更新_单据;
             
-            // A non-positive GoodsUpdateID means a new entry, so a blank row is appended through
+            // A RowIndex of -1 means a new entry, so a blank row is appended through
             // the grid's BindingSource. Otherwise RowIndex must already point at an existing grid
             // row, or the writes below will fail.
-            if (this.GoodsUpdateID <= 0) 
+            if (this.RowIndex < 0) 
             {
                 (from.dgv_UPCCCData.dgv_sel.DataSource as BindingSource).AddNew();
                 // This assumes AddNew puts the new row last in the grid, so the last index is the
