@@ -24,27 +24,27 @@ namespace SCM.Tests
         private static TextBox Text(Form form, string name) => Field<TextBox>(form, name);
 
         [Theory]
-        [InlineData("SCM.基础资料.货币_列表", "TCMCurrencys", "tb_Name", "Name")]
-        [InlineData("SCM.基础资料.国家_列表", "TCMCountry", "tb_Name", "Name")]
-        [InlineData("SCM.基础资料.仓库_列表", "TCMWareHouse", "tb_Name", "Name")]
-        [InlineData("SCM.基础资料.库位_列表", "TCMStorageLocation", "tb_Name", "Name")]
-        [InlineData("SCM.基础资料.关区_列表", "TCMCustoms", "tb_Name", "Name")]
-        [InlineData("SCM.基础资料.征免方式_列表", "TCMLevyExemptionWay", "tb_Name", "Name")]
-        [InlineData("SCM.基础资料.成交方式_列表", "TCMTurnoverWay", "tb_Name", "Name")]
-        [InlineData("SCM.基础资料.监管方式_列表", "TCMSuperviseWay", "tb_Name", "Name")]
-        [InlineData("SCM.基础资料.收发单位_列表", "TCMSendReceiveUnit", "tb_Name", "Name")]
-        [InlineData("SCM.基础资料.监管证件_列表", "TCMSupervisePapers", "tb_Name", "Name")]
-        [InlineData("SCM.基础资料.用途代码_列表", "TCMUseCode", "tb_Name", "Name")]
-        [InlineData("SCM.基础资料.运输方式_列表", "TCMTransportWay", "tb_Name", "Name")]
-        [InlineData("SCM.基础资料.海关帐册_列表", "TCMHSBookNO", "tb_OrgName", "OrgName")]
-        [InlineData("SCM.基础资料.业务种类_列表", "TCMBusinessType", "tb_Name", "Name")]
-        [InlineData("SCM.基础资料.结汇方式_列表", "TCMSettleRemitWay", "tb_Name", "Name")]
-        [InlineData("SCM.基础资料.协作单位_列表", "TCMCollaborationUnit", "tb_Name", "Name")]
-        [InlineData("SCM.基础资料.地区代码_列表", "TCMAreaCode", "tb_Name", "Name")]
-        [InlineData("SCM.基础资料.送货地点_列表", "TCMDeliveryLocation", "tb_Address", "Address")]
-        [InlineData("SCM.基础资料.计量单位类型_列表", "TCMUOMType", "tb_Name", "Name")]
-        [InlineData("SCM.基础资料.入库调整项目_列表", "TCMInStockAdjustObject", "tb_Name", "Name")]
-        public void ListPageAddsEditsViewsAndDeletesARow(string url, string table, string box, string column)
+        [InlineData("SCM.基础资料.货币_列表", "TCMCurrencys", "tb_Name", "Name", true)]
+        [InlineData("SCM.基础资料.国家_列表", "TCMCountry", "tb_Name", "Name", true)]
+        [InlineData("SCM.基础资料.仓库_列表", "TCMWareHouse", "tb_Name", "Name", false)]
+        [InlineData("SCM.基础资料.库位_列表", "TCMStorageLocation", "tb_Name", "Name", false)]
+        [InlineData("SCM.基础资料.关区_列表", "TCMCustoms", "tb_Name", "Name", true)]
+        [InlineData("SCM.基础资料.征免方式_列表", "TCMLevyExemptionWay", "tb_Name", "Name", true)]
+        [InlineData("SCM.基础资料.成交方式_列表", "TCMTurnoverWay", "tb_Name", "Name", true)]
+        [InlineData("SCM.基础资料.监管方式_列表", "TCMSuperviseWay", "tb_Name", "Name", false)]
+        [InlineData("SCM.基础资料.收发单位_列表", "TCMSendReceiveUnit", "tb_Name", "Name", false)]
+        [InlineData("SCM.基础资料.监管证件_列表", "TCMSupervisePapers", "tb_Name", "Name", false)]
+        [InlineData("SCM.基础资料.用途代码_列表", "TCMUseCode", "tb_Name", "Name", true)]
+        [InlineData("SCM.基础资料.运输方式_列表", "TCMTransportWay", "tb_Name", "Name", true)]
+        [InlineData("SCM.基础资料.海关帐册_列表", "TCMHSBookNO", "tb_OrgName", "OrgName", false)]
+        [InlineData("SCM.基础资料.业务种类_列表", "TCMBusinessType", "tb_Name", "Name", true)]
+        [InlineData("SCM.基础资料.结汇方式_列表", "TCMSettleRemitWay", "tb_Name", "Name", true)]
+        [InlineData("SCM.基础资料.协作单位_列表", "TCMCollaborationUnit", "tb_Name", "Name", true)]
+        [InlineData("SCM.基础资料.地区代码_列表", "TCMAreaCode", "tb_Name", "Name", true)]
+        [InlineData("SCM.基础资料.送货地点_列表", "TCMDeliveryLocation", "tb_Address", "Address", false)]
+        [InlineData("SCM.基础资料.计量单位类型_列表", "TCMUOMType", "tb_Name", "Name", true)]
+        [InlineData("SCM.基础资料.入库调整项目_列表", "TCMInStockAdjustObject", "tb_Name", "Name", true)]
+        public void ListPageAddsEditsViewsAndDeletesARow(string url, string table, string box, string column, bool systemData)
         {
             var main = Ui.Main();
             var form = (cplFormList)Ui.OpenPage(main, url);
@@ -76,8 +76,11 @@ namespace SCM.Tests
             Assert.False(Field<Button>(form, "btn_selectok").Visible);
 
             SelectRow(dgv, id);
-            Assert.Contains("成功删除！", Ui.Click(form, "delete"));
-            Assert.Equal("0", Scalar($"select count(1) from {table} where ID={id}"));
+            if (systemData)
+                Assert.Equal(new[] { "系统基本数据，不可删除！\r\n消息代码【00000004】" }, Ui.Click(form, "delete"));
+            else
+                Assert.Contains("成功删除！", Ui.Click(form, "delete"));
+            Assert.Equal(systemData ? "1" : "0", Scalar($"select count(1) from {table} where ID={id}"));
         }
             [Theory]
         [InlineData("SCM.基础资料.返还类别_列表", "insert into TCMReturnClass(Forbidden,Number,Name,SerialNumber) values (0,'R1','选别返还',1)")]
