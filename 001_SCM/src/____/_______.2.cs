@@ -817,20 +817,26 @@ namespace SCM.仓库管理.出库管理
                             flag = false;
                             MessageBox.Show("数据保存失败,请刷新重试！", "温馨提示");
 
-                            // If the details fail, the new or updated header is deleted and the
-                            // form resets to a new bill, so no header remains without its lines.
-                            // On an update this also deletes the previously saved bill.
-                            boss.Delete(this.cplDataID);
-                            this.cplDataID = 0;
-                            moss = new caldato.Model.OutStockStowage();
+                            // If the details fail, a header just added is deleted and the form
+                            // resets to a new bill, so no header remains without its lines. A
+                            // stored bill keeps its previous lines.
+                            if (moss.ID == 0)
+                            {
+                                boss.Delete(this.cplDataID);
+                                this.cplDataID = 0;
+                                moss = new caldato.Model.OutStockStowage();
+                            }
                         }
                     }
                     catch (Exception err)
                     {
                         flag = false;
-                        boss.Delete(this.cplDataID);
-                        this.cplDataID = 0;
-                        moss = new caldato.Model.OutStockStowage();
+                        if (moss.ID == 0)
+                        {
+                            boss.Delete(this.cplDataID);
+                            this.cplDataID = 0;
+                            moss = new caldato.Model.OutStockStowage();
+                        }
                         MessageBox.Show(err.Message.ToString());
                     }
                 }

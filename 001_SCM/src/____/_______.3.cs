@@ -294,8 +294,9 @@ namespace SCM.仓库管理.库存管理
                 #endregion
                 #endregion
                 // Save runs in three steps: header, then instruction rows, then detail lines built
-                // by the server procedure. A failure after the header exists deletes the header
-                // and resets the form to a new order.
+                // by the server procedure. A refusal by the procedure deletes the header, a failed
+                // instruction write only a header just added; a deleted header resets the form to
+                // a new order.
                 if (bl)
                 {
                     if (SavePackagMergeInstruction())
@@ -329,10 +330,13 @@ namespace SCM.仓库管理.库存管理
                     }
                     else
                     {
-                        btpm.Delete(cplDataID);
-                        mtpm = new caldato.Model.PackagMerge();
-                        cplDataID = 0;
-                        loaddata();
+                        if (mtpm.ID == 0)
+                        {
+                            btpm.Delete(cplDataID);
+                            mtpm = new caldato.Model.PackagMerge();
+                            cplDataID = 0;
+                            loaddata();
+                        }
                         MessageBox.Show("保存失败！", "温馨提示");
                     }
                 }

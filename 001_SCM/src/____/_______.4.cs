@@ -384,12 +384,15 @@ namespace SCM.仓库管理.库存管理
                     }
                     else
                     {
-                        // If writing the plan rows fails, the new or updated header is deleted and
-                        // the form resets to an empty document.
-                        bps.Delete(cplDataID);
-                        mps = new caldato.Model.PackagSplit();
-                        cplDataID = 0;
-                        loaddata();
+                        // If writing the plan rows fails, a header just added is deleted and the
+                        // form resets to an empty document. A stored header keeps its plan.
+                        if (blNew)
+                        {
+                            bps.Delete(cplDataID);
+                            mps = new caldato.Model.PackagSplit();
+                            cplDataID = 0;
+                            loaddata();
+                        }
                         System.Windows.Forms.MessageBox.Show("保存失败！", "温馨提示");
                     }
                 }

@@ -753,20 +753,26 @@ namespace SCM.仓库管理.返还管理
                     }
                     else
                     {
-                        this.bsr.Delete(this.cplDataID);
-                        mis = new caldato.Model.SampleReturn();
-                        cplDataID = 0;
-                        loaddata();
+                        if (mis.ID == 0)
+                        {
+                            this.bsr.Delete(this.cplDataID);
+                            mis = new caldato.Model.SampleReturn();
+                            cplDataID = 0;
+                            loaddata();
+                        }
                         MessageBox.Show("保存失败！", "温馨提示");
                     }
            
                 }
                 else
                 {
-                    this.bsr.Delete(this.cplDataID);
-                    mis = new caldato.Model.SampleReturn();
-                    cplDataID = 0;
-                    loaddata();
+                    if (mis.ID == 0)
+                    {
+                        this.bsr.Delete(this.cplDataID);
+                        mis = new caldato.Model.SampleReturn();
+                        cplDataID = 0;
+                        loaddata();
+                    }
                     MessageBox.Show("保存失败！", "温馨提示");
                 }
 

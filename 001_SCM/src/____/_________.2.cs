@@ -371,23 +371,29 @@ namespace SCM.仓库管理.库存管理
                     }
                     else
                     {
-                        // Storing the import rows failed, so the header just written is removed.
-                        // The form resets to a new, empty order.
-                        bgim.Delete(cplDataID);
-                        mgim = new caldato.Model.GoodsInforMaintain();
-                        cplDataID = 0;
-                        loaddata();
+                        // Storing the import rows failed, so a header just added is removed and
+                        // the form resets to a new, empty order.
+                        if (mgim.ID == 0)
+                        {
+                            bgim.Delete(cplDataID);
+                            mgim = new caldato.Model.GoodsInforMaintain();
+                            cplDataID = 0;
+                            loaddata();
+                        }
                         MessageBox.Show("保存失败！", "温馨提示");
                     }
                 }
                 else
                 {                  
-                    // The header write itself failed. The same reset is done so the form never
-                    // points at a half-saved order.
-                    bgim.Delete(cplDataID);
-                    mgim = new caldato.Model.GoodsInforMaintain();
-                    cplDataID = 0;
-                    loaddata();
+                    // The header write itself failed. A new order gets the same reset so the form
+                    // never points at a half-saved order; a stored one stays.
+                    if (mgim.ID == 0)
+                    {
+                        bgim.Delete(cplDataID);
+                        mgim = new caldato.Model.GoodsInforMaintain();
+                        cplDataID = 0;
+                        loaddata();
+                    }
                     MessageBox.Show("保存失败！", "温馨提示");
                 }
 

@@ -745,23 +745,29 @@ namespace SCM.仓库管理.返还管理
                     }
                     else
                     {
-                        // A failed instruction write rolls back the header just added or updated,
-                        // then reloads a blank form.
-                        bccr.Delete(cplDataID);
-                        mccr = new Model.ChooseCleanReturn();
-                        cplDataID = 0;
-                        loaddata();
+                        // A failed instruction write rolls back a header just added, then reloads a
+                        // blank form. A stored header keeps its previous instructions.
+                        if (mccr.ID == 0)
+                        {
+                            bccr.Delete(cplDataID);
+                            mccr = new Model.ChooseCleanReturn();
+                            cplDataID = 0;
+                            loaddata();
+                        }
                         MessageBox.Show("保存失败！", "温馨提示");
                     }
                 }
                 else
                 {
                     // This branch is reached when Add returned 0 or Update failed. cplDataID may
-                    // be 0 here, so the delete can have no row to remove.
-                    bccr.Delete(cplDataID);
-                    mccr = new Model.ChooseCleanReturn();
-                    cplDataID = 0;
-                    loaddata();
+                    // be 0 here, so the delete can have no row to remove; a stored header stays.
+                    if (mccr.ID == 0)
+                    {
+                        bccr.Delete(cplDataID);
+                        mccr = new Model.ChooseCleanReturn();
+                        cplDataID = 0;
+                        loaddata();
+                    }
                     MessageBox.Show("保存失败！", "温馨提示");
                 }
 
