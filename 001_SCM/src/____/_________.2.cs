@@ -88,6 +88,7 @@ namespace SCM.仓库管理.库存管理
                 if(mgim==null)
                 {
                     MessageBox.Show("数据可能被删除,请刷新重试");
+                    return;
                 }
             }
             tb_OrderNO.Text = mgim.OrderNO;

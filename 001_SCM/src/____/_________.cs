@@ -61,6 +61,7 @@ namespace SCM.仓库管理.返还管理
                 if (mccr == null)
                 {
                     MessageBox.Show("数据可能被删除,请刷新重试");
+                    return;
                 }
             }
             tb_OrderNO.Text = mccr.OrderNO;
