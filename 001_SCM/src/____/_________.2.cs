@@ -234,24 +234,26 @@ namespace SCM.仓库管理.库存管理
                 // joined with OR inside one bracket, so any supplier matches while the other
                 // filters still apply.
                 string[] arrcsj = Regex.Split(rhb_SupplierNumber.Text, "\r\n", RegexOptions.IgnoreCase);
+                bool first = true;
                 for (int i = 0; i < arrcsj.Length; i++)
                 {
                     if (arrcsj[i].Trim() != "")
                     {
-                        if (i == 0)
+                        if (first)
                         {
                             sbWhere.Append(" and (  ");
                             sbWhere.AppendFormat("s.SupplierNumber like '%{0}%'  ", cplSql.ReplaceSQLSafe(arrcsj[i].Trim()));
+                            first = false;
                         }
                         else
                         {
                             sbWhere.AppendFormat("or s.SupplierNumber like '%{0}%'  ", cplSql.ReplaceSQLSafe(arrcsj[i].Trim()));
                         }
-                        if ((i + 1) == arrcsj.Length)
-                        {
-                            sbWhere.Append(" ) ");
-                        }
                     }
+                }
+                if (!first)
+                {
+                    sbWhere.Append(" ) ");
                 }
 
                 
