@@ -769,9 +769,11 @@ namespace SCM
                     首页经典版 fmParent = (tpSelect.Controls[0] as cplFormBill).cplParentForm as 首页经典版;
 
                     fmParent.statusStrip_sy.Items.Clear();
-                    for (int i = 0; i < (tpSelect.Controls[0] as cplFormBill).cplStatusStrip.Items.Count;i++ )
+                    ToolStripItem[] billItems = new ToolStripItem[(tpSelect.Controls[0] as cplFormBill).cplStatusStrip.Items.Count];
+                    (tpSelect.Controls[0] as cplFormBill).cplStatusStrip.Items.CopyTo(billItems, 0);
+                    for (int i = 0; i < billItems.Length;i++ )
                     {
-                        fmParent.statusStrip_sy.Items.Add((tpSelect.Controls[0] as cplFormBill).cplStatusStrip.Items[i]);
+                        fmParent.statusStrip_sy.Items.Add(billItems[i]);
                     }
                 }
                 else
