@@ -174,6 +174,11 @@ namespace SCM.Tests
             Ui.Call(list, "btn_selectok_Click");
             var grid = Field<CPLControl.CPLdgv>(list, "dgv_list");
             Assert.Equal(1, grid.cplDgvRowCount);
+            // supplier and goods codes are looked up in the order's instruction lines
+            Field<TextBox>(list, "tcm_Supplier").Text = "S001";
+            Field<TextBox>(list, "tcm_Materiel").Text = "G002";
+            Assert.Empty(Ui.Modal(() => Ui.Call(list, "btn_selectok_Click")));
+            Assert.Equal(1, grid.cplDgvRowCount);
             Ui.Click(bill, "yesinstockreceiveorder");
             grid.cplDgvRowIndex = 0;
             Assert.Equal(new[] { "接单后的数据不能删除" }, Ui.Click(list, "delete"));
