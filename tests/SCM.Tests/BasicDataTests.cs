@@ -74,6 +74,8 @@ namespace SCM.Tests
             Assert.Equal("测试2", Text(form, box).Text);
             Assert.True(Text(form, box).ReadOnly);
             Assert.False(Field<Button>(form, "btn_selectok").Visible);
+            // a number box is shown as a read-only copy of its value, a zero as "0"
+            Assert.All(All(form).OfType<TextBox>().Where(t => t.Name == "tbselect_nud_SerialNumber"), t => Assert.Equal("0", t.Text));
 
             SelectRow(dgv, id);
             if (systemData)
