@@ -1,6 +1,6 @@
 -- Stored procedures of the program, in MariaDB SQL. Each selects one value: an empty string on success, else the message the form shows.
 
--- == inbound and IQC (issue 6): each takes (UserID, DataID, PCLoginCode, x), checks the document state, works in one transaction and selects '' or the message
+-- == inbound and IQC: each takes (UserID, DataID, PCLoginCode, x), checks the document state, works in one transaction and selects '' or the message
 DELIMITER //
 create procedure SCMInStockReceiveOrderCreate(p_UserID int, p_DataID int, p_PCLoginCode varchar(255), p_x int)
 proc: begin
@@ -337,7 +337,7 @@ end //
 DELIMITER ;
 
 
--- == outbound: picking and stowage confirmation (issue 7) ==
+-- == outbound: picking and stowage confirmation ==
 DELIMITER //
 -- 出库配货确认: the detail rows with a new carton number become picking operations and the
 -- operation lines take the new numbers; the outbound order moves from 6 (出库确认) to 7 (已配货).
@@ -464,7 +464,7 @@ proc: begin
 end //
 DELIMITER ;
 
--- == stock management (issue 8): package split, package merge, goods info maintenance ==
+-- == stock management: package split, package merge, goods info maintenance ==
 DELIMITER //
 drop procedure if exists SCMStockInsertFromTemp //
 create procedure SCMStockInsertFromTemp()
@@ -724,7 +724,7 @@ main: begin
 end //
 DELIMITER ;
 
--- == returns (issue 9): 送检返还 and 选别清洗返还. Each takes (UserID, DataID, PCLoginCode, x), checks the document
+-- == returns: 送检返还 and 选别清洗返还. Each takes (UserID, DataID, PCLoginCode, x), checks the document
 -- state, works in one transaction and selects '' or the message. Return states: 1 新建, 2 已接单, 3 已作业, 4 已返还确认.
 DELIMITER //
 -- shared by the two confirms: the operations of the document in tmpReturnOp (per operation: package, ledger row and

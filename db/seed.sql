@@ -1,6 +1,6 @@
 -- Rows a first start needs, in MariaDB SQL. Each area inserts its block above the rights block at the end.
 
--- == framework: administrator, enterprise, system, modules, shared menus (issue 3) ==
+-- == framework: administrator, enterprise, system, modules, shared menus ==
 -- administrator: account admin, password admin
 insert into TCMSystemsType(ID,Forbidden,Name) values (1,0,'供应链管理');
 insert into TCMSystems(ID,Forbidden,Number,Name,SystemsTypeID,SerialNumber,Creater,CreateTime) values (1,0,'SCM','供应链管理系统',1,1,'管理员',now());
@@ -39,7 +39,7 @@ insert into TCMToolbar(ID,PageID,Name,Number,Serial,ParentID,Level,IsDetail) val
 insert into TCMSystemNotice(Title,Content,Creater,CreateTime,SerialNumber,StartTime,EndTime) values
  ('欢迎使用','欢迎使用供应链管理系统。左侧按钮打开各模块，菜单“帮助”中有使用说明。','管理员',now(),1,'2000-01-01','2099-12-31');
 
--- == outbound: pages, toolbars, states (issue 7) ==
+-- == outbound: pages, toolbars, states ==
 insert into TCMPage(ID,Name,Url,Serial,IsHidden,ParentID,Level,IsDetail) values
  (400,'出库管理',null,10,0,6,2,0),
  (401,'出库单','SCM.仓库管理.出库_列表',10,0,400,3,1),
@@ -64,7 +64,7 @@ insert into TCMOutStockState(ID,Forbidden,Number,Name,SerialNumber,Creater,Creat
 insert into TCMOutStockPickingState(ID,Forbidden,Name) values (1,0,'新建'),(2,0,'已确认'),(3,0,'已完成');
 insert into TCMOutStockStowageState(ID,Forbidden,Name) values (1,0,'新建'),(2,0,'已确认'),(3,0,'已审核');
 
--- == system management and development module: pages, toolbars, list generator metadata (issue 4) ==
+-- == system management and development module: pages, toolbars, list generator metadata ==
 insert into TCMPage(ID,Name,Url,Serial,IsHidden,ParentID,Level,IsDetail) values
  (100,'用户','SCM.系统管理.用户_列表',10,0,2,2,1),
  (101,'用户单据','SCM.系统管理.用户_单据',11,1,2,2,1),
@@ -107,7 +107,7 @@ insert into jzMetaData_DataEntityCol(EntityID,Name,FieldName,DataTypeID) values
  (1000000002,'用户','UserID',1000000001),(1000000002,'用户组','UserGroupID',1000000003),
  (1000000003,'ID','ID',1),(1000000003,'名称','Name',2);
 
--- == basic and master data (issue 5) ==
+-- == basic and master data ==
 -- pages of 基础资料 (4) and 资料管理 (5), and their toolbar keys
 insert into TCMPage(ID,Name,Url,Serial,IsHidden,ParentID,Level,IsDetail) values
  (200,'货币','SCM.基础资料.货币_列表',10,0,4,2,1),
@@ -358,7 +358,7 @@ insert ignore into TCMCurrencys(ID,Forbidden,Number,Name,Symbol,SerialNumber,Cre
 insert ignore into TCMCountry(ID,Forbidden,Number,Name,ShortName,SerialNumber,Creater,CreateTime,Updater,UpdateTime) values
  (1,0,'142','中国','中国',1,'管理员',now(),'','1900-01-01'),(2,0,'116','日本','日本',2,'管理员',now(),'','1900-01-01');
 
--- == inbound and IQC: pages, toolbars, states, lookups, templates (issue 6) ==
+-- == inbound and IQC: pages, toolbars, states, lookups, templates ==
 insert into TCMPage(ID,Name,Url,Serial,IsHidden,ParentID,Level,IsDetail) values
  (300,'入库管理',null,5,0,6,2,0),
  (301,'入库单','SCM.仓库管理.入库_列表案例',10,0,300,3,1),
@@ -419,7 +419,7 @@ insert ignore into TCMDownloadFileAddress(ID,Forbidden,PageID,Name,Address,Seria
  (3,0,302,'单包装入库模板','仓库管理/模板/单包装入库模板.xlsx',3),(4,0,302,'双包装入库模板','仓库管理/模板/双包装入库模板.xlsx',4),
  (5,0,302,'项目入库模板','仓库管理/模板/项目入库模板.xlsx',5),(6,0,302,'返工入库模板','仓库管理/模板/返工入库模板.xlsx',6);
 
--- == returns and data queries: pages, toolbars, states, lend and breakage outbound types (issue 9) ==
+-- == returns and data queries: pages, toolbars, states, lend and breakage outbound types ==
 insert into TCMPage(ID,Name,Url,Serial,IsHidden,ParentID,Level,IsDetail) values
  (500,'返还管理',null,30,0,6,2,0),
  (501,'送检返还','SCM.仓库管理.返还管理.送检返还_单据',10,0,500,3,1),
@@ -446,7 +446,7 @@ insert ignore into TCMOutStockType(ID,Forbidden,Number,Name,SerialNumber,Creater
  (6,0,'06','送检借出',6,'管理员',now(),'','1900-01-01'),(7,0,'07','选别借出',7,'管理员',now(),'','1900-01-01'),
  (8,0,'08','清洗借出',8,'管理员',now(),'','1900-01-01'),(9,0,'09','破损出库',9,'管理员',now(),'','1900-01-01');
 
--- == stock management: pages, toolbars, states, count ways, departments (issue 8) ==
+-- == stock management: pages, toolbars, states, count ways, departments ==
 insert into TCMPage(ID,Name,Url,Serial,IsHidden,ParentID,Level,IsDetail) values
  (450,'库存管理',null,20,0,6,2,0),
  (451,'盘点','SCM.仓库管理.库存管理.盘点_列表',10,0,450,3,1),

@@ -12,7 +12,7 @@ using static SCM.Tests.Ui;
 
 namespace SCM.Tests
 {
-    /// <summary>Outbound (issue 7): 出库_列表 / 出库_单据 / 出库_单据_新增, 出库配货_单据, 出库配载_列表 / _单据 and their procedures.</summary>
+    /// <summary>Outbound: 出库_列表 / 出库_单据 / 出库_单据_新增, 出库配货_单据, 出库配载_列表 / _单据 and their procedures.</summary>
     public class OutboundTests
     {
         private const BindingFlags Any = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;

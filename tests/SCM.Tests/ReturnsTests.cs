@@ -11,7 +11,7 @@ using static SCM.Tests.Ui;
 
 namespace SCM.Tests
 {
-    /// <summary>Returns and queries (issue 9): 送检返还_单据, 选别清洗返还_单据, IQC数据查询_列表, 借出货物台账_列表.</summary>
+    /// <summary>Returns and queries: 送检返还_单据, 选别清洗返还_单据, IQC数据查询_列表, 借出货物台账_列表.</summary>
     public class ReturnsTests
     {
         public ReturnsTests()

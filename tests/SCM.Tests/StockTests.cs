@@ -13,7 +13,7 @@ using static SCM.Tests.Ui;
 
 namespace SCM.Tests
 {
-    /// <summary>Stock management (issue 8): 盘点_列表 / 盘点_单据, 包装分拆_单据, 包装合并_单据, 货物信息维护_单据 and their procedures.</summary>
+    /// <summary>Stock management: 盘点_列表 / 盘点_单据, 包装分拆_单据, 包装合并_单据, 货物信息维护_单据 and their procedures.</summary>
     public class StockTests : IDisposable
     {
         private 首页经典版 shown;
