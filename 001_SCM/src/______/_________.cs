@@ -770,8 +770,8 @@ namespace SCM.仓库管理.入库数据维护
                     dts.Rows[i]["GoodsNumber"] = dr["货品编码"];//货品编码
                     dts.Rows[i]["RONO"] = dr["RO号码"];//RO号码
                     dts.Rows[i]["BigPackQty"] = sb.BLL.cpl.cplFunction.IsDecimalNull(dr["大包装PQ"]);//大包装PQ
-                    dts.Rows[i]["CardBoardNO"] = sb.BLL.cpl.cplFunction.IsStringNull(dr["卡板号"].ToString());//卡板号
-                    dts.Rows[i]["PackNO"] = sb.BLL.cpl.cplFunction.IsStringNull(dr["包装编码"].ToString());//包装编码
+                    dts.Rows[i]["CardBoardNO"] = sb.BLL.cpl.cplFunction.IsStringNull(dr["卡板号"]);//卡板号
+                    dts.Rows[i]["PackNO"] = sb.BLL.cpl.cplFunction.IsStringNull(dr["包装编码"]);//包装编码
                     // Uploaded rows are not tied to an inbound operation row yet, so 0 is stored.
                     dts.Rows[i]["InStockOperationID"] = 0;
                 }
