@@ -77,10 +77,10 @@ namespace SCM.仓库管理
         {
             // Editing works only when the window's Owner is a 货品更新_单据. If it is not, every field
             // keeps its empty default.
-            货品更新_单据 frm_ArticleBOM = this.Owner as 货品更新_单据;
-            if (frm_ArticleBOM != null)
+            货品更新_单据 frmGoodsUpdate = this.Owner as 货品更新_单据;
+            if (frmGoodsUpdate != null)
             {
-                DataGridViewRow dr = frm_ArticleBOM.dgv_UPUOMData.dgv_sel.Rows[this.RowIndex];
+                DataGridViewRow dr = frmGoodsUpdate.dgv_UPUOMData.dgv_sel.Rows[this.RowIndex];
                 tb_ManufacturerGoodsNumber.Text = sb.BLL.cpl.cplFunction.IsStringNull(dr.Cells["ManufacturerGoodsNumber"].Value);
                 tb_ManufacturerGoodsName.Text = sb.BLL.cpl.cplFunction.IsStringNull(dr.Cells["ManufacturerGoodsName"].Value);
                 tb_SupplierGoodsNumber.Text = sb.BLL.cpl.cplFunction.IsStringNull(dr.Cells["SupplierGoodsNumber"].Value);
@@ -139,96 +139,96 @@ namespace SCM.仓库管理
         {
 
 
-             货品更新_单据 frm_ArticleBOM = this.Owner as 货品更新_单据;
+             货品更新_单据 frmGoodsUpdate = this.Owner as 货品更新_单据;
             // When there is no InStockID and no row index, a new row is appended through the
             // grid's BindingSource. The code then assumes the new row is the last one in the grid.
             if ((InStockID<=0) && (RowIndex < 0))
             {
-                ((BindingSource)(frm_ArticleBOM.dgv_UPUOMData.dgv_sel.DataSource)).AddNew();
-                RowIndex = frm_ArticleBOM.dgv_UPUOMData.dgv_sel.Rows.Count - 1;
+                ((BindingSource)(frmGoodsUpdate.dgv_UPUOMData.dgv_sel.DataSource)).AddNew();
+                RowIndex = frmGoodsUpdate.dgv_UPUOMData.dgv_sel.Rows.Count - 1;
             }
 
             // Each combo keeps the selected record's ID in Tag. The grid cell gets that ID in its
             // own Tag and the display code in Value. A cell is written only when the ID is above
             // zero, so with no selection the row keeps whatever it already held.
-            int ManufacturerNumber = sb.BLL.cpl.cplFunction.IsIntNull(this.cpLcbb_ManufacturerID.Tag);
-            if (ManufacturerNumber > 0)
+            int ManufacturerID = sb.BLL.cpl.cplFunction.IsIntNull(this.cpLcbb_ManufacturerID.Tag);
+            if (ManufacturerID > 0)
             {
-                frm_ArticleBOM.dgv_UPUOMData.dgv_sel.Rows[RowIndex].Cells["ManufacturerNumber"].Tag = ManufacturerNumber;
-                frm_ArticleBOM.dgv_UPUOMData.dgv_sel.Rows[RowIndex].Cells["ManufacturerNumber"].Value = this.cpLcbb_ManufacturerID.cbb_sel.Text;
+                frmGoodsUpdate.dgv_UPUOMData.dgv_sel.Rows[RowIndex].Cells["ManufacturerNumber"].Tag = ManufacturerID;
+                frmGoodsUpdate.dgv_UPUOMData.dgv_sel.Rows[RowIndex].Cells["ManufacturerNumber"].Value = this.cpLcbb_ManufacturerID.cbb_sel.Text;
             }
-            int GoodsNumber = sb.BLL.cpl.cplFunction.IsIntNull(this.cpLcbb_GoodsID.Tag);
-            if (GoodsNumber > 0)
+            int GoodsID = sb.BLL.cpl.cplFunction.IsIntNull(this.cpLcbb_GoodsID.Tag);
+            if (GoodsID > 0)
             {
-                frm_ArticleBOM.dgv_UPUOMData.dgv_sel.Rows[RowIndex].Cells["GoodsNumber"].Tag = GoodsNumber;
-                frm_ArticleBOM.dgv_UPUOMData.dgv_sel.Rows[RowIndex].Cells["GoodsNumber"].Value = this.cpLcbb_GoodsID.cbb_sel.Text;
+                frmGoodsUpdate.dgv_UPUOMData.dgv_sel.Rows[RowIndex].Cells["GoodsNumber"].Tag = GoodsID;
+                frmGoodsUpdate.dgv_UPUOMData.dgv_sel.Rows[RowIndex].Cells["GoodsNumber"].Value = this.cpLcbb_GoodsID.cbb_sel.Text;
                 // The goods name is not typed by the user. It is read from the 名称 column of the
                 // goods combo's table, in the row whose ID matches the selected goods.
-                frm_ArticleBOM.dgv_UPUOMData.dgv_sel.Rows[RowIndex].Cells["GoodsName"].Value = 公共类.GetCPLcbbColValue(cpLcbb_GoodsID,"名称",("ID="+GoodsNumber));
+                frmGoodsUpdate.dgv_UPUOMData.dgv_sel.Rows[RowIndex].Cells["GoodsName"].Value = 公共类.GetCPLcbbColValue(cpLcbb_GoodsID,"名称",("ID="+GoodsID));
             }
 
-            int SupplierNumber = sb.BLL.cpl.cplFunction.IsIntNull(this.cpLcbb_SupplierID.Tag);
-            if (SupplierNumber > 0)
+            int SupplierID = sb.BLL.cpl.cplFunction.IsIntNull(this.cpLcbb_SupplierID.Tag);
+            if (SupplierID > 0)
             {
-                frm_ArticleBOM.dgv_UPUOMData.dgv_sel.Rows[RowIndex].Cells["SupplierNumber"].Tag = SupplierNumber;
-                frm_ArticleBOM.dgv_UPUOMData.dgv_sel.Rows[RowIndex].Cells["SupplierNumber"].Value = this.cpLcbb_SupplierID.cbb_sel.Text;
+                frmGoodsUpdate.dgv_UPUOMData.dgv_sel.Rows[RowIndex].Cells["SupplierNumber"].Tag = SupplierID;
+                frmGoodsUpdate.dgv_UPUOMData.dgv_sel.Rows[RowIndex].Cells["SupplierNumber"].Value = this.cpLcbb_SupplierID.cbb_sel.Text;
             }
-            int SupplierNumber_2 = sb.BLL.cpl.cplFunction.IsIntNull(this.cpLcbb_SupplierID_2.Tag);
-            if (SupplierNumber_2 > 0)
+            int SupplierID_2 = sb.BLL.cpl.cplFunction.IsIntNull(this.cpLcbb_SupplierID_2.Tag);
+            if (SupplierID_2 > 0)
             {
-                frm_ArticleBOM.dgv_UPUOMData.dgv_sel.Rows[RowIndex].Cells["SupplierNumber_2"].Tag = SupplierNumber_2;
-                frm_ArticleBOM.dgv_UPUOMData.dgv_sel.Rows[RowIndex].Cells["SupplierNumber_2"].Value = this.cpLcbb_SupplierID_2.cbb_sel.Text;
+                frmGoodsUpdate.dgv_UPUOMData.dgv_sel.Rows[RowIndex].Cells["SupplierNumber_2"].Tag = SupplierID_2;
+                frmGoodsUpdate.dgv_UPUOMData.dgv_sel.Rows[RowIndex].Cells["SupplierNumber_2"].Value = this.cpLcbb_SupplierID_2.cbb_sel.Text;
             }
-            int CurrencysNumber = sb.BLL.cpl.cplFunction.IsIntNull(this.cpLcbb_CurrencysID.Tag);
-            if (CurrencysNumber > 0)
+            int CurrencysID = sb.BLL.cpl.cplFunction.IsIntNull(this.cpLcbb_CurrencysID.Tag);
+            if (CurrencysID > 0)
             {
-                frm_ArticleBOM.dgv_UPUOMData.dgv_sel.Rows[RowIndex].Cells["CurrencysNumber"].Tag = CurrencysNumber;
-                frm_ArticleBOM.dgv_UPUOMData.dgv_sel.Rows[RowIndex].Cells["CurrencysNumber"].Value = this.cpLcbb_CurrencysID.cbb_sel.Text;
+                frmGoodsUpdate.dgv_UPUOMData.dgv_sel.Rows[RowIndex].Cells["CurrencysNumber"].Tag = CurrencysID;
+                frmGoodsUpdate.dgv_UPUOMData.dgv_sel.Rows[RowIndex].Cells["CurrencysNumber"].Value = this.cpLcbb_CurrencysID.cbb_sel.Text;
             }
             
-            int UOMLogisticsName = sb.BLL.cpl.cplFunction.IsIntNull(this.cpLcbb_UOMID_Logistics.Tag);
-            if (UOMLogisticsName > 0)
+            int LogisticsUOMID = sb.BLL.cpl.cplFunction.IsIntNull(this.cpLcbb_UOMID_Logistics.Tag);
+            if (LogisticsUOMID > 0)
             {
-                frm_ArticleBOM.dgv_UPUOMData.dgv_sel.Rows[RowIndex].Cells["UOMLogisticsName"].Tag = UOMLogisticsName;
-                frm_ArticleBOM.dgv_UPUOMData.dgv_sel.Rows[RowIndex].Cells["UOMLogisticsName"].Value = this.cpLcbb_UOMID_Logistics.cbb_sel.Text;
+                frmGoodsUpdate.dgv_UPUOMData.dgv_sel.Rows[RowIndex].Cells["UOMLogisticsName"].Tag = LogisticsUOMID;
+                frmGoodsUpdate.dgv_UPUOMData.dgv_sel.Rows[RowIndex].Cells["UOMLogisticsName"].Value = this.cpLcbb_UOMID_Logistics.cbb_sel.Text;
             }
-            int UOMWeightNumber = sb.BLL.cpl.cplFunction.IsIntNull(this.cpLcbb_UOMID_Weight.Tag);
-            if (UOMWeightNumber > 0)
+            int WeightUOMID = sb.BLL.cpl.cplFunction.IsIntNull(this.cpLcbb_UOMID_Weight.Tag);
+            if (WeightUOMID > 0)
             {
-                frm_ArticleBOM.dgv_UPUOMData.dgv_sel.Rows[RowIndex].Cells["UOMWeightNumber"].Tag = UOMWeightNumber;
-                frm_ArticleBOM.dgv_UPUOMData.dgv_sel.Rows[RowIndex].Cells["UOMWeightNumber"].Value = this.cpLcbb_UOMID_Weight.cbb_sel.Text;
-            }
-           
-            int DefaultBigPackagName = sb.BLL.cpl.cplFunction.IsIntNull(this.cpLcbb_UOMID_DefaultBigPackag.Tag);
-            if (DefaultBigPackagName > 0)
-            {
-                frm_ArticleBOM.dgv_UPUOMData.dgv_sel.Rows[RowIndex].Cells["DefaultBigPackagName"].Tag = DefaultBigPackagName;
-                frm_ArticleBOM.dgv_UPUOMData.dgv_sel.Rows[RowIndex].Cells["DefaultBigPackagName"].Value = this.cpLcbb_UOMID_DefaultBigPackag.cbb_sel.Text;
-            }
-            int DefaultSmallPackagName = sb.BLL.cpl.cplFunction.IsIntNull(this.cpLcbb_UOMID_DefaultSmallPackag.Tag);
-            if (DefaultSmallPackagName > 0)
-            {
-                frm_ArticleBOM.dgv_UPUOMData.dgv_sel.Rows[RowIndex].Cells["DefaultSmallPackagName"].Tag = DefaultSmallPackagName;
-                frm_ArticleBOM.dgv_UPUOMData.dgv_sel.Rows[RowIndex].Cells["DefaultSmallPackagName"].Value = this.cpLcbb_UOMID_DefaultSmallPackag.cbb_sel.Text;
+                frmGoodsUpdate.dgv_UPUOMData.dgv_sel.Rows[RowIndex].Cells["UOMWeightNumber"].Tag = WeightUOMID;
+                frmGoodsUpdate.dgv_UPUOMData.dgv_sel.Rows[RowIndex].Cells["UOMWeightNumber"].Value = this.cpLcbb_UOMID_Weight.cbb_sel.Text;
             }
            
-            frm_ArticleBOM.dgv_UPUOMData.dgv_sel.Rows[RowIndex].Cells["ManufacturerGoodsNumber"].Value = this.tb_ManufacturerGoodsNumber.Text;
-            frm_ArticleBOM.dgv_UPUOMData.dgv_sel.Rows[RowIndex].Cells["ManufacturerGoodsName"].Value = this.tb_ManufacturerGoodsName.Text;
-            frm_ArticleBOM.dgv_UPUOMData.dgv_sel.Rows[RowIndex].Cells["SupplierGoodsNumber"].Value = this.tb_SupplierGoodsNumber.Text;
-            frm_ArticleBOM.dgv_UPUOMData.dgv_sel.Rows[RowIndex].Cells["SupplierGoodsName"].Value = this.tb_SupplierGoodsName.Text;
+            int BigPackagUOMID = sb.BLL.cpl.cplFunction.IsIntNull(this.cpLcbb_UOMID_DefaultBigPackag.Tag);
+            if (BigPackagUOMID > 0)
+            {
+                frmGoodsUpdate.dgv_UPUOMData.dgv_sel.Rows[RowIndex].Cells["DefaultBigPackagName"].Tag = BigPackagUOMID;
+                frmGoodsUpdate.dgv_UPUOMData.dgv_sel.Rows[RowIndex].Cells["DefaultBigPackagName"].Value = this.cpLcbb_UOMID_DefaultBigPackag.cbb_sel.Text;
+            }
+            int SmallPackagUOMID = sb.BLL.cpl.cplFunction.IsIntNull(this.cpLcbb_UOMID_DefaultSmallPackag.Tag);
+            if (SmallPackagUOMID > 0)
+            {
+                frmGoodsUpdate.dgv_UPUOMData.dgv_sel.Rows[RowIndex].Cells["DefaultSmallPackagName"].Tag = SmallPackagUOMID;
+                frmGoodsUpdate.dgv_UPUOMData.dgv_sel.Rows[RowIndex].Cells["DefaultSmallPackagName"].Value = this.cpLcbb_UOMID_DefaultSmallPackag.cbb_sel.Text;
+            }
+           
+            frmGoodsUpdate.dgv_UPUOMData.dgv_sel.Rows[RowIndex].Cells["ManufacturerGoodsNumber"].Value = this.tb_ManufacturerGoodsNumber.Text;
+            frmGoodsUpdate.dgv_UPUOMData.dgv_sel.Rows[RowIndex].Cells["ManufacturerGoodsName"].Value = this.tb_ManufacturerGoodsName.Text;
+            frmGoodsUpdate.dgv_UPUOMData.dgv_sel.Rows[RowIndex].Cells["SupplierGoodsNumber"].Value = this.tb_SupplierGoodsNumber.Text;
+            frmGoodsUpdate.dgv_UPUOMData.dgv_sel.Rows[RowIndex].Cells["SupplierGoodsName"].Value = this.tb_SupplierGoodsName.Text;
             // Net weight is written as the control's text. Price and the package quantities are
             // written as decimal values.
-            frm_ArticleBOM.dgv_UPUOMData.dgv_sel.Rows[RowIndex].Cells["NetWeight"].Value = this.tb_NetWeight.Text;
-            frm_ArticleBOM.dgv_UPUOMData.dgv_sel.Rows[RowIndex].Cells["GoodsEName"].Value = this.tb_GoodsEName.Text;
-            frm_ArticleBOM.dgv_UPUOMData.dgv_sel.Rows[RowIndex].Cells["DefaultPrice"].Value = this.nud_DefaultPrice.Value;
-            frm_ArticleBOM.dgv_UPUOMData.dgv_sel.Rows[RowIndex].Cells["Brand"].Value = this.tb_Brand.Text;
-            frm_ArticleBOM.dgv_UPUOMData.dgv_sel.Rows[RowIndex].Cells["DefaultSmallPackageMPQ"].Value = nud_DefaultSmallPackageMPQ.Value;
-            frm_ArticleBOM.dgv_UPUOMData.dgv_sel.Rows[RowIndex].Cells["DefaultBigPackageMPQ"].Value = this.nud_DefaultBigPackageMPQ.Value;
+            frmGoodsUpdate.dgv_UPUOMData.dgv_sel.Rows[RowIndex].Cells["NetWeight"].Value = this.tb_NetWeight.Text;
+            frmGoodsUpdate.dgv_UPUOMData.dgv_sel.Rows[RowIndex].Cells["GoodsEName"].Value = this.tb_GoodsEName.Text;
+            frmGoodsUpdate.dgv_UPUOMData.dgv_sel.Rows[RowIndex].Cells["DefaultPrice"].Value = this.nud_DefaultPrice.Value;
+            frmGoodsUpdate.dgv_UPUOMData.dgv_sel.Rows[RowIndex].Cells["Brand"].Value = this.tb_Brand.Text;
+            frmGoodsUpdate.dgv_UPUOMData.dgv_sel.Rows[RowIndex].Cells["DefaultSmallPackageMPQ"].Value = nud_DefaultSmallPackageMPQ.Value;
+            frmGoodsUpdate.dgv_UPUOMData.dgv_sel.Rows[RowIndex].Cells["DefaultBigPackageMPQ"].Value = this.nud_DefaultBigPackageMPQ.Value;
             // The check boxes are written as bools. loaddata reads them back through IsBitNull.
-            frm_ArticleBOM.dgv_UPUOMData.dgv_sel.Rows[RowIndex].Cells["IsClean"].Value = this.cb_IsClean.Checked;
-            frm_ArticleBOM.dgv_UPUOMData.dgv_sel.Rows[RowIndex].Cells["IsIQC"].Value = this.cb_IsIQC.Checked;
-            frm_ArticleBOM.dgv_UPUOMData.dgv_sel.Rows[RowIndex].Cells["IsVMI"].Value = this.cb_IsVMI.Checked;
-            frm_ArticleBOM.dgv_UPUOMData.dgv_sel.Rows[RowIndex].Cells["IsPL"].Value   = this.cb_IsPL.Checked;
+            frmGoodsUpdate.dgv_UPUOMData.dgv_sel.Rows[RowIndex].Cells["IsClean"].Value = this.cb_IsClean.Checked;
+            frmGoodsUpdate.dgv_UPUOMData.dgv_sel.Rows[RowIndex].Cells["IsIQC"].Value = this.cb_IsIQC.Checked;
+            frmGoodsUpdate.dgv_UPUOMData.dgv_sel.Rows[RowIndex].Cells["IsVMI"].Value = this.cb_IsVMI.Checked;
+            frmGoodsUpdate.dgv_UPUOMData.dgv_sel.Rows[RowIndex].Cells["IsPL"].Value   = this.cb_IsPL.Checked;
         }
         //鼠标拖动
         private void 登陆_MouseDown(object sender, MouseEventArgs e)
