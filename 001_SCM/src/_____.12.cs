@@ -52,24 +52,24 @@ namespace SCM.系统管理
         {
             tv_role.Nodes.Clear();
             DataSet ds = brole.GetListEnterprise(Program.Enterprise.ID);
-            DataTable dtroel = null;
+            DataTable dtrole = null;
             if (ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0)
             {
-                dtroel = ds.Tables[0];
+                dtrole = ds.Tables[0];
                 TreeNode tnenterprise = new TreeNode();
                 tnenterprise.Text = Program.Enterprise.Name;
                 tnenterprise.ToolTipText = Program.Enterprise.Name;
                 tnenterprise.Name = Program.Enterprise.ID.ToString();
                 tnenterprise.Tag = 0;
                 tv_role.Nodes.Add(tnenterprise);
-                foreach (DataRow row in dtroel.Select(string.Format("ParentID={0}",0)))
+                foreach (DataRow row in dtrole.Select(string.Format("ParentID={0}",0)))
                 {
                     TreeNode tn = new TreeNode();
                     tn.Text = row["Name"].ToString();
                     tn.ToolTipText = row["Name"].ToString();
                     tn.Name = row["ID"].ToString();
                     tn.Tag = row["ID"].ToString();
-                    FillRoleTree(tn, dtroel);
+                    FillRoleTree(tn, dtrole);
                     tnenterprise.Nodes.Add(tn);
                 }
             }
