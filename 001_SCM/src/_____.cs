@@ -93,6 +93,12 @@ namespace SCM.开发模块
             {
                 tv_role.SelectedNode = tv_role.Nodes[0];
             }
+            else
+            {
+                tv_page.Nodes.Clear();
+                tv_menu.Nodes.Clear();
+                tv_toolbar.Nodes.Clear();
+            }
         }
 
         /// <summary>
