@@ -279,7 +279,6 @@ namespace SCM.仓库管理.库存管理
         public override bool cplSave()
         {
             bool res = false;
-            bool isNew = false;
             try
             {
                 // A count with no detail rows is never saved. This also keeps GetDgvToTable from
@@ -361,7 +360,6 @@ namespace SCM.仓库管理.库存管理
 
                     // Add returns the new header ID. It must be stored in cplDataID before
                     // SaveStockCountDetail, which stamps each detail row with that ID.
-                    isNew = true;
                     cplDataID = bsc.Add(msc);
                     if (cplDataID > 0)
                         res = true;
@@ -381,7 +379,7 @@ namespace SCM.仓库管理.库存管理
                     }
                     else
                     {
-                        if (isNew)
+                        if (msc.ID == 0)
                         {
                             bsc.Delete(cplDataID);
                             msc = new StockCount();
@@ -396,7 +394,7 @@ namespace SCM.仓库管理.库存管理
                 }
                 else
                 {
-                    if (isNew)
+                    if (msc.ID == 0)
                     {
                         bsc.Delete(cplDataID);
                         msc = new StockCount();

@@ -286,7 +286,6 @@ namespace SCM.仓库管理.库存管理
         public override bool cplSave()
         {
             bool blSave = false;
-            bool blNew = false;
             try
             {
                 // Saving needs at least one plan row. GetDgvToTable returns null when there are
@@ -350,7 +349,6 @@ namespace SCM.仓库管理.库存管理
                     if (cplDataID > 0)
                     {
                         blSave = true;
-                        blNew = true;
                     }
                 }
                 if (blSave)
@@ -386,7 +384,7 @@ namespace SCM.仓库管理.库存管理
                     {
                         // If writing the plan rows fails, a header just added is deleted and the
                         // form resets to an empty document. A stored header keeps its plan.
-                        if (blNew)
+                        if (mps.ID == 0)
                         {
                             bps.Delete(cplDataID);
                             mps = new caldato.Model.PackagSplit();
@@ -396,23 +394,22 @@ namespace SCM.仓库管理.库存管理
                         System.Windows.Forms.MessageBox.Show("保存失败！", "温馨提示");
                     }
                 }
-                else if (mps.ID == 0)
-                {
-                    bps.Delete(cplDataID);
-                    mps = new caldato.Model.PackagSplit();
-                    cplDataID = 0;
-                    loaddata();
-                    System.Windows.Forms.MessageBox.Show("保存失败！", "温馨提示");
-                }
                 else
                 {
+                    if (mps.ID == 0)
+                    {
+                        bps.Delete(cplDataID);
+                        mps = new caldato.Model.PackagSplit();
+                        cplDataID = 0;
+                        loaddata();
+                    }
                     System.Windows.Forms.MessageBox.Show("保存失败！", "温馨提示");
                 }
             }
             catch (Exception exp)
             {
                 System.Windows.Forms.MessageBox.Show(exp.Message.ToString());
-                if (blNew && cplDataID > 0)
+                if (mps.ID == 0 && cplDataID > 0)
                 {
                     try
                     {

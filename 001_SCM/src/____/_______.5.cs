@@ -223,7 +223,6 @@ namespace SCM.仓库管理.出库管理
                 }
                 //获取服务器时间
                 DateTime now = cplFunction.GetServerDateTime();
-                bool blAdd = false;
 
                 //判断当前为修改数据还是新增数据
                 if (cplDataID > 0)
@@ -274,7 +273,6 @@ namespace SCM.仓库管理.出库管理
                     if (cplDataID > 0)
                     {
                         bis = true;
-                        blAdd = true;
                     }
                 }
                 #endregion
@@ -292,7 +290,7 @@ namespace SCM.仓库管理.出库管理
                         {
                             bis = false;
                             MessageBox.Show("数据保存失败,请刷新重试！", "温馨提示");
-                            if (blAdd)
+                            if (mosp.ID == 0)
                             {
                                 //如果保存失败删除保存成功的数据
                                 bosp.Delete(cplDataID);
@@ -306,7 +304,7 @@ namespace SCM.仓库管理.出库管理
                     catch (Exception ex)
                     {
                         bis = false;
-                        if (blAdd)
+                        if (mosp.ID == 0)
                         {
                             //如果保存失败删除保存成功的数据
                             bosp.Delete(cplDataID);
