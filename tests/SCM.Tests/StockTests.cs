@@ -143,6 +143,7 @@ namespace SCM.Tests
         {
             var main = shown = Ui.Main();
             var bill = Assert.IsType<包装分拆_单据>(Ui.OpenPage(main, "SCM.仓库管理.库存管理.包装分拆_单据"));
+            Field<RichTextBox>(bill, "rhb_SupplierNumber").Text = "S802\nS801";
             Search(bill, "G701");
             Assert.Equal(3, Field<CPLControl.CPLdgv>(bill, "dgv_Stock").cplDgvRowCount);
             Assert.Empty(Split(bill, "P001", (40, 2), (20, 1)));
@@ -179,6 +180,7 @@ namespace SCM.Tests
         {
             var main = shown = Ui.Main();
             var bill = Assert.IsType<包装合并_单据>(Ui.OpenPage(main, "SCM.仓库管理.库存管理.包装合并_单据"));
+            Field<RichTextBox>(bill, "rhb_SupplierNumber").Text = "S802\nS801";
             Search(bill, "G701");
             var stock = Table(Field<CPLControl.CPLdgv>(bill, "dgv_Stock"));
             foreach (DataRow r in stock.Select("PackNO in ('P002','P003')")) r["xz"] = 1;
@@ -213,6 +215,7 @@ namespace SCM.Tests
         {
             var main = shown = Ui.Main();
             var bill = Assert.IsType<货物信息维护_单据>(Ui.OpenPage(main, "SCM.仓库管理.库存管理.货物信息维护_单据"));
+            Field<RichTextBox>(bill, "rhb_SupplierNumber").Text = "S801\nS802";     // one supplier a line
             Search(bill, "G702");
             // the template: the stock grid exported with the 13 import headers
             string template = Path.Combine(Path.GetTempPath(), "scm-gim-template.xlsx");
@@ -239,6 +242,16 @@ namespace SCM.Tests
             Assert.Empty(Ui.Click(bill, "save"));
             Assert.Equal("P004|PB-NEW", Scalar("select concat(PackNO,'|',ProduceBatch) from TCMGoodsInforMaintainDetail where GoodsInforMaintainID=" + bill.cplDataID));
             Assert.Equal("PB2", Scalar("select ProduceBatch from TCMStock where ID=904"));
+            // a refused re-save keeps the stored document
+            dt.Rows[0]["大包装ID"] = "NOPE";
+            sb.BLL.cpl.cplFunction.SaveExcel(dt, file);
+            Ui.Click(bill, "exportin", Ui.FileDialog(file));
+            Assert.Contains("不存在", Ui.Click(bill, "save").Single());
+            Assert.Equal("1", Scalar("select count(1) from TCMGoodsInforMaintain where ID=" + bill.cplDataID));
+            dt.Rows[0]["大包装ID"] = "P004";
+            sb.BLL.cpl.cplFunction.SaveExcel(dt, file);
+            Ui.Click(bill, "exportin", Ui.FileDialog(file));
+            Assert.Empty(Ui.Click(bill, "save"));
             Assert.Empty(Ui.Click(bill, "confirm"));
             Assert.Equal("PB-NEW|50.0000", Scalar("select concat(ProduceBatch,'|',ActualQty) from TCMStock where ID=904"));
             Assert.Equal("2", Scalar("select GoodsInforMaintainStateID from TCMGoodsInforMaintain where ID=" + bill.cplDataID));

@@ -313,9 +313,10 @@ namespace SCM.仓库管理.库存管理
                         }
                         else
                         {
-                            // Instruction rows are removed only when the header delete succeeds.
-                            // Otherwise the form keeps its ID so the user can see the order.
-                            if (btpm.Delete(cplDataID))
+                            // Only a header just added is deleted, and its instruction rows only
+                            // when that succeeds. Otherwise the form keeps its ID so the user can
+                            // see the order.
+                            if (mtpm.ID == 0 && btpm.Delete(cplDataID))
                             {
                                 bpmi.DeletePackagMergeID(cplDataID);
                                 mtpm = new caldato.Model.PackagMerge();
@@ -571,7 +572,7 @@ namespace SCM.仓库管理.库存管理
             if (!string.IsNullOrEmpty(rhb_SupplierNumber.Text.Trim()))
             {
                 //用正则表达式，split提取数据放入string数组，循环加入sql到查询条件
-                string[] r = System.Text.RegularExpressions.Regex.Split(rhb_SupplierNumber.Text, "\r\n", System.Text.RegularExpressions.RegexOptions.IgnoreCase);
+                string[] r = System.Text.RegularExpressions.Regex.Split(rhb_SupplierNumber.Text, "\r?\n", System.Text.RegularExpressions.RegexOptions.IgnoreCase);
                 bool opened = false;
                 for (int i = 0; i < r.Length; i++)
                 {

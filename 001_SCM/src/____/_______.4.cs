@@ -146,7 +146,7 @@ namespace SCM.仓库管理.库存管理
             {
                 // Suppliers are entered one per line. Each non-empty line becomes a LIKE test, and
                 // the tests are joined with OR inside one bracket.
-                string[] arr = System.Text.RegularExpressions.Regex.Split(rhb_SupplierNumber.Text, "\r\n", System.Text.RegularExpressions.RegexOptions.IgnoreCase);
+                string[] arr = System.Text.RegularExpressions.Regex.Split(rhb_SupplierNumber.Text, "\r?\n", System.Text.RegularExpressions.RegexOptions.IgnoreCase);
                 bool blFirst = true;
                 for (int i = 0; i < arr.Length; i++)
                 {
@@ -366,10 +366,10 @@ namespace SCM.仓库管理.库存管理
                         }
                         else
                         {
-                            // If the server rejects the plan, the header and its plan rows are
-                            // deleted and the form goes back to a new, unsaved document. This way
-                            // a rejected plan leaves no partial record.
-                            if (bps.Delete(cplDataID))
+                            // If the server rejects the plan, a header just added and its plan
+                            // rows are deleted and the form goes back to a new, unsaved document.
+                            // This way a rejected plan leaves no partial record; a stored one stays.
+                            if (mps.ID == 0 && bps.Delete(cplDataID))
                             {
                                 bpsi.DeletePackagSplitID(cplDataID);
                                 mps = new caldato.Model.PackagSplit();

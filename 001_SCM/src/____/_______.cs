@@ -728,8 +728,8 @@ namespace SCM.仓库管理.返还管理
 
                         string  strMsg = sb.BLL.cpl.cplsb.GetProcObject(strSqlTenderOrderSSSUpdate, queryParamsTenderOrderSSSUpdate).ToString();
                         // An empty message from the procedure means success. Any text is the
-                        // reason for refusal, and the header and its instructions are then rolled
-                        // back.
+                        // reason for refusal, and a header just added and its instructions are
+                        // then rolled back.
                         if (string.IsNullOrEmpty(strMsg))
                         {
                             loaddata();
@@ -739,7 +739,7 @@ namespace SCM.仓库管理.返还管理
                         }
                         else
                         {
-                            if (this.bsr.Delete(this.cplDataID))
+                            if (mis.ID == 0 && this.bsr.Delete(this.cplDataID))
                             {
                                 brt.DeleteSampleReturnID(this.cplDataID);
                                 mis = new caldato.Model.SampleReturn();

@@ -233,7 +233,7 @@ namespace SCM.仓库管理.库存管理
                 // Each non-blank line of the supplier box becomes one LIKE term. The terms are
                 // joined with OR inside one bracket, so any supplier matches while the other
                 // filters still apply.
-                string[] arrcsj = Regex.Split(rhb_SupplierNumber.Text, "\r\n", RegexOptions.IgnoreCase);
+                string[] arrcsj = Regex.Split(rhb_SupplierNumber.Text, "\r?\n", RegexOptions.IgnoreCase);
                 bool first = true;
                 for (int i = 0; i < arrcsj.Length; i++)
                 {
@@ -356,10 +356,10 @@ namespace SCM.仓库管理.库存管理
                             else
                             {
                                 // A non-empty result from the instruction procedure means it
-                                // failed. The new header and its import rows are deleted and the
-                                // form returns to an unsaved order, so no order is left without
-                                // instructions.
-                                if(bgim.Delete(cplDataID))
+                                // failed. A header just added and its import rows are deleted and
+                                // the form returns to an unsaved order, so no order is left without
+                                // instructions; a stored order stays.
+                                if(mgim.ID == 0 && bgim.Delete(cplDataID))
                                 {
                                     bgimi.DeleteGoodsInforMaintainID(cplDataID);
                                     mgim = new caldato.Model.GoodsInforMaintain();

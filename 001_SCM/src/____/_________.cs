@@ -719,9 +719,9 @@ namespace SCM.仓库管理.返还管理
                 {
                     if (SaveSampleReturnInstruction())
                     {
-                        // Saving also performs receive-order. If the procedure returns text, the
-                        // new header and its instruction rows are deleted, so a bill is never left
-                        // saved but not received.
+                        // Saving also performs receive-order. If the procedure returns text, a
+                        // header just added and its instruction rows are deleted, so a bill is never
+                        // left saved but not received; a stored bill stays.
                         string strerr = cplsb.GetProcObject("[SCMChooseCleanReturnReceiveOrderCreate]", new object[] { Program.User.ID, this.cplDataID, Program.User.PCLoginCode, 0 }).ToString();
                         if (string.IsNullOrEmpty(strerr))
                         {
@@ -733,7 +733,7 @@ namespace SCM.仓库管理.返还管理
                         {
                             // Instruction rows are removed only when the header delete succeeds,
                             // and the ID is reset only then.
-                            if (bccr.Delete(cplDataID))
+                            if (mccr.ID == 0 && bccr.Delete(cplDataID))
                             {
                                 bccri.DeleteChooseCleanReturnID(cplDataID);
                                 mccr = new Model.ChooseCleanReturn();
