@@ -269,6 +269,15 @@ namespace SCM.Tests
             Assert.Contains("保存成功", Ui.Click(bill, "save"));
             string file = Path.Combine(Path.GetTempPath(), "scm-locations-" + Guid.NewGuid().ToString("N") + ".xlsx");
             Ui.Click(bill, "outport", Ui.FileDialog(file));               // exported, then imported again
+            // an import with an unknown location is refused, and the stored record stays
+            DataTable sheet = sb.BLL.cpl.cplFunction.ReadExcel(file);
+            sheet.Rows[0]["库位代码(新)"] = "Z-8";
+            string bad = file.Replace(".xlsx", "-bad.xlsx");
+            sb.BLL.cpl.cplFunction.SaveExcel(sheet, bad);
+            Ui.Click(bill, "import", Ui.FileDialog(bad));
+            Assert.Contains("库位代码(新)【Z-8】不存在", string.Join("", Ui.Click(bill, "save")));
+            Assert.Equal(1L, Convert.ToInt64(Scalar("select count(*) from TCMInStockStorageLocationMaintain where ID=" + bill.cplDataID)));
+            File.Delete(bad);
             Ui.Click(bill, "import", Ui.FileDialog(file));
             Assert.Contains("保存成功", Ui.Click(bill, "save"));
             File.Delete(file);

@@ -363,9 +363,9 @@ namespace SCM.仓库管理.入库数据维护
                     }
                     else
                     {
-                        // Only records in state 0 or 1 are removed when the rows fail. A record in
-                        // a later state keeps its header.
-                        if (mis.InStockStorageLocationMaintainStateID <= 1)
+                        // Only a record just added is removed when the rows fail. A stored record
+                        // keeps its header.
+                        if (mis.ID == 0)
                         {//删除单据
                             // Child rows are removed only when the header delete succeeds.
                             if (this.bis.Delete(cplDataID))
