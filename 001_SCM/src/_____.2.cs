@@ -160,9 +160,9 @@ namespace SCM.系统管理
                     cplControlFramework.ControlSelect(tys_单据, true);
                     break;
                 case "yhz_insert":
-                    // A new group is placed under the selected node; selecting the root gives
-                    // ParentID 0, a top-level group. This case assumes a node is selected.
-                    tys_单据.musergroup.ParentID = Convert.ToInt32(tv_usergroup.SelectedNode.Name);
+                    // A new group is placed under the selected node; selecting the root, or no
+                    // node (an empty tree), gives ParentID 0, a top-level group.
+                    tys_单据.musergroup.ParentID = tv_usergroup.SelectedNode == null ? 0 : Convert.ToInt32(tv_usergroup.SelectedNode.Name);
                     tys_单据.Owner = this;
                     tys_单据.Show();
                     break;

@@ -154,6 +154,14 @@ namespace SCM.Tests
             Assert.Equal("0", Scalar("select count(*) from TCMUserGroup where ID=" + id));
             Assert.Equal("0", Scalar("select count(*) from TCMEnterpriseUserGroupRelation where UserGroupID=" + id));
             Assert.DoesNotContain(Nodes(tv.Nodes), n => n.Text == "检验组");
+
+            // with no company the tree is empty, and 新增 opens a top-level group
+            DbHelperSQL.ExecuteSql("delete from TCMEnterpriseUserGroupRelation where UserGroupID=1");
+            ((SCM.系统管理.用户_列表)list).loadUserGroupTree();
+            DbHelperSQL.ExecuteSql("insert into TCMEnterpriseUserGroupRelation(EnterpriseID,UserGroupID) values (1,1)");
+            Assert.Empty(tv.Nodes);
+            Ui.Click(list, "yhz_insert");
+            Assert.Equal(0, Bill<SCM.系统管理.用户组_单据>().musergroup.ParentID);
         }
 
         [Fact]
